@@ -1,0 +1,9 @@
+using System;
+using System.Windows.Forms;
+
+namespace Kanjinkaname
+{
+    public class PrintReportForm : Form
+    {
+    }
+}
