@@ -83,6 +83,7 @@ namespace Kanjinkaname
             // 
             // kirokuChart1
             // 
+            this.kirokuChart1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.kirokuChart1.Location = new System.Drawing.Point(50, 60);
             this.kirokuChart1.Name = "kirokuChart1";
             this.kirokuChart1.Size = new System.Drawing.Size(914, 282);
