@@ -1102,6 +1102,7 @@ namespace Kanjinkaname
             cmbListData.lst_Unit.Clear();
             cmbListData.lst_NutrientA.Clear();
             MenuForm._InsMenuForm.cmbx_Detail.Items.Clear();
+            MenuForm._InsMenuForm.cmbx_MealAdd_Detail.Items.Clear();
             cmbListData.lst_NutrientB.Clear();
 
             if (System.IO.File.Exists(StartUpForm.DataFile.RegistPath))
