@@ -885,6 +885,17 @@ namespace Kanjinkaname
                 }
             }
         }
+        /// <summary>
+        /// レシピマスタの保存　Out.csvを暗号化してRecipe.csvにし、件数を取り直す
+        /// </summary>
+        public void Recipe_Save()
+        {
+            Save_FoodRecipe();
+            string fNameAll = StartUpForm.Path.strRecipe + "Recipe";
+            System.IO.File.Copy(fNameAll + "_OUT.csv", fNameAll + ".csv", true);
+            EncodeXXX(fNameAll, "ENCRYPTION_KEY_PLACEHOLDER", "csv");
+            Check_RecipeSum();
+        }
 
         /// <summary>
         /// レシピ情報からレシピ件数の把握
