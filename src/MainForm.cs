@@ -32,6 +32,7 @@ namespace Kanjinkaname
         PrintForm printForm = new PrintForm();                                  //印刷フォーム
         PrintReportForm pForm = new PrintReportForm();                          //印刷用提出フォーム
         OilAbsForm OifAForm = new OilAbsForm();                                 //サンプルデータ取込フォーム
+        AllRecipeForm arForm = new AllRecipeForm();                             //全レシピフォーム
 
         public string FList = string.Empty;                                     //FoodListCodeData取得
         public string MList = string.Empty;                                     //NutrientCodeData
