@@ -32,6 +32,7 @@ namespace Kanjinkaname
         PrintForm printForm = new PrintForm();                                  //印刷フォーム
         PrintReportForm pForm = new PrintReportForm();                          //印刷用提出フォーム
         OilAbsForm OifAForm = new OilAbsForm();                                 //サンプルデータ取込フォーム
+        AllRecipeForm arForm = new AllRecipeForm();                             //全レシピフォーム
 
         public string FList = string.Empty;                                     //FoodListCodeData取得
         public string MList = string.Empty;                                     //NutrientCodeData
@@ -885,6 +886,17 @@ namespace Kanjinkaname
                 }
             }
         }
+        /// <summary>
+        /// レシピマスタの保存　Out.csvを暗号化してRecipe.csvにし、件数を取り直す
+        /// </summary>
+        public void Recipe_Save()
+        {
+            Save_FoodRecipe();
+            string fNameAll = StartUpForm.Path.strRecipe + "Recipe";
+            System.IO.File.Copy(fNameAll + "_OUT.csv", fNameAll + ".csv", true);
+            EncodeXXX(fNameAll, "ENCRYPTION_KEY_PLACEHOLDER", "csv");
+            Check_RecipeSum();
+        }
 
         /// <summary>
         /// レシピ情報からレシピ件数の把握
@@ -1102,6 +1114,7 @@ namespace Kanjinkaname
             cmbListData.lst_Unit.Clear();
             cmbListData.lst_NutrientA.Clear();
             MenuForm._InsMenuForm.cmbx_Detail.Items.Clear();
+            MenuForm._InsMenuForm.cmbx_MealAdd_Detail.Items.Clear();
             cmbListData.lst_NutrientB.Clear();
 
             if (System.IO.File.Exists(StartUpForm.DataFile.RegistPath))
