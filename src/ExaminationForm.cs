@@ -545,13 +545,13 @@ namespace Kanjinkaname
         private System.Windows.Forms.Label lbl_Nyoso;
         private System.Windows.Forms.Label lbl_K;
         private System.Windows.Forms.Label lbl_P;
-        private System.Windows.Forms.TextBox txt_BloodPressureR1;
-        private System.Windows.Forms.TextBox txt_BloodPressureR2;
-        private System.Windows.Forms.TextBox txt_CreatinineR;
-        private System.Windows.Forms.TextBox txt_NyoTanpakuR;
-        private System.Windows.Forms.TextBox txt_NyosoChissoR;
-        private System.Windows.Forms.TextBox txt_KaliumR;
-        private System.Windows.Forms.TextBox txt_RinR;
+        public System.Windows.Forms.TextBox txt_BloodPressureR1;
+        public System.Windows.Forms.TextBox txt_BloodPressureR2;
+        public System.Windows.Forms.TextBox txt_CreatinineR;
+        public System.Windows.Forms.TextBox txt_NyoTanpakuR;
+        public System.Windows.Forms.TextBox txt_NyosoChissoR;
+        public System.Windows.Forms.TextBox txt_KaliumR;
+        public System.Windows.Forms.TextBox txt_RinR;
         /// <summary>
         /// 基準値（Kijyunchiと同じ並び、_Bは下限）
         /// </summary>
@@ -566,7 +566,7 @@ namespace Kanjinkaname
         public System.Windows.Forms.TextBox txt_kijyun6_B;
         public System.Windows.Forms.TextBox txt_kijyun7;
         public System.Windows.Forms.TextBox txt_kijyun7_B;
-        private System.Windows.Forms.Button btn_Regist;
+        public System.Windows.Forms.Button btn_Regist;
         #endregion
 
         #region 変数
