@@ -108,6 +108,7 @@ namespace Kanjinkaname
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "全レシピ";
+            this.VisibleChanged += new System.EventHandler(this.AllRecipeForm_VisibleChanged);
             ((System.ComponentModel.ISupportInitialize)(this.dgv_AllRecip)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -127,8 +128,16 @@ namespace Kanjinkaname
         private void btn_AllRecip_Click(object sender, EventArgs e)
         {
             txt_search.Text = AllRecip_Search;
-            Search_AllRecip(AllRecip_Search);
             this.ShowDialog();
+        }
+
+        //表示したときに一覧を作り直す（表示前に作った列の設定は表示で消えるため）
+        private void AllRecipeForm_VisibleChanged(object sender, EventArgs e)
+        {
+            if (this.Visible)
+            {
+                Search_AllRecip(AllRecip_Search);
+            }
         }
 
         private void txt_search_TextChanged(object sender, EventArgs e)
@@ -157,6 +166,7 @@ namespace Kanjinkaname
                 strFilter, "", DataViewRowState.CurrentRows);
             dgv_AllRecip.Columns[0].Visible = false;
             dgv_AllRecip.Columns[1].Width = 200;
+            for (int i = 2; i < 10; i++) { dgv_AllRecip.Columns[i].Width = 70; }
         }
 
         //追加ボタンのクリック　選んだ料理を今の食事に追加
