@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Net;
+using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -72,11 +74,20 @@ namespace Kanjinkaname
             }
 
             Path_Set(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\Kanjinkaname");
+            if (Program_Replace())
+            {
+                Application.Restart();                                          //最新版で起動しなおす
+                return;
+            }
             mainForm = new MainForm();
             Data_Install(mainForm);
             UserInfo_Load();
             mainForm.FormClosed += (s, ev) => Application.Exit();
             mainForm.Form_Show(false, "");
+            if (Update_Check())
+            {
+                new UpDateForm().Show(mainForm);                                //ShowDialogだとMonoでは再起動で終了しない
+            }
             this.BeginInvoke(new MethodInvoker(this.Hide));
         }
 
@@ -121,6 +132,39 @@ namespace Kanjinkaname
                 File.Copy(strSrc + "Recipe.csv", Path.strRecipe + "Recipe.csv");
                 mf.EncodeXXX(Path.strRecipe + "Recipe", "ENCRYPTION_KEY_PLACEHOLDER", "csv");
             }
+        }
+
+        /// <summary>
+        /// アップデートの確認　サーバーのリストファイルがMN.iniと違えばtrue（つながらなければfalse）
+        /// </summary>
+        public static bool Update_Check()
+        {
+            try
+            {
+                WebClient wc = new WebClient();
+                wc.Encoding = Encoding.GetEncoding(51932);
+                string ReadText = wc.DownloadString("http://www.updates.example/kanjinkaname/manual.txt");
+                wc.Dispose();
+                string strManualFilePath = Path.strData + "MN.ini";
+                return !File.Exists(strManualFilePath) || File.ReadAllText(strManualFilePath, Encoding.GetEncoding(932)) != ReadText;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// ダウンロードした新しいプログラムがあれば置き換えてtrue（古いものは.oldにして次の更新で消す）
+        /// </summary>
+        public static bool Program_Replace()
+        {
+            string strExe = Application.ExecutablePath;
+            if (!File.Exists(Path.strData + "Kanjinkaname.exe")) { return false; }
+            File.Delete(strExe + ".old");
+            File.Move(strExe, strExe + ".old");
+            File.Move(Path.strData + "Kanjinkaname.exe", strExe);
+            return true;
         }
 
         /// <summary>
