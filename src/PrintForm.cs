@@ -87,7 +87,7 @@ namespace Kanjinkaname
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Location = new System.Drawing.Point(0, 59);
             this.Name = "PrintForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "印刷プレビュー";
             this.VisibleChanged += new System.EventHandler(this.PrintForm_VisibleChanged);
             this.Load += new System.EventHandler(this.PrintForm_Load);

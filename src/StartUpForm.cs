@@ -93,7 +93,7 @@ namespace Kanjinkaname
             Path.strXml = strRoot + "\\Xml\\";
             DataFile.NutrientDataPath = Path.strData + "NutrientData.dat";
             DataFile.RegistPath = Path.strData + "Regist.xml";
-            DataFile.PrePicPath = Path.strData + "PrePic.jpg";
+            DataFile.PrePicPath = (Path.strData + "PrePic.jpg").Replace('\\', System.IO.Path.DirectorySeparatorChar); //画像の保存・読込はMONO_IOMAPが効かない
 
             foreach (string dir in new string[] { Path.strData, Path.strRecipe, Path.strRecord, Path.strFoodSet, Path.strXml })
             {
