@@ -88,6 +88,9 @@ namespace Kanjinkaname
             this.dGV_Report.AllowUserToDeleteRows = false;
             this.dGV_Report.AllowUserToResizeRows = false;
             this.dGV_Report.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.dGV_Report.ColumnHeadersDefaultCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dGV_Report.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dGV_Report.ColumnHeadersHeight = 36;
             this.dGV_Report.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.dGV_Report.Location = new System.Drawing.Point(12, 45);
             this.dGV_Report.Name = "dGV_Report";
@@ -97,20 +100,20 @@ namespace Kanjinkaname
             this.dGV_Report.TabIndex = 4;
             this.dGV_Report.Columns.Add("clm_Menu", "区分");
             this.dGV_Report.Columns.Add("clm_Name", "食品名・料理名");
-            this.dGV_Report.Columns.Add("clm_0", "重量(g)");
-            this.dGV_Report.Columns.Add("clm_1", "エネルギー(kcal)");
-            this.dGV_Report.Columns.Add("clm_4", "たんぱく質(g)");
-            this.dGV_Report.Columns.Add("clm_5", "動たんぱく質(g)");
-            this.dGV_Report.Columns.Add("clm_6", "植たんぱく質(g)");
-            this.dGV_Report.Columns.Add("clm_7", "脂質(g)");
-            this.dGV_Report.Columns.Add("clm_13", "カリウム(mg)");
-            this.dGV_Report.Columns.Add("clm_16", "リン(mg)");
-            this.dGV_Report.Columns.Add("clm_48", "食塩相当量(g)");
+            this.dGV_Report.Columns.Add("clm_0", "重量\n(g)");
+            this.dGV_Report.Columns.Add("clm_1", "エネルギー\n(kcal)");
+            this.dGV_Report.Columns.Add("clm_4", "たんぱく質\n(g)");
+            this.dGV_Report.Columns.Add("clm_5", "動たんぱく質\n(g)");
+            this.dGV_Report.Columns.Add("clm_6", "植たんぱく質\n(g)");
+            this.dGV_Report.Columns.Add("clm_7", "脂質\n(g)");
+            this.dGV_Report.Columns.Add("clm_13", "カリウム\n(mg)");
+            this.dGV_Report.Columns.Add("clm_16", "リン\n(mg)");
+            this.dGV_Report.Columns.Add("clm_48", "食塩相当量\n(g)");
             this.dGV_Report.Columns[0].Width = 70;
-            this.dGV_Report.Columns[1].Width = 190;
+            this.dGV_Report.Columns[1].Width = 172;
             for (int i = 2; i < 11; i++)
             {
-                this.dGV_Report.Columns[i].Width = 70;
+                this.dGV_Report.Columns[i].Width = 72;
                 this.dGV_Report.Columns[i].DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             }
             // 
@@ -136,7 +139,6 @@ namespace Kanjinkaname
             // 
             // printDocument1
             // 
-            this.printDocument1.DefaultPageSettings.Landscape = true; // 横にする
             this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.pd_PrintPage);
             // 
             // PrintReportForm
@@ -298,25 +300,33 @@ namespace Kanjinkaname
 
         /// <summary>
         /// 見出しと表を印刷します（入りきらない行は次のページへ）
+        /// 横向きの表を2倍の解像度の画像に描き、縦の用紙に回して印刷します
+        /// （Monoの印刷では文字を直接描くと位置がずれ、横向き設定は2ページ目から効かないため）
         /// </summary>
         private void pd_PrintPage(object sender, PrintPageEventArgs e)
         {
-            Font font = dGV_Report.Font;
-            float h = font.GetHeight(e.Graphics) + 6;
-            float y = e.MarginBounds.Top;
-            e.Graphics.DrawString(lbl_Title.Text + "　　" + lbl_Name.Text + "　　" + lbl_Date.Text + "　　" + lbl_Count.Text, lbl_Name.Font, Brushes.Black, e.MarginBounds.Left, y);
-            y += h * 2;
-
-            // 列幅は画面の比率で用紙の幅に合わせる
-            float rate = (float)e.MarginBounds.Width / dGV_Report.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width);
-            Row_Draw(e.Graphics, -1, e.MarginBounds.Left, y, h, rate);
-            y += h;
-            while (printRow < dGV_Report.Rows.Count && y + h <= e.MarginBounds.Bottom)
+            Bitmap image = new Bitmap(e.MarginBounds.Height * 2, e.MarginBounds.Width * 2);
+            using (Graphics g = Graphics.FromImage(image))
             {
-                Row_Draw(e.Graphics, printRow, e.MarginBounds.Left, y, h, rate);
-                printRow++;
-                y += h;
+                g.Clear(Color.White);
+                g.ScaleTransform(2, 2);
+                float h = dGV_Report.Font.GetHeight(g) + 6;
+                g.DrawString(lbl_Title.Text + "　　" + lbl_Name.Text + "　　" + lbl_Date.Text + "　　" + lbl_Count.Text, lbl_Name.Font, Brushes.Black, 0, 0);
+
+                // 列幅は画面の比率で用紙の幅に合わせる
+                float rate = (float)(e.MarginBounds.Height - 1) / dGV_Report.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width);
+                Row_Draw(g, -1, 0, h * 2, h * 2, rate);
+                float y = h * 4;
+                while (printRow < dGV_Report.Rows.Count && y + h <= e.MarginBounds.Width)
+                {
+                    Row_Draw(g, printRow, 0, y, h, rate);
+                    printRow++;
+                    y += h;
+                }
             }
+            image.RotateFlip(RotateFlipType.Rotate270FlipNone);
+            e.Graphics.DrawImage(image, e.MarginBounds);
+            image.Dispose();
             e.HasMorePages = printRow < dGV_Report.Rows.Count;
         }
 
