@@ -141,6 +141,7 @@ namespace Kanjinkaname
             this.col_Name,
             this.col_Value,
             this.col_Unit});
+            this.dgv_FoodData.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgv_FoodData.Location = new System.Drawing.Point(670, 155);
             this.dgv_FoodData.Name = "dgv_FoodData";
             this.dgv_FoodData.RowHeadersVisible = false;
