@@ -124,7 +124,7 @@ namespace Kanjinkaname
                     //ファイル検索
                     foreach (string f in files)
                     {
-                        string[] file = f.Split('\\');
+                        string[] file = f.Split('\\', '/');
                         // File names are expected as user_yyyyMMdd.csv. A name with any other
                         // number of underscores, including a user name that contains '_', gives a
                         // length other than 2 and is ignored.
@@ -165,7 +165,7 @@ namespace Kanjinkaname
                     //ファイル検索
                     foreach (string f in files)
                     {
-                        string[] file = f.Split('\\');
+                        string[] file = f.Split('\\', '/');
                         string[] strArry = file[file.Length - 1].Split('_');  //「ユーザ名」_「年月日」.csv
 
                         //該当ユーザ名と年月であれば

@@ -679,10 +679,9 @@ namespace Kanjinkaname
         public void CountDailyRecord()
         {
             // Unlike CountRecord, this counts distinct days across all six slots for meal records
-            // and diet plans, and stores the result in strCount for use elsewhere. SelectedState
-            // must be "REC" or "SET" while either of those grids is visible; otherwise data holds
-            // only nulls.
-            if (dGV_MealRecord.Visible == true || dGV_FoodSet.Visible == true)
+            // and diet plans, and stores the result in strCount for use elsewhere. The tab comes
+            // from SelectedState, because MainForm calls in while this form is hidden.
+            if (MainForm._InsMainForm.SelectedState == "REC" || MainForm._InsMainForm.SelectedState == "SET")
             {
                 // 食事摂取用カウント
                 DataTable[] data = new DataTable[6];
@@ -742,7 +741,7 @@ namespace Kanjinkaname
                     txt_Count.Text = "0";
                 }
             }
-            else if (dGV_FoodMake.Visible == true)
+            else if (MainForm._InsMainForm.SelectedState == "MAKE")
             {
                 // The recipe branch counts MakeData alone and updates strCount without touching
                 // txt_Count.

@@ -123,6 +123,9 @@ namespace Kanjinkaname
         {
             ToDay = DateTime.Today;
             Calender();
+            //今日の記録を読み込む
+            DateSelect(ToDay.ToString("yyyyMMdd"));
+            MainForm._InsMainForm.txtDate_Rec = txt_Date.Text;
         }
 
         protected override void Dispose(bool disposing)
@@ -143,10 +146,11 @@ namespace Kanjinkaname
             {
                 dgv.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
                 dgv.Columns[i].ReadOnly = (i != 3);
-                dgv.Columns[i].Width = 44;
+                dgv.Columns[i].Width = 46;
                 dgv.Columns[i].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             }
-            dgv.Columns[0].Width = 170;
+            dgv.Columns[0].Width = 140;
+            dgv.Columns[3].Width = 58;
             dgv.Columns[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dgv.Columns[1].Visible = false;
             dgv.Columns[2].Visible = false;
@@ -286,6 +290,20 @@ namespace Kanjinkaname
             this.pnl_MealAdd.SuspendLayout();
             this.pnel_Menu.SuspendLayout();
             this.pnel_G_Del01.SuspendLayout();
+            this.pnl_name2.SuspendLayout();
+            this.pnl_name3.SuspendLayout();
+            this.pnl_name4.SuspendLayout();
+            this.pnl_name5.SuspendLayout();
+            this.pnl_name6.SuspendLayout();
+            this.pnl_name7.SuspendLayout();
+            this.pnl_name8.SuspendLayout();
+            this.pnl_name9.SuspendLayout();
+            this.pnl_name10.SuspendLayout();
+            this.pnl_name11.SuspendLayout();
+            this.pnl_name12.SuspendLayout();
+            this.pnl_name13.SuspendLayout();
+            this.pnl_name14.SuspendLayout();
+            this.pnl_name15.SuspendLayout();
             this.cMS1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -372,6 +390,7 @@ namespace Kanjinkaname
             this.btn_ShowCal.TabIndex = 8;
             this.btn_ShowCal.Text = "カレンダー";
             this.btn_ShowCal.UseVisualStyleBackColor = true;
+            this.btn_ShowCal.Click += new System.EventHandler(this.btn_ShowCal_Click);
             // 
             // txt_Date
             // 
@@ -399,6 +418,7 @@ namespace Kanjinkaname
             this.btn_MenuSave.TabIndex = 11;
             this.btn_MenuSave.Text = "保　存";
             this.btn_MenuSave.UseVisualStyleBackColor = true;
+            this.btn_MenuSave.Click += new System.EventHandler(this.btn_MenuSave_Click);
             // 
             // btn_Clear
             // 
@@ -408,6 +428,7 @@ namespace Kanjinkaname
             this.btn_Clear.TabIndex = 12;
             this.btn_Clear.Text = "クリア";
             this.btn_Clear.UseVisualStyleBackColor = true;
+            this.btn_Clear.Click += new System.EventHandler(this.btn_Clear_Click);
             // 
             // btn_viewSelect1
             // 
@@ -491,7 +512,7 @@ namespace Kanjinkaname
             this.pnel_Gou.Controls.Add(this.lbl_menuSum);
             this.pnel_Gou.Location = new System.Drawing.Point(8, 78);
             this.pnel_Gou.Name = "pnel_Gou";
-            this.pnel_Gou.Size = new System.Drawing.Size(170, 52);
+            this.pnel_Gou.Size = new System.Drawing.Size(140, 52);
             this.pnel_Gou.TabIndex = 21;
             // 
             // lbl_menuSum
@@ -520,135 +541,135 @@ namespace Kanjinkaname
             this.pnel_Dis.Controls.Add(this.pnl_name14);
             this.pnel_Dis.Controls.Add(this.pnl_name15);
             this.pnel_Dis.Controls.Add(this.lbl_unit1);
-            this.pnel_Dis.Controls.Add(this.lbl_unit2);
-            this.pnel_Dis.Controls.Add(this.lbl_unit3);
-            this.pnel_Dis.Controls.Add(this.lbl_unit4);
-            this.pnel_Dis.Controls.Add(this.lbl_unit5);
-            this.pnel_Dis.Controls.Add(this.lbl_unit6);
-            this.pnel_Dis.Controls.Add(this.lbl_unit7);
-            this.pnel_Dis.Controls.Add(this.lbl_unit8);
-            this.pnel_Dis.Controls.Add(this.lbl_unit9);
-            this.pnel_Dis.Controls.Add(this.lbl_unit10);
-            this.pnel_Dis.Controls.Add(this.lbl_unit11);
-            this.pnel_Dis.Controls.Add(this.lbl_unit12);
-            this.pnel_Dis.Controls.Add(this.lbl_unit13);
-            this.pnel_Dis.Controls.Add(this.lbl_unit14);
-            this.pnel_Dis.Controls.Add(this.lbl_unit15);
-            this.pnel_Dis.Location = new System.Drawing.Point(178, 78);
+            this.pnel_Dis.Location = new System.Drawing.Point(148, 78);
             this.pnel_Dis.Name = "pnel_Dis";
-            this.pnel_Dis.Size = new System.Drawing.Size(680, 52);
+            this.pnel_Dis.Size = new System.Drawing.Size(710, 52);
             this.pnel_Dis.TabIndex = 23;
             // 
             // pnl_name2
             // 
             this.pnl_name2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name2.Location = new System.Drawing.Point(44, 0);
+            this.pnl_name2.Controls.Add(this.lbl_unit2);
+            this.pnl_name2.Location = new System.Drawing.Point(58, 0);
             this.pnl_name2.Name = "pnl_name2";
-            this.pnl_name2.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name2.Size = new System.Drawing.Size(46, 52);
             this.pnl_name2.TabIndex = 24;
             // 
             // pnl_name3
             // 
             this.pnl_name3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name3.Location = new System.Drawing.Point(88, 0);
+            this.pnl_name3.Controls.Add(this.lbl_unit3);
+            this.pnl_name3.Location = new System.Drawing.Point(104, 0);
             this.pnl_name3.Name = "pnl_name3";
-            this.pnl_name3.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name3.Size = new System.Drawing.Size(46, 52);
             this.pnl_name3.TabIndex = 25;
             // 
             // pnl_name4
             // 
             this.pnl_name4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name4.Location = new System.Drawing.Point(132, 0);
+            this.pnl_name4.Controls.Add(this.lbl_unit4);
+            this.pnl_name4.Location = new System.Drawing.Point(150, 0);
             this.pnl_name4.Name = "pnl_name4";
-            this.pnl_name4.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name4.Size = new System.Drawing.Size(46, 52);
             this.pnl_name4.TabIndex = 26;
             // 
             // pnl_name5
             // 
             this.pnl_name5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name5.Location = new System.Drawing.Point(176, 0);
+            this.pnl_name5.Controls.Add(this.lbl_unit5);
+            this.pnl_name5.Location = new System.Drawing.Point(196, 0);
             this.pnl_name5.Name = "pnl_name5";
-            this.pnl_name5.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name5.Size = new System.Drawing.Size(46, 52);
             this.pnl_name5.TabIndex = 27;
             // 
             // pnl_name6
             // 
             this.pnl_name6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name6.Location = new System.Drawing.Point(220, 0);
+            this.pnl_name6.Controls.Add(this.lbl_unit6);
+            this.pnl_name6.Location = new System.Drawing.Point(242, 0);
             this.pnl_name6.Name = "pnl_name6";
-            this.pnl_name6.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name6.Size = new System.Drawing.Size(46, 52);
             this.pnl_name6.TabIndex = 28;
             // 
             // pnl_name7
             // 
             this.pnl_name7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name7.Location = new System.Drawing.Point(264, 0);
+            this.pnl_name7.Controls.Add(this.lbl_unit7);
+            this.pnl_name7.Location = new System.Drawing.Point(288, 0);
             this.pnl_name7.Name = "pnl_name7";
-            this.pnl_name7.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name7.Size = new System.Drawing.Size(46, 52);
             this.pnl_name7.TabIndex = 29;
             // 
             // pnl_name8
             // 
             this.pnl_name8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name8.Location = new System.Drawing.Point(308, 0);
+            this.pnl_name8.Controls.Add(this.lbl_unit8);
+            this.pnl_name8.Location = new System.Drawing.Point(334, 0);
             this.pnl_name8.Name = "pnl_name8";
-            this.pnl_name8.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name8.Size = new System.Drawing.Size(46, 52);
             this.pnl_name8.TabIndex = 30;
             // 
             // pnl_name9
             // 
             this.pnl_name9.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name9.Location = new System.Drawing.Point(352, 0);
+            this.pnl_name9.Controls.Add(this.lbl_unit9);
+            this.pnl_name9.Location = new System.Drawing.Point(380, 0);
             this.pnl_name9.Name = "pnl_name9";
-            this.pnl_name9.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name9.Size = new System.Drawing.Size(46, 52);
             this.pnl_name9.TabIndex = 31;
             // 
             // pnl_name10
             // 
             this.pnl_name10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name10.Location = new System.Drawing.Point(396, 0);
+            this.pnl_name10.Controls.Add(this.lbl_unit10);
+            this.pnl_name10.Location = new System.Drawing.Point(426, 0);
             this.pnl_name10.Name = "pnl_name10";
-            this.pnl_name10.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name10.Size = new System.Drawing.Size(46, 52);
             this.pnl_name10.TabIndex = 32;
             // 
             // pnl_name11
             // 
             this.pnl_name11.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name11.Location = new System.Drawing.Point(440, 0);
+            this.pnl_name11.Controls.Add(this.lbl_unit11);
+            this.pnl_name11.Location = new System.Drawing.Point(472, 0);
             this.pnl_name11.Name = "pnl_name11";
-            this.pnl_name11.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name11.Size = new System.Drawing.Size(46, 52);
             this.pnl_name11.TabIndex = 33;
             // 
             // pnl_name12
             // 
             this.pnl_name12.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name12.Location = new System.Drawing.Point(484, 0);
+            this.pnl_name12.Controls.Add(this.lbl_unit12);
+            this.pnl_name12.Location = new System.Drawing.Point(518, 0);
             this.pnl_name12.Name = "pnl_name12";
-            this.pnl_name12.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name12.Size = new System.Drawing.Size(46, 52);
             this.pnl_name12.TabIndex = 34;
             // 
             // pnl_name13
             // 
             this.pnl_name13.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name13.Location = new System.Drawing.Point(528, 0);
+            this.pnl_name13.Controls.Add(this.lbl_unit13);
+            this.pnl_name13.Location = new System.Drawing.Point(564, 0);
             this.pnl_name13.Name = "pnl_name13";
-            this.pnl_name13.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name13.Size = new System.Drawing.Size(46, 52);
             this.pnl_name13.TabIndex = 35;
             // 
             // pnl_name14
             // 
             this.pnl_name14.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name14.Location = new System.Drawing.Point(572, 0);
+            this.pnl_name14.Controls.Add(this.lbl_unit14);
+            this.pnl_name14.Location = new System.Drawing.Point(610, 0);
             this.pnl_name14.Name = "pnl_name14";
-            this.pnl_name14.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name14.Size = new System.Drawing.Size(46, 52);
             this.pnl_name14.TabIndex = 36;
             // 
             // pnl_name15
             // 
             this.pnl_name15.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnl_name15.Location = new System.Drawing.Point(616, 0);
+            this.pnl_name15.Controls.Add(this.lbl_unit15);
+            this.pnl_name15.Location = new System.Drawing.Point(656, 0);
             this.pnl_name15.Name = "pnl_name15";
-            this.pnl_name15.Size = new System.Drawing.Size(44, 30);
+            this.pnl_name15.Size = new System.Drawing.Size(46, 52);
             this.pnl_name15.TabIndex = 37;
             // 
             // lbl_unit1
@@ -662,7 +683,7 @@ namespace Kanjinkaname
             // lbl_unit2
             // 
             this.lbl_unit2.AutoSize = true;
-            this.lbl_unit2.Location = new System.Drawing.Point(52, 34);
+            this.lbl_unit2.Location = new System.Drawing.Point(8, 34);
             this.lbl_unit2.Name = "lbl_unit2";
             this.lbl_unit2.TabIndex = 39;
             this.lbl_unit2.Text = "kcal";
@@ -670,7 +691,7 @@ namespace Kanjinkaname
             // lbl_unit3
             // 
             this.lbl_unit3.AutoSize = true;
-            this.lbl_unit3.Location = new System.Drawing.Point(106, 34);
+            this.lbl_unit3.Location = new System.Drawing.Point(18, 34);
             this.lbl_unit3.Name = "lbl_unit3";
             this.lbl_unit3.TabIndex = 40;
             this.lbl_unit3.Text = "g";
@@ -678,7 +699,7 @@ namespace Kanjinkaname
             // lbl_unit4
             // 
             this.lbl_unit4.AutoSize = true;
-            this.lbl_unit4.Location = new System.Drawing.Point(150, 34);
+            this.lbl_unit4.Location = new System.Drawing.Point(18, 34);
             this.lbl_unit4.Name = "lbl_unit4";
             this.lbl_unit4.TabIndex = 41;
             this.lbl_unit4.Text = "g";
@@ -686,7 +707,7 @@ namespace Kanjinkaname
             // lbl_unit5
             // 
             this.lbl_unit5.AutoSize = true;
-            this.lbl_unit5.Location = new System.Drawing.Point(194, 34);
+            this.lbl_unit5.Location = new System.Drawing.Point(18, 34);
             this.lbl_unit5.Name = "lbl_unit5";
             this.lbl_unit5.TabIndex = 42;
             this.lbl_unit5.Text = "g";
@@ -694,7 +715,7 @@ namespace Kanjinkaname
             // lbl_unit6
             // 
             this.lbl_unit6.AutoSize = true;
-            this.lbl_unit6.Location = new System.Drawing.Point(238, 34);
+            this.lbl_unit6.Location = new System.Drawing.Point(18, 34);
             this.lbl_unit6.Name = "lbl_unit6";
             this.lbl_unit6.TabIndex = 43;
             this.lbl_unit6.Text = "g";
@@ -702,7 +723,7 @@ namespace Kanjinkaname
             // lbl_unit7
             // 
             this.lbl_unit7.AutoSize = true;
-            this.lbl_unit7.Location = new System.Drawing.Point(278, 34);
+            this.lbl_unit7.Location = new System.Drawing.Point(14, 34);
             this.lbl_unit7.Name = "lbl_unit7";
             this.lbl_unit7.TabIndex = 44;
             this.lbl_unit7.Text = "mg";
@@ -710,7 +731,7 @@ namespace Kanjinkaname
             // lbl_unit8
             // 
             this.lbl_unit8.AutoSize = true;
-            this.lbl_unit8.Location = new System.Drawing.Point(322, 34);
+            this.lbl_unit8.Location = new System.Drawing.Point(14, 34);
             this.lbl_unit8.Name = "lbl_unit8";
             this.lbl_unit8.TabIndex = 45;
             this.lbl_unit8.Text = "mg";
@@ -718,7 +739,7 @@ namespace Kanjinkaname
             // lbl_unit9
             // 
             this.lbl_unit9.AutoSize = true;
-            this.lbl_unit9.Location = new System.Drawing.Point(370, 34);
+            this.lbl_unit9.Location = new System.Drawing.Point(18, 34);
             this.lbl_unit9.Name = "lbl_unit9";
             this.lbl_unit9.TabIndex = 46;
             this.lbl_unit9.Text = "g";
@@ -726,7 +747,7 @@ namespace Kanjinkaname
             // lbl_unit10
             // 
             this.lbl_unit10.AutoSize = true;
-            this.lbl_unit10.Location = new System.Drawing.Point(414, 34);
+            this.lbl_unit10.Location = new System.Drawing.Point(18, 34);
             this.lbl_unit10.Name = "lbl_unit10";
             this.lbl_unit10.TabIndex = 47;
             this.lbl_unit10.Text = "";
@@ -734,7 +755,7 @@ namespace Kanjinkaname
             // lbl_unit11
             // 
             this.lbl_unit11.AutoSize = true;
-            this.lbl_unit11.Location = new System.Drawing.Point(458, 34);
+            this.lbl_unit11.Location = new System.Drawing.Point(18, 34);
             this.lbl_unit11.Name = "lbl_unit11";
             this.lbl_unit11.TabIndex = 48;
             this.lbl_unit11.Text = "";
@@ -742,7 +763,7 @@ namespace Kanjinkaname
             // lbl_unit12
             // 
             this.lbl_unit12.AutoSize = true;
-            this.lbl_unit12.Location = new System.Drawing.Point(502, 34);
+            this.lbl_unit12.Location = new System.Drawing.Point(18, 34);
             this.lbl_unit12.Name = "lbl_unit12";
             this.lbl_unit12.TabIndex = 49;
             this.lbl_unit12.Text = "";
@@ -750,7 +771,7 @@ namespace Kanjinkaname
             // lbl_unit13
             // 
             this.lbl_unit13.AutoSize = true;
-            this.lbl_unit13.Location = new System.Drawing.Point(546, 34);
+            this.lbl_unit13.Location = new System.Drawing.Point(18, 34);
             this.lbl_unit13.Name = "lbl_unit13";
             this.lbl_unit13.TabIndex = 50;
             this.lbl_unit13.Text = "";
@@ -758,7 +779,7 @@ namespace Kanjinkaname
             // lbl_unit14
             // 
             this.lbl_unit14.AutoSize = true;
-            this.lbl_unit14.Location = new System.Drawing.Point(590, 34);
+            this.lbl_unit14.Location = new System.Drawing.Point(18, 34);
             this.lbl_unit14.Name = "lbl_unit14";
             this.lbl_unit14.TabIndex = 51;
             this.lbl_unit14.Text = "";
@@ -766,7 +787,7 @@ namespace Kanjinkaname
             // lbl_unit15
             // 
             this.lbl_unit15.AutoSize = true;
-            this.lbl_unit15.Location = new System.Drawing.Point(634, 34);
+            this.lbl_unit15.Location = new System.Drawing.Point(18, 34);
             this.lbl_unit15.Name = "lbl_unit15";
             this.lbl_unit15.TabIndex = 52;
             this.lbl_unit15.Text = "";
@@ -782,9 +803,11 @@ namespace Kanjinkaname
             this.dGV_MealRecord.ContextMenuStrip = this.cMS1;
             this.dGV_MealRecord.Location = new System.Drawing.Point(8, 130);
             this.dGV_MealRecord.Name = "dGV_MealRecord";
-            this.dGV_MealRecord.Size = new System.Drawing.Size(850, 400);
+            this.dGV_MealRecord.Size = new System.Drawing.Size(861, 400);
             this.dGV_MealRecord.RowHeadersVisible = false;
             this.dGV_MealRecord.TabIndex = 53;
+            this.dGV_MealRecord.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_CellDoubleClick);
+            this.dGV_MealRecord.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_CellEndEdit);
             this.DGV_Columns(this.dGV_MealRecord);
             // 
             // dGV_FoodSet
@@ -798,10 +821,12 @@ namespace Kanjinkaname
             this.dGV_FoodSet.ContextMenuStrip = this.cMS1;
             this.dGV_FoodSet.Location = new System.Drawing.Point(8, 130);
             this.dGV_FoodSet.Name = "dGV_FoodSet";
-            this.dGV_FoodSet.Size = new System.Drawing.Size(850, 400);
+            this.dGV_FoodSet.Size = new System.Drawing.Size(861, 400);
             this.dGV_FoodSet.RowHeadersVisible = false;
             this.dGV_FoodSet.TabIndex = 54;
             this.dGV_FoodSet.Visible = false;
+            this.dGV_FoodSet.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_CellDoubleClick);
+            this.dGV_FoodSet.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_CellEndEdit);
             this.DGV_Columns(this.dGV_FoodSet);
             // 
             // dGV_FoodMake
@@ -815,7 +840,7 @@ namespace Kanjinkaname
             this.dGV_FoodMake.ContextMenuStrip = this.cMS1;
             this.dGV_FoodMake.Location = new System.Drawing.Point(8, 130);
             this.dGV_FoodMake.Name = "dGV_FoodMake";
-            this.dGV_FoodMake.Size = new System.Drawing.Size(850, 400);
+            this.dGV_FoodMake.Size = new System.Drawing.Size(861, 400);
             this.dGV_FoodMake.RowHeadersVisible = false;
             this.dGV_FoodMake.TabIndex = 55;
             this.dGV_FoodMake.Visible = false;
@@ -838,223 +863,223 @@ namespace Kanjinkaname
             this.pnel_Total.Controls.Add(this.txt_Tot_13);
             this.pnel_Total.Controls.Add(this.txt_Tot_14);
             this.pnel_Total.Controls.Add(this.txt_Tot_15);
-            this.pnel_Total.Location = new System.Drawing.Point(178, 532);
+            this.pnel_Total.Location = new System.Drawing.Point(148, 532);
             this.pnel_Total.Name = "pnel_Total";
-            this.pnel_Total.Size = new System.Drawing.Size(680, 26);
+            this.pnel_Total.Size = new System.Drawing.Size(710, 26);
             this.pnel_Total.TabIndex = 56;
             // 
             // txt_Tot_01
             // 
             this.txt_Tot_01.Location = new System.Drawing.Point(0, 2);
             this.txt_Tot_01.Name = "txt_Tot_01";
-            this.txt_Tot_01.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_01.Size = new System.Drawing.Size(58, 22);
             this.txt_Tot_01.ReadOnly = true;
             this.txt_Tot_01.TabIndex = 57;
             this.txt_Tot_01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_02
             // 
-            this.txt_Tot_02.Location = new System.Drawing.Point(44, 2);
+            this.txt_Tot_02.Location = new System.Drawing.Point(58, 2);
             this.txt_Tot_02.Name = "txt_Tot_02";
-            this.txt_Tot_02.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_02.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_02.ReadOnly = true;
             this.txt_Tot_02.TabIndex = 58;
             this.txt_Tot_02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_03
             // 
-            this.txt_Tot_03.Location = new System.Drawing.Point(88, 2);
+            this.txt_Tot_03.Location = new System.Drawing.Point(104, 2);
             this.txt_Tot_03.Name = "txt_Tot_03";
-            this.txt_Tot_03.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_03.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_03.ReadOnly = true;
             this.txt_Tot_03.TabIndex = 59;
             this.txt_Tot_03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_04
             // 
-            this.txt_Tot_04.Location = new System.Drawing.Point(132, 2);
+            this.txt_Tot_04.Location = new System.Drawing.Point(150, 2);
             this.txt_Tot_04.Name = "txt_Tot_04";
-            this.txt_Tot_04.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_04.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_04.ReadOnly = true;
             this.txt_Tot_04.TabIndex = 60;
             this.txt_Tot_04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_05
             // 
-            this.txt_Tot_05.Location = new System.Drawing.Point(176, 2);
+            this.txt_Tot_05.Location = new System.Drawing.Point(196, 2);
             this.txt_Tot_05.Name = "txt_Tot_05";
-            this.txt_Tot_05.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_05.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_05.ReadOnly = true;
             this.txt_Tot_05.TabIndex = 61;
             this.txt_Tot_05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_06
             // 
-            this.txt_Tot_06.Location = new System.Drawing.Point(220, 2);
+            this.txt_Tot_06.Location = new System.Drawing.Point(242, 2);
             this.txt_Tot_06.Name = "txt_Tot_06";
-            this.txt_Tot_06.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_06.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_06.ReadOnly = true;
             this.txt_Tot_06.TabIndex = 62;
             this.txt_Tot_06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_07
             // 
-            this.txt_Tot_07.Location = new System.Drawing.Point(264, 2);
+            this.txt_Tot_07.Location = new System.Drawing.Point(288, 2);
             this.txt_Tot_07.Name = "txt_Tot_07";
-            this.txt_Tot_07.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_07.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_07.ReadOnly = true;
             this.txt_Tot_07.TabIndex = 63;
             this.txt_Tot_07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_08
             // 
-            this.txt_Tot_08.Location = new System.Drawing.Point(308, 2);
+            this.txt_Tot_08.Location = new System.Drawing.Point(334, 2);
             this.txt_Tot_08.Name = "txt_Tot_08";
-            this.txt_Tot_08.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_08.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_08.ReadOnly = true;
             this.txt_Tot_08.TabIndex = 64;
             this.txt_Tot_08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_09
             // 
-            this.txt_Tot_09.Location = new System.Drawing.Point(352, 2);
+            this.txt_Tot_09.Location = new System.Drawing.Point(380, 2);
             this.txt_Tot_09.Name = "txt_Tot_09";
-            this.txt_Tot_09.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_09.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_09.ReadOnly = true;
             this.txt_Tot_09.TabIndex = 65;
             this.txt_Tot_09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_10
             // 
-            this.txt_Tot_10.Location = new System.Drawing.Point(396, 2);
+            this.txt_Tot_10.Location = new System.Drawing.Point(426, 2);
             this.txt_Tot_10.Name = "txt_Tot_10";
-            this.txt_Tot_10.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_10.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_10.ReadOnly = true;
             this.txt_Tot_10.TabIndex = 66;
             this.txt_Tot_10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_11
             // 
-            this.txt_Tot_11.Location = new System.Drawing.Point(440, 2);
+            this.txt_Tot_11.Location = new System.Drawing.Point(472, 2);
             this.txt_Tot_11.Name = "txt_Tot_11";
-            this.txt_Tot_11.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_11.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_11.ReadOnly = true;
             this.txt_Tot_11.TabIndex = 67;
             this.txt_Tot_11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_12
             // 
-            this.txt_Tot_12.Location = new System.Drawing.Point(484, 2);
+            this.txt_Tot_12.Location = new System.Drawing.Point(518, 2);
             this.txt_Tot_12.Name = "txt_Tot_12";
-            this.txt_Tot_12.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_12.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_12.ReadOnly = true;
             this.txt_Tot_12.TabIndex = 68;
             this.txt_Tot_12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_13
             // 
-            this.txt_Tot_13.Location = new System.Drawing.Point(528, 2);
+            this.txt_Tot_13.Location = new System.Drawing.Point(564, 2);
             this.txt_Tot_13.Name = "txt_Tot_13";
-            this.txt_Tot_13.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_13.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_13.ReadOnly = true;
             this.txt_Tot_13.TabIndex = 69;
             this.txt_Tot_13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_14
             // 
-            this.txt_Tot_14.Location = new System.Drawing.Point(572, 2);
+            this.txt_Tot_14.Location = new System.Drawing.Point(610, 2);
             this.txt_Tot_14.Name = "txt_Tot_14";
-            this.txt_Tot_14.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_14.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_14.ReadOnly = true;
             this.txt_Tot_14.TabIndex = 70;
             this.txt_Tot_14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_Tot_15
             // 
-            this.txt_Tot_15.Location = new System.Drawing.Point(616, 2);
+            this.txt_Tot_15.Location = new System.Drawing.Point(656, 2);
             this.txt_Tot_15.Name = "txt_Tot_15";
-            this.txt_Tot_15.Size = new System.Drawing.Size(44, 22);
+            this.txt_Tot_15.Size = new System.Drawing.Size(46, 22);
             this.txt_Tot_15.ReadOnly = true;
             this.txt_Tot_15.TabIndex = 71;
             this.txt_Tot_15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_01
             // 
-            this.txt_DTot_01.Location = new System.Drawing.Point(178, 562);
+            this.txt_DTot_01.Location = new System.Drawing.Point(148, 562);
             this.txt_DTot_01.Name = "txt_DTot_01";
-            this.txt_DTot_01.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_01.Size = new System.Drawing.Size(58, 22);
             this.txt_DTot_01.ReadOnly = true;
             this.txt_DTot_01.TabIndex = 72;
             this.txt_DTot_01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_02
             // 
-            this.txt_DTot_02.Location = new System.Drawing.Point(222, 562);
+            this.txt_DTot_02.Location = new System.Drawing.Point(206, 562);
             this.txt_DTot_02.Name = "txt_DTot_02";
-            this.txt_DTot_02.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_02.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_02.ReadOnly = true;
             this.txt_DTot_02.TabIndex = 73;
             this.txt_DTot_02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_03
             // 
-            this.txt_DTot_03.Location = new System.Drawing.Point(266, 562);
+            this.txt_DTot_03.Location = new System.Drawing.Point(252, 562);
             this.txt_DTot_03.Name = "txt_DTot_03";
-            this.txt_DTot_03.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_03.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_03.ReadOnly = true;
             this.txt_DTot_03.TabIndex = 74;
             this.txt_DTot_03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_04
             // 
-            this.txt_DTot_04.Location = new System.Drawing.Point(310, 562);
+            this.txt_DTot_04.Location = new System.Drawing.Point(298, 562);
             this.txt_DTot_04.Name = "txt_DTot_04";
-            this.txt_DTot_04.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_04.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_04.ReadOnly = true;
             this.txt_DTot_04.TabIndex = 75;
             this.txt_DTot_04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_05
             // 
-            this.txt_DTot_05.Location = new System.Drawing.Point(354, 562);
+            this.txt_DTot_05.Location = new System.Drawing.Point(344, 562);
             this.txt_DTot_05.Name = "txt_DTot_05";
-            this.txt_DTot_05.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_05.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_05.ReadOnly = true;
             this.txt_DTot_05.TabIndex = 76;
             this.txt_DTot_05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_06
             // 
-            this.txt_DTot_06.Location = new System.Drawing.Point(398, 562);
+            this.txt_DTot_06.Location = new System.Drawing.Point(390, 562);
             this.txt_DTot_06.Name = "txt_DTot_06";
-            this.txt_DTot_06.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_06.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_06.ReadOnly = true;
             this.txt_DTot_06.TabIndex = 77;
             this.txt_DTot_06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_07
             // 
-            this.txt_DTot_07.Location = new System.Drawing.Point(442, 562);
+            this.txt_DTot_07.Location = new System.Drawing.Point(436, 562);
             this.txt_DTot_07.Name = "txt_DTot_07";
-            this.txt_DTot_07.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_07.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_07.ReadOnly = true;
             this.txt_DTot_07.TabIndex = 78;
             this.txt_DTot_07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_08
             // 
-            this.txt_DTot_08.Location = new System.Drawing.Point(486, 562);
+            this.txt_DTot_08.Location = new System.Drawing.Point(482, 562);
             this.txt_DTot_08.Name = "txt_DTot_08";
-            this.txt_DTot_08.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_08.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_08.ReadOnly = true;
             this.txt_DTot_08.TabIndex = 79;
             this.txt_DTot_08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_09
             // 
-            this.txt_DTot_09.Location = new System.Drawing.Point(530, 562);
+            this.txt_DTot_09.Location = new System.Drawing.Point(528, 562);
             this.txt_DTot_09.Name = "txt_DTot_09";
-            this.txt_DTot_09.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_09.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_09.ReadOnly = true;
             this.txt_DTot_09.TabIndex = 80;
             this.txt_DTot_09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1063,52 +1088,52 @@ namespace Kanjinkaname
             // 
             this.txt_DTot_10.Location = new System.Drawing.Point(574, 562);
             this.txt_DTot_10.Name = "txt_DTot_10";
-            this.txt_DTot_10.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_10.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_10.ReadOnly = true;
             this.txt_DTot_10.TabIndex = 81;
             this.txt_DTot_10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_11
             // 
-            this.txt_DTot_11.Location = new System.Drawing.Point(618, 562);
+            this.txt_DTot_11.Location = new System.Drawing.Point(620, 562);
             this.txt_DTot_11.Name = "txt_DTot_11";
-            this.txt_DTot_11.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_11.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_11.ReadOnly = true;
             this.txt_DTot_11.TabIndex = 82;
             this.txt_DTot_11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_12
             // 
-            this.txt_DTot_12.Location = new System.Drawing.Point(662, 562);
+            this.txt_DTot_12.Location = new System.Drawing.Point(666, 562);
             this.txt_DTot_12.Name = "txt_DTot_12";
-            this.txt_DTot_12.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_12.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_12.ReadOnly = true;
             this.txt_DTot_12.TabIndex = 83;
             this.txt_DTot_12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_13
             // 
-            this.txt_DTot_13.Location = new System.Drawing.Point(706, 562);
+            this.txt_DTot_13.Location = new System.Drawing.Point(712, 562);
             this.txt_DTot_13.Name = "txt_DTot_13";
-            this.txt_DTot_13.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_13.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_13.ReadOnly = true;
             this.txt_DTot_13.TabIndex = 84;
             this.txt_DTot_13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_14
             // 
-            this.txt_DTot_14.Location = new System.Drawing.Point(750, 562);
+            this.txt_DTot_14.Location = new System.Drawing.Point(758, 562);
             this.txt_DTot_14.Name = "txt_DTot_14";
-            this.txt_DTot_14.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_14.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_14.ReadOnly = true;
             this.txt_DTot_14.TabIndex = 85;
             this.txt_DTot_14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_DTot_15
             // 
-            this.txt_DTot_15.Location = new System.Drawing.Point(794, 562);
+            this.txt_DTot_15.Location = new System.Drawing.Point(804, 562);
             this.txt_DTot_15.Name = "txt_DTot_15";
-            this.txt_DTot_15.Size = new System.Drawing.Size(44, 22);
+            this.txt_DTot_15.Size = new System.Drawing.Size(46, 22);
             this.txt_DTot_15.ReadOnly = true;
             this.txt_DTot_15.TabIndex = 86;
             this.txt_DTot_15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1116,7 +1141,7 @@ namespace Kanjinkaname
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(120, 538);
+            this.label1.Location = new System.Drawing.Point(90, 538);
             this.label1.Name = "label1";
             this.label1.TabIndex = 87;
             this.label1.Text = "合　計";
@@ -1124,7 +1149,7 @@ namespace Kanjinkaname
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(112, 566);
+            this.label2.Location = new System.Drawing.Point(82, 566);
             this.label2.Name = "label2";
             this.label2.TabIndex = 88;
             this.label2.Text = "１日合計";
@@ -1134,7 +1159,7 @@ namespace Kanjinkaname
             this.pnel_MakeGou.Controls.Add(this.cmbx_Detail);
             this.pnel_MakeGou.Location = new System.Drawing.Point(8, 532);
             this.pnel_MakeGou.Name = "pnel_MakeGou";
-            this.pnel_MakeGou.Size = new System.Drawing.Size(170, 56);
+            this.pnel_MakeGou.Size = new System.Drawing.Size(140, 56);
             this.pnel_MakeGou.TabIndex = 89;
             this.pnel_MakeGou.Visible = false;
             // 
@@ -1143,14 +1168,14 @@ namespace Kanjinkaname
             this.cmbx_Detail.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbx_Detail.Location = new System.Drawing.Point(4, 16);
             this.cmbx_Detail.Name = "cmbx_Detail";
-            this.cmbx_Detail.Size = new System.Drawing.Size(162, 20);
+            this.cmbx_Detail.Size = new System.Drawing.Size(132, 20);
             this.cmbx_Detail.TabIndex = 90;
             // 
             // radar1
             // 
-            this.radar1.Location = new System.Drawing.Point(866, 78);
+            this.radar1.Location = new System.Drawing.Point(874, 78);
             this.radar1.Name = "radar1";
-            this.radar1.Size = new System.Drawing.Size(146, 146);
+            this.radar1.Size = new System.Drawing.Size(140, 164);
             this.radar1.TabIndex = 91;
             // 
             // pnel_ProtAni
@@ -1160,9 +1185,9 @@ namespace Kanjinkaname
             this.pnel_ProtAni.Controls.Add(this.txt_ProtAni_Disc);
             this.pnel_ProtAni.Controls.Add(this.label4);
             this.pnel_ProtAni.Controls.Add(this.txt_ProtAni_All);
-            this.pnel_ProtAni.Location = new System.Drawing.Point(866, 228);
+            this.pnel_ProtAni.Location = new System.Drawing.Point(874, 246);
             this.pnel_ProtAni.Name = "pnel_ProtAni";
-            this.pnel_ProtAni.Size = new System.Drawing.Size(146, 100);
+            this.pnel_ProtAni.Size = new System.Drawing.Size(140, 100);
             this.pnel_ProtAni.TabIndex = 92;
             // 
             // label3
@@ -1183,7 +1208,7 @@ namespace Kanjinkaname
             // 
             // txt_ProtAni_Disc
             // 
-            this.txt_ProtAni_Disc.Location = new System.Drawing.Point(80, 24);
+            this.txt_ProtAni_Disc.Location = new System.Drawing.Point(76, 24);
             this.txt_ProtAni_Disc.Name = "txt_ProtAni_Disc";
             this.txt_ProtAni_Disc.Size = new System.Drawing.Size(60, 22);
             this.txt_ProtAni_Disc.ReadOnly = true;
@@ -1200,7 +1225,7 @@ namespace Kanjinkaname
             // 
             // txt_ProtAni_All
             // 
-            this.txt_ProtAni_All.Location = new System.Drawing.Point(80, 52);
+            this.txt_ProtAni_All.Location = new System.Drawing.Point(76, 52);
             this.txt_ProtAni_All.Name = "txt_ProtAni_All";
             this.txt_ProtAni_All.Size = new System.Drawing.Size(60, 22);
             this.txt_ProtAni_All.ReadOnly = true;
@@ -1210,16 +1235,16 @@ namespace Kanjinkaname
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(870, 338);
+            this.label5.Location = new System.Drawing.Point(876, 356);
             this.label5.Name = "label5";
             this.label5.TabIndex = 98;
             this.label5.Text = "品目数";
             // 
             // txt_Count
             // 
-            this.txt_Count.Location = new System.Drawing.Point(946, 334);
+            this.txt_Count.Location = new System.Drawing.Point(950, 352);
             this.txt_Count.Name = "txt_Count";
-            this.txt_Count.Size = new System.Drawing.Size(66, 22);
+            this.txt_Count.Size = new System.Drawing.Size(62, 22);
             this.txt_Count.ReadOnly = true;
             this.txt_Count.TabIndex = 99;
             this.txt_Count.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1227,18 +1252,18 @@ namespace Kanjinkaname
             // pictureBox1
             // 
             this.pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBox1.Location = new System.Drawing.Point(866, 362);
+            this.pictureBox1.Location = new System.Drawing.Point(874, 380);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(146, 120);
+            this.pictureBox1.Size = new System.Drawing.Size(140, 120);
             this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox1.TabIndex = 100;
             this.pictureBox1.TabStop = false;
             // 
             // btn_img_delete
             // 
-            this.btn_img_delete.Location = new System.Drawing.Point(866, 486);
+            this.btn_img_delete.Location = new System.Drawing.Point(874, 504);
             this.btn_img_delete.Name = "btn_img_delete";
-            this.btn_img_delete.Size = new System.Drawing.Size(146, 26);
+            this.btn_img_delete.Size = new System.Drawing.Size(140, 26);
             this.btn_img_delete.TabIndex = 101;
             this.btn_img_delete.Text = "画像削除";
             this.btn_img_delete.UseVisualStyleBackColor = true;
@@ -1246,9 +1271,9 @@ namespace Kanjinkaname
             // pnel_RecipeMemo
             // 
             this.pnel_RecipeMemo.BackColor = System.Drawing.Color.Linen;
-            this.pnel_RecipeMemo.Location = new System.Drawing.Point(866, 78);
+            this.pnel_RecipeMemo.Location = new System.Drawing.Point(874, 78);
             this.pnel_RecipeMemo.Name = "pnel_RecipeMemo";
-            this.pnel_RecipeMemo.Size = new System.Drawing.Size(146, 250);
+            this.pnel_RecipeMemo.Size = new System.Drawing.Size(140, 250);
             this.pnel_RecipeMemo.TabIndex = 102;
             this.pnel_RecipeMemo.Visible = false;
             // 
@@ -1256,9 +1281,9 @@ namespace Kanjinkaname
             // 
             this.pnl_MealAdd.BackColor = System.Drawing.Color.Linen;
             this.pnl_MealAdd.Controls.Add(this.cmbx_MealAdd_Detail);
-            this.pnl_MealAdd.Location = new System.Drawing.Point(866, 78);
+            this.pnl_MealAdd.Location = new System.Drawing.Point(874, 78);
             this.pnl_MealAdd.Name = "pnl_MealAdd";
-            this.pnl_MealAdd.Size = new System.Drawing.Size(146, 250);
+            this.pnl_MealAdd.Size = new System.Drawing.Size(140, 250);
             this.pnl_MealAdd.TabIndex = 103;
             this.pnl_MealAdd.Visible = false;
             // 
@@ -1267,7 +1292,7 @@ namespace Kanjinkaname
             this.cmbx_MealAdd_Detail.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbx_MealAdd_Detail.Location = new System.Drawing.Point(4, 4);
             this.cmbx_MealAdd_Detail.Name = "cmbx_MealAdd_Detail";
-            this.cmbx_MealAdd_Detail.Size = new System.Drawing.Size(136, 20);
+            this.cmbx_MealAdd_Detail.Size = new System.Drawing.Size(130, 20);
             this.cmbx_MealAdd_Detail.TabIndex = 104;
             // 
             // pnel_Menu
@@ -1275,7 +1300,7 @@ namespace Kanjinkaname
             this.pnel_Menu.Controls.Add(this.recordChart1);
             this.pnel_Menu.Location = new System.Drawing.Point(8, 78);
             this.pnel_Menu.Name = "pnel_Menu";
-            this.pnel_Menu.Size = new System.Drawing.Size(850, 590);
+            this.pnel_Menu.Size = new System.Drawing.Size(861, 590);
             this.pnel_Menu.TabIndex = 105;
             this.pnel_Menu.Visible = false;
             // 
@@ -1461,6 +1486,34 @@ namespace Kanjinkaname
             this.pnl_MealAdd.ResumeLayout(false);
             this.pnel_Menu.ResumeLayout(false);
             this.pnel_G_Del01.ResumeLayout(false);
+            this.pnl_name2.ResumeLayout(false);
+            this.pnl_name2.PerformLayout();
+            this.pnl_name3.ResumeLayout(false);
+            this.pnl_name3.PerformLayout();
+            this.pnl_name4.ResumeLayout(false);
+            this.pnl_name4.PerformLayout();
+            this.pnl_name5.ResumeLayout(false);
+            this.pnl_name5.PerformLayout();
+            this.pnl_name6.ResumeLayout(false);
+            this.pnl_name6.PerformLayout();
+            this.pnl_name7.ResumeLayout(false);
+            this.pnl_name7.PerformLayout();
+            this.pnl_name8.ResumeLayout(false);
+            this.pnl_name8.PerformLayout();
+            this.pnl_name9.ResumeLayout(false);
+            this.pnl_name9.PerformLayout();
+            this.pnl_name10.ResumeLayout(false);
+            this.pnl_name10.PerformLayout();
+            this.pnl_name11.ResumeLayout(false);
+            this.pnl_name11.PerformLayout();
+            this.pnl_name12.ResumeLayout(false);
+            this.pnl_name12.PerformLayout();
+            this.pnl_name13.ResumeLayout(false);
+            this.pnl_name13.PerformLayout();
+            this.pnl_name14.ResumeLayout(false);
+            this.pnl_name14.PerformLayout();
+            this.pnl_name15.ResumeLayout(false);
+            this.pnl_name15.PerformLayout();
             this.cMS1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();

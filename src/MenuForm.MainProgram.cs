@@ -14,8 +14,9 @@ namespace Kanjinkaname
         /// recordDGV_Exam, so the grid totals and the protein share are always refreshed
         /// afterwards.
         /// </summary>
-        private void recordAdd_Details()
+        private void recordAdd_Details(DataTable[] T, DataGridView dGV_MealRecord, int recViewN, int recMenuNum)
         {
+            DataTable rMorData = T[0], rLunData = T[1], rDinData = T[2], rSna01Data = T[3], rSna02Data = T[4], rOthData = T[5];
             //朝食
             rMorResult = new Object[49];
             // Each meal table is expected to hold nutrient columns named "0" to "48". A missing
@@ -161,7 +162,7 @@ namespace Kanjinkaname
                 // columns 0–14, 15–28, 29–42 and 43–48 after column 0. The format digits match the
                 // rounding above. Values outside 0 to 4 leave the boxes blank, since they were
                 // cleared first.
-                if (MainForm._InsMainForm.recViewN==0)
+                if (recViewN == 0)
                 {
                     txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString("f2");
                     txt_DTot[1].Text = Double.Parse(rTotResult[1].ToString()).ToString("f1");
@@ -179,7 +180,7 @@ namespace Kanjinkaname
                     txt_DTot[13].Text = "";
                     txt_DTot[14].Text = "";
 
-                }     if (MainForm._InsMainForm.recViewN == 1) {
+                }     if (recViewN == 1) {
                     txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString( "f2");
                     txt_DTot[1].Text =Double.Parse(rTotResult[1].ToString()).ToString( "f1");
                     txt_DTot[2].Text =Double.Parse(rTotResult[2].ToString()).ToString( "f1");
@@ -194,7 +195,7 @@ namespace Kanjinkaname
                     txt_DTot[11].Text = Double.Parse( rTotResult[11].ToString()).ToString( "f2");
                     txt_DTot[12].Text = Double.Parse( rTotResult[12].ToString()).ToString( "f1");
                     txt_DTot[13].Text =Double.Parse(rTotResult[13].ToString()).ToString( "f1");
-                    txt_DTot[14].Text =Double.Parse(rTotResult[14].ToString()).ToString( "f1");                 }     if (MainForm._InsMainForm.recViewN == 2) {
+                    txt_DTot[14].Text =Double.Parse(rTotResult[14].ToString()).ToString( "f1");                 }     if (recViewN == 2) {
                     txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString("f2");
                     txt_DTot[1].Text = Double.Parse(rTotResult[15].ToString()).ToString("f1");
                     txt_DTot[2].Text = Double.Parse(rTotResult[16].ToString()).ToString("f1");
@@ -211,7 +212,7 @@ namespace Kanjinkaname
                     txt_DTot[13].Text = Double.Parse(rTotResult[27].ToString()).ToString("f2");
                     txt_DTot[14].Text = Double.Parse(rTotResult[28].ToString()).ToString("f2");
 
-                }     if (MainForm._InsMainForm.recViewN == 3) {
+                }     if (recViewN == 3) {
                     txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString("f2");
                     txt_DTot[1].Text = Double.Parse(rTotResult[29].ToString()).ToString("f2");
                     txt_DTot[2].Text = Double.Parse(rTotResult[30].ToString()).ToString("f2");
@@ -228,7 +229,7 @@ namespace Kanjinkaname
                     txt_DTot[13].Text = Double.Parse(rTotResult[41].ToString()).ToString("f3");
                     txt_DTot[14].Text = Double.Parse(rTotResult[42].ToString()).ToString("f3");
 
-                }     if (MainForm._InsMainForm.recViewN == 4) {
+                }     if (recViewN == 4) {
                     txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString("f2");
                     txt_DTot[1].Text = Double.Parse(rTotResult[43].ToString()).ToString("f3");
                     txt_DTot[2].Text = Double.Parse(rTotResult[44].ToString()).ToString("f1");
@@ -262,7 +263,7 @@ namespace Kanjinkaname
                 radar._Insradar.ChartData_Make("0", "0", "0", "0", "0", "0");
 
             }
-            recordDGV_Exam();
+            recordDGV_Exam(T, dGV_MealRecord, recViewN, recMenuNum);
 
         }
         /// <summary>
@@ -270,8 +271,9 @@ namespace Kanjinkaname
         /// to the txt_Tot boxes in the current view's format. The grid's nutrient cells start at
         /// column 3, so box i reads cell i + 3.
         /// </summary>
-        private void recordDGV_Exam()
+        private void recordDGV_Exam(DataTable[] T, DataGridView dGV_MealRecord, int recViewN, int recMenuNum)
         {
+            DataTable rMorData = T[0], rLunData = T[1], rDinData = T[2], rSna01Data = T[3], rSna02Data = T[4], rOthData = T[5];
             //復桁数調整用
             String recTotText = "::::::::::::::";
             Object[] rTotResult = recTotText.ToString().Split(':');
@@ -301,7 +303,7 @@ namespace Kanjinkaname
                 txt_DTot[i].Text = "";
             }
 
-            int recV_Num = MainForm._InsMainForm.recViewN;
+            int recV_Num = recViewN;
             if (rMorData.Rows.Count > 0 || rLunData.Rows.Count > 0 || rDinData.Rows.Count > 0 || rSna01Data.Rows.Count > 0 || rSna02Data.Rows.Count > 0 || rOthData.Rows.Count > 0  )
             {
                 // Because the grid already shows the columns of the selected group, every view
@@ -399,7 +401,7 @@ namespace Kanjinkaname
                 }
 
             }
-            Rec_Ani_Mount_Add();
+            Rec_Ani_Mount_Add(T, recMenuNum);
 
         }
         /// <summary>
@@ -407,13 +409,14 @@ namespace Kanjinkaname
         /// recMenuNum and then for the whole day. Columns 4 and 5 hold total and animal protein.
         /// Afterwards it runs the grid row check and the daily record count.
         /// </summary>
-        private void Rec_Ani_Mount_Add()
+        private void Rec_Ani_Mount_Add(DataTable[] T, int recMenuNum)
         {
+            DataTable rMorData = T[0], rLunData = T[1], rDinData = T[2], rSna01Data = T[3], rSna02Data = T[4], rOthData = T[5];
             // recMenuNum must be 0 to 5, indexing breakfast, lunch, dinner, snack 1, snack 2 and
             // other, or the array access throws.
-            int f = MainForm._InsMainForm.recMenuNum;
+            int f = recMenuNum;
 
-            DataTable[] sData = new DataTable[] { rMorData, rLunData, rDinData, rSna01Data, rSna02Data, rOthData };
+            DataTable[] sData = T;
             if (sData[f].Rows.Count > 0)
             {
                 Object[][] ReMResult =

@@ -345,7 +345,7 @@ namespace Kanjinkaname
             dgv_Food.RowHeadersVisible = false;
             // Column 0 carries the dish number that click handlers read from Cells[0], so it stays
             // bound but hidden.
-            dgv_Food.Columns[0].Width = 1;
+            dgv_Food.Columns[0].Width = 5;
             dgv_Food.Columns[1].Width = 200;
             dgv_Food.Columns[2].Width = 80;
             dgv_Food.Columns[3].Width = 80;
@@ -403,7 +403,7 @@ namespace Kanjinkaname
                 dgv_Food.Columns[9].Name = "食塩相当量";
 
                 dgv_Food.RowHeadersVisible = false;
-                dgv_Food.Columns[0].Width = 1;
+                dgv_Food.Columns[0].Width = 5;
                 dgv_Food.Columns[1].Width = 200;
                 dgv_Food.Columns[2].Width = 80;
                 dgv_Food.Columns[3].Width = 80;
