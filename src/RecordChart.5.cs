@@ -198,7 +198,7 @@ namespace Kanjinkaname
 
                 foreach (string strFile in strFileNameArray)
                 {
-                    string[] strNameCheck = strFile.Split('\\');
+                    string[] strNameCheck = strFile.Split('\\', '/');
                     string[] strName = strNameCheck[strNameCheck.Length - 1].Split('_');
 
                     //ユーザ名と年月のチェック
@@ -288,7 +288,7 @@ namespace Kanjinkaname
 
             // The decode step must run before the read below, because the reader opens strFile +
             // "_OUT.csv", the file that this call is expected to produce.
-            MainForm._InsMainForm.DecodeXXX(strFile, "DECODE_KEY_PLACEHOLDER", "csv");
+            MainForm._InsMainForm.DecodeXXX(strFile, "<FILE_DECRYPTION_KEY>", "csv");
 
             //デコードしたファイルを読み込む
             StreamReader srReader = null;
@@ -297,7 +297,7 @@ namespace Kanjinkaname
             try
             {
                 //ファイル文字エンコード:shift-jis  shift-jis以外のファイルを開くとき文字化けする場合はコードを修正する
-                srReader = new StreamReader(strFile + "_OUT.csv", System.Text.Encoding.Default, true);
+                srReader = new StreamReader(strFile + "_OUT.csv", System.Text.Encoding.GetEncoding(932), true);
                 //ファイルを文字列で取得するためEnd of fileまでストリームリーダ内容を取得
                 strBuff = srReader.ReadToEnd();
 

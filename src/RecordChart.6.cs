@@ -132,7 +132,7 @@ namespace Kanjinkaname
 
                         // Decoding writes a plain copy beside the record with an "_OUT" suffix. It
                         // is read as code page 932 and deleted once the reader is closed.
-                        MainForm._InsMainForm.DecodeXXX(strFileName, "YOUR_DECODE_KEY", "csv");
+                        MainForm._InsMainForm.DecodeXXX(strFileName, "<FILE_DECRYPTION_KEY>", "csv");
 
                         using (StreamReader sR = new StreamReader(strFileName + "_OUT.csv", System.Text.Encoding.GetEncoding(932)))
                         {
@@ -222,6 +222,7 @@ namespace Kanjinkaname
             RadarData_Set(dDiv);
             
             this.dData = new double[6];
+            this.Invalidate();
             ChartData_Set(dDiv, 0);
             MenuForm._InsMenuForm.txt_Count.Text = "0";
 

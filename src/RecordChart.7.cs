@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Kanjinkaname
@@ -41,13 +43,192 @@ namespace Kanjinkaname
             }
             this.btn_asa10.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
         }
-        private void cmbx_Year_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void NumOnly_KeyPress(object sender, KeyPressEventArgs e) { }
-        private void btn_day_Click(object sender, EventArgs e) { }
-        private void kiroku_day_Click(object sender, int mode) { }
-        private void Set_Graph_Data(string yyyy, string MM, string dd, int meal) { }
-        public void Graph_Data(int meal) { }
-        public void RecordChart_Reset() { }
-        private void RecordChart_Paint(object sender, PaintEventArgs e) { }
+
+        //年コンボが選択されたら、月コンボと同じく年月で検索する
+        private void cmbx_Year_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cmb_month_SelectedIndexChanged(sender, e);
+        }
+
+        //年の入力は数字とBackSpaceのみ
+        private void NumOnly_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '\b')
+            {
+                e.Handled = true;
+            }
+        }
+
+        //日付ボタンが押されたら、その日の全食事のトータルを表示する
+        private void btn_day_Click(object sender, EventArgs e)
+        {
+            kiroku_day_Click(sender, 1);
+
+            DateTime dtDay;
+            if (cmb_month.SelectedIndex >= 0 && DateTime.TryParseExact(cmbx_Year.Text + cmb_month.Text + ((Button)sender).Name.Substring(7).PadLeft(2, '0'), "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dtDay))
+            {
+                //開始日と終了日を同じ日にすると、平均値の計算がその日のトータルになる
+                blFShow = false;
+                dTP_First.Value = dtDay;
+                dTP_Last.Value = dtDay;
+                blFShow = true;
+                dTP_Average_Select(sender, e);
+            }
+        }
+
+        //選択中のボタン(背景色は記録の有無を表すので枠の色で示す)
+        Button btnSelect;
+
+        //選択の印を前のボタンから押されたボタンへ移す。sender が null なら印を消すだけ
+        private void kiroku_day_Click(object sender, int mode)
+        {
+            if (btnSelect != null)
+            {
+                btnSelect.FlatAppearance.BorderColor = System.Drawing.Color.Empty;
+            }
+            btnSelect = sender as Button;
+            if (btnSelect != null)
+            {
+                btnSelect.FlatAppearance.BorderColor = System.Drawing.Color.Red;
+            }
+        }
+
+        //その日のファイルを読み込み、食事区分ごとの表(GraphMor～GraphOth)と1日の表(GraphAll)に分けて表示する
+        private void Set_Graph_Data(string yyyy, string MM, string dd, int meal)
+        {
+            string strFile = MenuForm._InsMenuForm.dGV_FoodSet.Visible ? StartUpForm.Path.strFoodSet : StartUpForm.Path.strRecord;
+            string strFileName = strFile + UserInfo.strUserName + '_' + yyyy + MM + dd;
+            string[] strMeal = { "朝食", "昼食", "夕食", "おやつ１", "おやつ２", "その他" };
+
+            //MenuForm の食事区分の表と同じ52列
+            DataTable[] dtGraph = new DataTable[7];
+            for (int i = 0; i < 7; i++)
+            {
+                dtGraph[i] = new DataTable();
+                dtGraph[i].Columns.Add("");
+                dtGraph[i].Columns.Add("");
+                for (int j = 0; j < 49; j++)
+                {
+                    dtGraph[i].Columns.Add(j.ToString(), typeof(double));
+                }
+                dtGraph[i].Columns.Add("");
+            }
+
+            if (File.Exists(strFileName + ".csv"))
+            {
+                MainForm._InsMainForm.DecodeXXX(strFileName, "<FILE_DECRYPTION_KEY>", "csv");
+
+                using (StreamReader sR = new StreamReader(strFileName + "_OUT.csv", System.Text.Encoding.GetEncoding(932)))
+                {
+                    while (sR.Peek() != -1)
+                    {
+                        string[] strData = sR.ReadLine().Split(',');
+                        int iMeal = Array.IndexOf(strMeal, strData[0]);
+
+                        //トータル行以外の食事の行を、区分の表と1日の表に入れる
+                        if (iMeal >= 0)
+                        {
+                            object[] oRow = new object[52];
+                            Array.Copy(strData, 1, oRow, 0, 52);
+                            dtGraph[iMeal].Rows.Add(oRow);
+                            dtGraph[6].Rows.Add(oRow);
+                        }
+                    }
+                }
+
+                File.Delete(strFileName + "_OUT.csv");
+            }
+
+            GraphMor = dtGraph[0];
+            GraphLun = dtGraph[1];
+            GraphDin = dtGraph[2];
+            GraphSn01 = dtGraph[3];
+            GraphSn02 = dtGraph[4];
+            GraphOth = dtGraph[5];
+            GraphAll = dtGraph[6];
+
+            Graph_Data(meal);
+        }
+
+        //食事区分(0:朝食～5:その他)の一覧をメニュー画面に、トータルをグラフに表示する
+        public void Graph_Data(int meal)
+        {
+            chart_Clear();
+
+            //平均表示に入った直後(表が無い)は、開いたタブのファイルで記録の色を付け直す
+            if (GraphAll == null)
+            {
+                cmb_month_SelectedIndexChanged(this, EventArgs.Empty);
+                return;
+            }
+
+            DataTable dtMeal = new DataTable[] { GraphMor, GraphLun, GraphDin, GraphSn01, GraphSn02, GraphOth }[meal];
+            bool blFSet = MenuForm._InsMenuForm.dGV_FoodSet.Visible;
+            DataGridView dgv = blFSet ? MenuForm._InsMenuForm.dGV_FoodSet : MenuForm._InsMenuForm.dGV_MealRecord;
+            int iView = blFSet ? MainForm._InsMainForm.setViewN : MainForm._InsMainForm.recViewN;
+
+            //表示番号ごとの列(0:主要栄養素、1～4:14項目ずつ)。先頭は総量
+            int[] iCol = { 0, 1, 4, 5, 6, 7, 13, 16, 48 };
+            if (iView > 0)
+            {
+                iCol = new int[iView == 4 ? 7 : 15];
+                for (int i = 1; i < iCol.Length; i++)
+                {
+                    iCol[i] = 14 * (iView - 1) + i;
+                }
+            }
+
+            foreach (DataRow dr in dtMeal.Rows)
+            {
+                int iRow = int.Parse(dr[0].ToString());
+                while (dgv.Rows.Count < iRow + 2)
+                {
+                    dgv.Rows.Add();
+                }
+                dgv[0, iRow].Value = dr[1].ToString();
+                for (int i = 0; i < iCol.Length; i++)
+                {
+                    dgv[i + 3, iRow].Value = dr[iCol[i] + 2].ToString();
+                }
+            }
+
+            //エネルギー、動たんぱく質、植たんぱく質、食塩相当量、カリウム、リン
+            string[] strCol = { "1", "5", "6", "48", "13", "16" };
+            int[] iDec = { 1, 2, 2, 2, 1, 1 };
+            double[] dSum = new double[6];
+            for (int i = 0; i < 6; i++)
+            {
+                object oSum = dtMeal.Compute("Sum([" + strCol[i] + "])", "");
+                dSum[i] = oSum == DBNull.Value ? 0 : (double)decimal.Round((decimal)(double)oSum, iDec[i], away);
+            }
+
+            RadarData_Set(dSum);
+            this.dData = dSum;
+            ChartData_Set(dSum, 1);
+            CountRecords();
+        }
+
+        //平均表示から戻るとき。メニュー画面の一覧には触れず、読み込んだ日の表と選択の印を消す
+        public void RecordChart_Reset()
+        {
+            GraphMor = GraphLun = GraphDin = GraphSn01 = GraphSn02 = GraphOth = GraphAll = null;
+            lbl_Stat.Text = "";
+            kiroku_day_Click(null, 0);
+        }
+
+        //レーダーの枠(指示量の100%)と軸を描き、表示中の値(dData)を描き直す
+        private void RecordChart_Paint(object sender, PaintEventArgs e)
+        {
+            System.Drawing.PointF[] ptAxis = { new System.Drawing.PointF(455f, 35f), new System.Drawing.PointF(553f, 90f), new System.Drawing.PointF(553f, 205f), new System.Drawing.PointF(455f, 261f), new System.Drawing.PointF(357f, 205f), new System.Drawing.PointF(357f, 90f) };
+            System.Drawing.PointF[] ptFrame = { new System.Drawing.PointF(455f, 73f), new System.Drawing.PointF(520f, 110f), new System.Drawing.PointF(520f, 186f), new System.Drawing.PointF(455f, 223f), new System.Drawing.PointF(390f, 186f), new System.Drawing.PointF(390f, 110f) };
+
+            foreach (System.Drawing.PointF pt in ptAxis)
+            {
+                e.Graphics.DrawLine(System.Drawing.Pens.Gray, 455f, 148f, pt.X, pt.Y);
+            }
+            e.Graphics.DrawPolygon(System.Drawing.Pens.Gray, ptFrame);
+
+            RadarData_Set(dData);
+        }
     }
 }
