@@ -293,8 +293,13 @@ namespace Kanjinkaname
         {
             bool rec = (sender == dGV_MealRecord);
             int num = rec ? MainForm._InsMainForm.recMenuNum : MainForm._InsMainForm.setMenuNum;
-            DataTable table = Slot_Tables(rec)[num];
+            DataTable table = (sender == dGV_FoodMake) ? MakeData : Slot_Tables(rec)[num];
             decimal decGram;
+            //料理作成の１行目は料理名
+            if (sender == dGV_FoodMake && e.ColumnIndex == 0 && e.RowIndex == 0)
+            {
+                Row_Put(MakeData, Dish_Row("0", Convert.ToString(dGV_FoodMake[0, 0].Value).Trim('【', '】'), "HHH"));
+            }
             foreach (DataRow row in table.Rows)
             {
                 if ((string)row[0] == e.RowIndex.ToString() && !row[1].ToString().StartsWith("【")
@@ -305,24 +310,30 @@ namespace Kanjinkaname
                     break;
                 }
             }
-            Slot_Show(rec, num);
+            if (sender == dGV_FoodMake) { Set_DGV(); } else { Slot_Show(rec, num); }
         }
 
         //名称のダブルクリックで食品・料理の選択フォームを開く
         private void DGV_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0 && e.RowIndex >= 0)
+            if (e.ColumnIndex == 0 && e.RowIndex >= 0 && !(sender == dGV_FoodMake && e.RowIndex == 0))
             {
-                if (ListForm._InsListForm == null)
-                {
-                    new ListForm();
-                }
-                if (!ListForm._InsListForm.Visible)
-                {
-                    ListForm._InsListForm.Show(MainForm._InsMainForm);
-                }
-                ListForm._InsListForm.Activate();
+                btn_Refer_Click(sender, e);
             }
+        }
+
+        //料理参照：食品の選択フォームを開く
+        private void btn_Refer_Click(object sender, EventArgs e)
+        {
+            if (ListForm._InsListForm == null)
+            {
+                new ListForm();
+            }
+            if (!ListForm._InsListForm.Visible)
+            {
+                ListForm._InsListForm.Show(MainForm._InsMainForm);
+            }
+            ListForm._InsListForm.Activate();
         }
 
         //カレンダーの表示・非表示
@@ -348,6 +359,13 @@ namespace Kanjinkaname
                 Slot_Tables(rec)[num].Rows.Clear();
                 Slot_Show(rec, num);
             }
+            else if (MainForm._InsMainForm.SelectedState == "MAKE")
+            {
+                MakeData.Rows.Clear();
+                strMakeNo = "";
+                pictureBox1.Image = null;
+                Set_DGV();
+            }
         }
 
         /// <summary>
@@ -356,6 +374,11 @@ namespace Kanjinkaname
         private void btn_MenuSave_Click(object sender, EventArgs e)
         {
             bool rec = (MainForm._InsMainForm.SelectedState == "REC");
+            if (MainForm._InsMainForm.SelectedState == "MAKE")
+            {
+                Recipe_Regist();
+                return;
+            }
             if (!rec && MainForm._InsMainForm.SelectedState != "SET")
             {
                 return;
@@ -418,9 +441,142 @@ namespace Kanjinkaname
             FileSearch(ToDay.ToString("yyyy") + ToDay.ToString("MM"));
         }
 
-        public void Set_DGV() { }
-        public void Picture_Select() { }
-        public void Search_Data(int mode, string no) { }
+        /// <summary>
+        /// 作成中の料理を料理作成グリッドに書き、１行目に料理名と合計を出す
+        /// </summary>
+        public void Set_DGV()
+        {
+            int viewN = MainForm._InsMainForm.makViewN;
+            BG_Color_Change();
+            BtnView[viewN].BackColor = Color.LightGreen;
+            NutrientImage_Change(BtnView[viewN]);
+            DGV_Set(dGV_FoodMake, MakeData, viewN);
+            if (MakeData.Rows.Count > 0)
+            {
+                for (int i = 0; i < ViewCols[viewN].Length; i++)
+                {
+                    int col = ViewCols[viewN][i];
+                    dGV_FoodMake[i + 3, 0].Value = Math.Round(decimal.Parse(MakeData.Compute("Sum([" + col + "])", null).ToString()), Digits[col] - '0', MidpointRounding.AwayFromZero).ToString("f" + Digits[col]);
+                }
+            }
+            CountDailyRecord();
+        }
+
+        //料理作成：現在行（２行目以降）に食品を追加する
+        public void Search_Data(int mode, string no)
+        {
+            int iRow = dGV_FoodMake.CurrentCell == null ? 1 : Math.Max(1, dGV_FoodMake.CurrentCell.RowIndex);
+            string[] cells = Food_Row(iRow.ToString(), null, 100, no);
+            if (cells != null)
+            {
+                cells[1] = "・" + cells[1];
+                Row_Put(MakeData, cells);
+            }
+            Set_DGV();
+            if (iRow + 1 < dGV_FoodMake.Rows.Count)
+            {
+                dGV_FoodMake.CurrentCell = dGV_FoodMake.Rows[iRow + 1].Cells[0];
+            }
+        }
+
+        //登録した料理の料理番号（画像ファイル名）
+        string strMakeNo = "";
+
+        /// <summary>
+        /// 料理の登録：レシピマスタに行を足し、暗号化したRecipe.csvに保存して件数を取り直す
+        /// </summary>
+        private void Recipe_Regist()
+        {
+            MainForm mf = MainForm._InsMainForm;
+            string strName = "";
+            int iFood = 0;
+            foreach (DataRow row in MakeData.Rows)
+            {
+                if (row[51].ToString() == "HHH") { strName = row[1].ToString().Trim('【', '】'); } else { iFood++; }
+            }
+            if (strName == "" || iFood == 0)
+            {
+                MessageBox.Show("１行目に料理名を入力し、食品を追加してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (cmbx_Detail.SelectedIndex < 0)
+            {
+                MessageBox.Show("分類を選択してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            //料理番号：分類の番号＋連番３桁
+            string strDetail = cmbx_Detail.Text;
+            string strHead = strDetail.Split('_')[0];
+            int iNo = 0;
+            foreach (DataRow row in mf.RecipeData.Rows)
+            {
+                string strNo = row["料理番号"].ToString();
+                int iNum;
+                if (strNo.StartsWith(strHead) && int.TryParse(strNo.Substring(strHead.Length), out iNum)) { iNo = Math.Max(iNo, iNum); }
+            }
+            strMakeNo = strHead + (iNo + 1).ToString("d3");
+
+            string[] strRow = { strMakeNo, strName, strDetail, strName, "", "", "", "", "", "" };
+            int[] iCol = { 1, 4, 7, 13, 16, 48 };
+            for (int i = 0; i < 6; i++)
+            {
+                strRow[i + 4] = Math.Round(decimal.Parse(MakeData.Compute("Sum([" + iCol[i] + "])", null).ToString()), Digits[iCol[i]] - '0', MidpointRounding.AwayFromZero).ToString("f" + Digits[iCol[i]]);
+            }
+            mf.RecipeData.Rows.Add(strRow);
+            mf.Recipe_Save();
+            if (pictureBox1.Image != null)
+            {
+                using (FileStream fs = File.Create(StartUpForm.Path.strRecipe + strMakeNo + ".jpg"))
+                {
+                    pictureBox1.Image.Save(fs, System.Drawing.Imaging.ImageFormat.Jpeg);
+                }
+            }
+        }
+
+        //作成中の料理の画像（strRecipeの「料理番号.jpg」）を表示する
+        public void Picture_Select()
+        {
+            pictureBox1.Image = null;
+            if (strMakeNo != "" && File.Exists(StartUpForm.Path.strRecipe + strMakeNo + ".jpg"))
+            {
+                using (FileStream fs = File.OpenRead(StartUpForm.Path.strRecipe + strMakeNo + ".jpg"))
+                {
+                    pictureBox1.Image = new Bitmap(Image.FromStream(fs));
+                }
+            }
+        }
+
+        //画像をクリックして選ぶ（登録済みの料理ならすぐ保存）
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dlg = new OpenFileDialog();
+            dlg.Filter = "画像ファイル|*.jpg;*.jpeg;*.png;*.bmp";
+            if (MainForm._InsMainForm.SelectedState == "MAKE" && dlg.ShowDialog() == DialogResult.OK)
+            {
+                using (FileStream fs = File.OpenRead(dlg.FileName))
+                {
+                    pictureBox1.Image = new Bitmap(Image.FromStream(fs));
+                }
+                if (strMakeNo != "")
+                {
+                    using (FileStream fs = File.Create(StartUpForm.Path.strRecipe + strMakeNo + ".jpg"))
+                    {
+                        pictureBox1.Image.Save(fs, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    }
+                }
+            }
+        }
+
+        //画像削除
+        private void btn_img_delete_Click(object sender, EventArgs e)
+        {
+            pictureBox1.Image = null;
+            if (strMakeNo != "" && File.Exists(StartUpForm.Path.strRecipe + strMakeNo + ".jpg"))
+            {
+                File.Delete(StartUpForm.Path.strRecipe + strMakeNo + ".jpg");
+            }
+        }
 
         //画面切替時：区分・栄養素ボタンの色を戻す
         public void BG_Color_Change()

@@ -488,6 +488,7 @@ namespace Kanjinkaname
             this.btn_Refer.TabIndex = 18;
             this.btn_Refer.Text = "料理参照";
             this.btn_Refer.UseVisualStyleBackColor = true;
+            this.btn_Refer.Click += new System.EventHandler(this.btn_Refer_Click);
             // 
             // btn_AllRecip
             // 
@@ -844,7 +845,10 @@ namespace Kanjinkaname
             this.dGV_FoodMake.RowHeadersVisible = false;
             this.dGV_FoodMake.TabIndex = 55;
             this.dGV_FoodMake.Visible = false;
+            this.dGV_FoodMake.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_CellDoubleClick);
+            this.dGV_FoodMake.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_CellEndEdit);
             this.DGV_Columns(this.dGV_FoodMake);
+            this.dGV_FoodMake.Columns[0].ReadOnly = false;
             // 
             // pnel_Total
             // 
@@ -1258,6 +1262,7 @@ namespace Kanjinkaname
             this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox1.TabIndex = 100;
             this.pictureBox1.TabStop = false;
+            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
             // 
             // btn_img_delete
             // 
@@ -1267,6 +1272,7 @@ namespace Kanjinkaname
             this.btn_img_delete.TabIndex = 101;
             this.btn_img_delete.Text = "画像削除";
             this.btn_img_delete.UseVisualStyleBackColor = true;
+            this.btn_img_delete.Click += new System.EventHandler(this.btn_img_delete_Click);
             // 
             // pnel_RecipeMemo
             // 

@@ -116,4 +116,33 @@ public class MenuFormTests
         Assert.Equal("67", m.txt_ProtAni_Disc.Text);
         Assert.Equal("62", Text(m, "txt_ProtAni_All"));
     }
+
+    [Fact]
+    public void DishRegistrationRoundTripThroughRecipeMaster()
+    {
+        MainForm mf = TestApp.Start();
+        MenuForm m = MenuForm._InsMenuForm;
+        ((Button)Get(mf, "btn_FoodData")).PerformClick();
+        DataGridView g = m.dGV_FoodMake;
+        g.CurrentCell = g[0, 0];
+        g.BeginEdit(true);
+        g.EditingControl.Text = "鮭ごはん";
+        g.EndEdit();
+        g.CurrentCell = g[0, 1];
+        m.Search_Data(0, "10134");
+        m.Search_Data(0, "01088");
+        Amount(g, 2, "150");
+        Assert.Equal("385.0", g[4, 0].Value);
+        m.cmbx_Detail.SelectedItem = "01_朝食";
+        ((Button)Get(m, "btn_MenuSave")).PerformClick();
+
+        mf.Recipe_DataTable_Set();
+        DataRow[] rows = mf.RecipeData.Select("料理名 = '鮭ごはん'");
+        Assert.Single(rows);
+        Assert.Equal("01002", rows[0]["料理番号"]);
+        Assert.Equal("01_朝食", rows[0]["分類"]);
+        Assert.Equal("385.0", rows[0]["エネルギー"]);
+        Assert.Equal("26.05", rows[0]["たんぱく質"]);
+        Assert.Equal(2, mf.RecipeSum[1]);
+    }
 }
