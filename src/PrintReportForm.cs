@@ -243,6 +243,11 @@ namespace Kanjinkaname
                 // 画面と同じ行順（列0の行番号順）
                 foreach (DataRow dr in data[s].Rows.Cast<DataRow>().OrderBy(r => int.Parse(r[0].ToString())))
                 {
+                    // 料理名の行（HHH）は見出しに出す
+                    if (dr[51].ToString() == "HHH")
+                    {
+                        continue;
+                    }
                     double[] val = new double[9];
                     for (int i = 0; i < 9; i++)
                     {
@@ -342,6 +347,11 @@ namespace Kanjinkaname
                 StringFormat sf = new StringFormat();
                 sf.LineAlignment = StringAlignment.Center;
                 sf.Alignment = (i < 2 || row < 0) ? StringAlignment.Near : StringAlignment.Far;
+                sf.Trimming = StringTrimming.EllipsisCharacter;
+                if (row >= 0)
+                {
+                    sf.FormatFlags = StringFormatFlags.NoWrap;
+                }
                 g.DrawRectangle(Pens.Gray, rc.X, rc.Y, rc.Width, rc.Height);
                 g.DrawString(text, dGV_Report.Font, Brushes.Black, rc, sf);
                 x += rc.Width;

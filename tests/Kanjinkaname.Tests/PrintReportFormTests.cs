@@ -46,4 +46,22 @@ public class PrintReportFormTests
         Assert.Equal(new[] { "", "合計", "310.00", "367.9", "18.35", "12.75", "5.60", "0.00", "423.0", "326.0", "1.15" }, Row(dgv, "", "合計"));
         Assert.Equal(new[] { "", "指示量", "", "1800", "50", "30", "20", "", "2000", "800", "6" }, Row(dgv, "", "指示量"));
     }
+
+    [Fact]
+    public void MenuTabReportReadsTheMenuTablesNotTheRecord()
+    {
+        MainForm main = TestApp.Start();
+        MenuForm mf = MenuForm._InsMenuForm;
+        Add(mf.rMorData, "0", "牛乳", 200, 134, 6.6, 6.6, 300, 186, 0.2);
+        ((Button)main.Controls.Find("btn_MenuForm", true)[0]).PerformClick();
+        Add(mf.MorData, "0", "食パン", 60, 158.4, 5.6, 0, 58, 50, 0.8);
+
+        mf.CountDailyRecord();
+        PrintReportForm pf = (PrintReportForm)typeof(MainForm).GetField("pForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        pf.Show();
+        pf.Hide();
+
+        Assert.Equal("食パン", pf.dGV_Report.Rows[0].Cells[1].Value);
+        Assert.Equal("158.4", Row(pf.dGV_Report, "", "合計")[3]);
+    }
 }
