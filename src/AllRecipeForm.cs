@@ -137,6 +137,8 @@ namespace Kanjinkaname
             if (this.Visible)
             {
                 Search_AllRecip(AllRecip_Search);
+                //料理作成では料理を追加できない（ListFormの料理ボタンと同じ）
+                btn_add.Enabled = (MainForm._InsMainForm.SelectedState != "MAKE");
             }
         }
 
