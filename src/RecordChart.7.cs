@@ -118,11 +118,12 @@ namespace Kanjinkaname
             {
                 MainForm._InsMainForm.DecodeXXX(strFileName, "<FILE_DECRYPTION_KEY>", "csv");
 
-                using (StreamReader sR = new StreamReader(strFileName + "_OUT.csv", System.Text.Encoding.GetEncoding(932)))
+                using (Microsoft.VisualBasic.FileIO.TextFieldParser tfpValue = new Microsoft.VisualBasic.FileIO.TextFieldParser(strFileName + "_OUT.csv", System.Text.Encoding.GetEncoding(932)))
                 {
-                    while (sR.Peek() != -1)
+                    tfpValue.Delimiters = new string[] { "," };
+                    while (tfpValue.EndOfData == false)
                     {
-                        string[] strData = sR.ReadLine().Split(',');
+                        string[] strData = tfpValue.ReadFields();
                         int iMeal = Array.IndexOf(strMeal, strData[0]);
 
                         //トータル行以外の食事の行を、区分の表と1日の表に入れる
