@@ -154,15 +154,8 @@ namespace Kanjinkaname
             string strFilter = "";
             if (Search.Length > 0)
             {
-                // LIKEの * % [ ] は[]で囲んで文字として扱い、' は重ねる（NutrientList.EscapeLikeValueと同じ）
-                System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                foreach (char c in Search)
-                {
-                    if (c == '*' || c == '%' || c == '[' || c == ']') { sb.Append('[').Append(c).Append(']'); }
-                    else if (c == '\'') { sb.Append("''"); }
-                    else { sb.Append(c); }
-                }
-                strFilter = "料理名 LIKE '%" + sb + "%' OR 検索コード LIKE '" + sb + "%'";
+                string strEsc = NutrientList.EscapeLikeValue(Search);
+                strFilter = "料理名 LIKE '%" + strEsc + "%' OR 検索コード LIKE '" + strEsc + "%'";
             }
             dgv_AllRecip.DataSource = new DataView(MainForm._InsMainForm.RecipeSet.Tables["レシピマスタ"],
                 strFilter, "", DataViewRowState.CurrentRows);

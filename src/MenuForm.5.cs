@@ -223,7 +223,7 @@ namespace Kanjinkaname
         /// <summary>
         /// テーブルをグリッドに書く（行＝列0の行番号、列0＝名称、列3～17＝表示番号の列）
         /// </summary>
-        private void DGV_Set(DataGridView dgv, DataTable table, int viewN)
+        internal void DGV_Set(DataGridView dgv, DataTable table, int viewN)
         {
             DGV_Rows(dgv, table);
             foreach (DataGridViewRow gRow in dgv.Rows)

@@ -292,7 +292,7 @@ namespace Kanjinkaname
         /// Escapes a value for a DataView LIKE pattern. The caller appends '%' afterwards, so the
         /// match is always a prefix match.
         /// </summary>
-        private static string EscapeLikeValue(string value)
+        internal static string EscapeLikeValue(string value)
         {
             if (value == null) { return value; }
             StringBuilder sb = new StringBuilder();

@@ -168,30 +168,7 @@ namespace Kanjinkaname
             DataGridView dgv = blFSet ? MenuForm._InsMenuForm.dGV_FoodSet : MenuForm._InsMenuForm.dGV_MealRecord;
             int iView = blFSet ? MainForm._InsMainForm.setViewN : MainForm._InsMainForm.recViewN;
 
-            //表示番号ごとの列(0:主要栄養素、1～4:14項目ずつ)。先頭は総量
-            int[] iCol = { 0, 1, 4, 5, 6, 7, 13, 16, 48 };
-            if (iView > 0)
-            {
-                iCol = new int[iView == 4 ? 7 : 15];
-                for (int i = 1; i < iCol.Length; i++)
-                {
-                    iCol[i] = 14 * (iView - 1) + i;
-                }
-            }
-
-            foreach (DataRow dr in dtMeal.Rows)
-            {
-                int iRow = int.Parse(dr[0].ToString());
-                while (dgv.Rows.Count < iRow + 2)
-                {
-                    dgv.Rows.Add();
-                }
-                dgv[0, iRow].Value = dr[1].ToString();
-                for (int i = 0; i < iCol.Length; i++)
-                {
-                    dgv[i + 3, iRow].Value = dr[iCol[i] + 2].ToString();
-                }
-            }
+            MenuForm._InsMenuForm.DGV_Set(dgv, dtMeal, iView);
 
             //エネルギー、動たんぱく質、植たんぱく質、食塩相当量、カリウム、リン
             string[] strCol = { "1", "5", "6", "48", "13", "16" };

@@ -65,8 +65,8 @@ public class RecordChartTests
         Assert.NotEqual(Color.Aqua, Find("btn_yuu3").BackColor);
 
         ((Button)Find("btn_asa3")).PerformClick();
-        Assert.Equal("168", m.dGV_MealRecord[4, 0].Value);
-        Assert.Equal("133", m.dGV_MealRecord[4, 1].Value);
+        Assert.Equal("168.0", m.dGV_MealRecord[4, 0].Value);
+        Assert.Equal("133.0", m.dGV_MealRecord[4, 1].Value);
         Assert.Equal("301", Find("lbl_chartVal1").Text);
         Assert.Equal("朝食トータル：" + Day(3).ToString("yyyy年MM月dd日"), Find("lbl_Stat").Text);
 
