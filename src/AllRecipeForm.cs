@@ -108,6 +108,7 @@ namespace Kanjinkaname
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "全レシピ";
+            this.VisibleChanged += new System.EventHandler(this.AllRecipeForm_VisibleChanged);
             ((System.ComponentModel.ISupportInitialize)(this.dgv_AllRecip)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -127,8 +128,18 @@ namespace Kanjinkaname
         private void btn_AllRecip_Click(object sender, EventArgs e)
         {
             txt_search.Text = AllRecip_Search;
-            Search_AllRecip(AllRecip_Search);
             this.ShowDialog();
+        }
+
+        //表示したときに一覧を作り直す（表示前に作った列の設定は表示で消えるため）
+        private void AllRecipeForm_VisibleChanged(object sender, EventArgs e)
+        {
+            if (this.Visible)
+            {
+                Search_AllRecip(AllRecip_Search);
+                //料理作成では料理を追加できない（ListFormの料理ボタンと同じ）
+                btn_add.Enabled = (MainForm._InsMainForm.SelectedState != "MAKE");
+            }
         }
 
         private void txt_search_TextChanged(object sender, EventArgs e)
@@ -143,20 +154,14 @@ namespace Kanjinkaname
             string strFilter = "";
             if (Search.Length > 0)
             {
-                // LIKEの * % [ ] は[]で囲んで文字として扱い、' は重ねる（NutrientList.EscapeLikeValueと同じ）
-                System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                foreach (char c in Search)
-                {
-                    if (c == '*' || c == '%' || c == '[' || c == ']') { sb.Append('[').Append(c).Append(']'); }
-                    else if (c == '\'') { sb.Append("''"); }
-                    else { sb.Append(c); }
-                }
-                strFilter = "料理名 LIKE '%" + sb + "%' OR 検索コード LIKE '" + sb + "%'";
+                string strEsc = NutrientList.EscapeLikeValue(Search);
+                strFilter = "料理名 LIKE '%" + strEsc + "%' OR 検索コード LIKE '" + strEsc + "%'";
             }
             dgv_AllRecip.DataSource = new DataView(MainForm._InsMainForm.RecipeSet.Tables["レシピマスタ"],
                 strFilter, "", DataViewRowState.CurrentRows);
             dgv_AllRecip.Columns[0].Visible = false;
             dgv_AllRecip.Columns[1].Width = 200;
+            for (int i = 2; i < 10; i++) { dgv_AllRecip.Columns[i].Width = 70; }
         }
 
         //追加ボタンのクリック　選んだ料理を今の食事に追加
