@@ -329,6 +329,7 @@ namespace Kanjinkaname
             this.txt_kijyun1.Size = new System.Drawing.Size(80, 23);
             this.txt_kijyun1.TabIndex = 19;
             this.txt_kijyun1.Text = "130";
+            this.txt_kijyun1.TextChanged += new System.EventHandler(this.txt_kijyun_TextChanged);
             // 
             // txt_kijyun2
             // 
@@ -337,6 +338,7 @@ namespace Kanjinkaname
             this.txt_kijyun2.Size = new System.Drawing.Size(80, 23);
             this.txt_kijyun2.TabIndex = 20;
             this.txt_kijyun2.Text = "80";
+            this.txt_kijyun2.TextChanged += new System.EventHandler(this.txt_kijyun_TextChanged);
             // 
             // txt_kijyun3
             // 
@@ -345,6 +347,7 @@ namespace Kanjinkaname
             this.txt_kijyun3.Size = new System.Drawing.Size(80, 23);
             this.txt_kijyun3.TabIndex = 21;
             this.txt_kijyun3.Text = "1.1";
+            this.txt_kijyun3.TextChanged += new System.EventHandler(this.txt_kijyun_TextChanged);
             // 
             // txt_kijyun3_B
             // 
@@ -353,6 +356,7 @@ namespace Kanjinkaname
             this.txt_kijyun3_B.Size = new System.Drawing.Size(80, 23);
             this.txt_kijyun3_B.TabIndex = 22;
             this.txt_kijyun3_B.Text = "0.6";
+            this.txt_kijyun3_B.TextChanged += new System.EventHandler(this.txt_kijyun_TextChanged);
             // 
             // txt_kijyun4
             // 
@@ -361,6 +365,7 @@ namespace Kanjinkaname
             this.txt_kijyun4.Size = new System.Drawing.Size(80, 23);
             this.txt_kijyun4.TabIndex = 23;
             this.txt_kijyun4.Text = "0.15";
+            this.txt_kijyun4.TextChanged += new System.EventHandler(this.txt_kijyun_TextChanged);
             // 
             // txt_kijyun5
             // 
@@ -369,6 +374,7 @@ namespace Kanjinkaname
             this.txt_kijyun5.Size = new System.Drawing.Size(80, 23);
             this.txt_kijyun5.TabIndex = 24;
             this.txt_kijyun5.Text = "20";
+            this.txt_kijyun5.TextChanged += new System.EventHandler(this.txt_kijyun_TextChanged);
             // 
             // txt_kijyun5_B
             // 
@@ -377,6 +383,7 @@ namespace Kanjinkaname
             this.txt_kijyun5_B.Size = new System.Drawing.Size(80, 23);
             this.txt_kijyun5_B.TabIndex = 25;
             this.txt_kijyun5_B.Text = "8";
+            this.txt_kijyun5_B.TextChanged += new System.EventHandler(this.txt_kijyun_TextChanged);
             // 
             // txt_kijyun6
             // 
@@ -385,6 +392,7 @@ namespace Kanjinkaname
             this.txt_kijyun6.Size = new System.Drawing.Size(80, 23);
             this.txt_kijyun6.TabIndex = 26;
             this.txt_kijyun6.Text = "5.0";
+            this.txt_kijyun6.TextChanged += new System.EventHandler(this.txt_kijyun_TextChanged);
             // 
             // txt_kijyun6_B
             // 
@@ -393,6 +401,7 @@ namespace Kanjinkaname
             this.txt_kijyun6_B.Size = new System.Drawing.Size(80, 23);
             this.txt_kijyun6_B.TabIndex = 27;
             this.txt_kijyun6_B.Text = "3.5";
+            this.txt_kijyun6_B.TextChanged += new System.EventHandler(this.txt_kijyun_TextChanged);
             // 
             // txt_kijyun7
             // 
@@ -401,6 +410,7 @@ namespace Kanjinkaname
             this.txt_kijyun7.Size = new System.Drawing.Size(80, 23);
             this.txt_kijyun7.TabIndex = 28;
             this.txt_kijyun7.Text = "4.5";
+            this.txt_kijyun7.TextChanged += new System.EventHandler(this.txt_kijyun_TextChanged);
             // 
             // txt_kijyun7_B
             // 
@@ -409,6 +419,7 @@ namespace Kanjinkaname
             this.txt_kijyun7_B.Size = new System.Drawing.Size(80, 23);
             this.txt_kijyun7_B.TabIndex = 29;
             this.txt_kijyun7_B.Text = "2.5";
+            this.txt_kijyun7_B.TextChanged += new System.EventHandler(this.txt_kijyun_TextChanged);
             // 
             // btn_Regist
             // 
@@ -675,22 +686,26 @@ namespace Kanjinkaname
         }
 
         /// <summary>
-        /// 数値チェック（空欄はallowEmptyのときだけ可）
+        /// 数値チェック：数値でない最初のテキストボックスを返す（空欄はallowEmptyのときだけ可）
         /// </summary>
-        private bool NumCheck(TextBox[] txt, bool allowEmpty)
+        private TextBox NumCheck(TextBox[] txt, bool allowEmpty)
         {
             float f;
             foreach (TextBox t in txt)
             {
                 if (!(allowEmpty && t.Text == "") && !float.TryParse(t.Text, out f))
                 {
-                    MessageBox.Show("無効な文字「" + t.Text + "」が入力されました。"
-                        + "\r\n数値を入力し直してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                    t.Select();
-                    return false;
+                    return t;
                 }
             }
-            return true;
+            return null;
+        }
+
+        private void NumError(TextBox t)
+        {
+            MessageBox.Show("無効な文字「" + t.Text + "」が入力されました。"
+                + "\r\n数値を入力し直してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            t.Select();
         }
         #endregion
 
@@ -700,8 +715,10 @@ namespace Kanjinkaname
         /// </summary>
         private void btn_Regist_Click(object sender, EventArgs e)
         {
-            if (!NumCheck(txtValue, true) || !NumCheck(txtKijyun, false))
+            TextBox txtNG = NumCheck(txtValue, true) ?? NumCheck(txtKijyun, false);
+            if (txtNG != null)
             {
+                NumError(txtNG);
                 return;
             }
             int slot = StartUpForm._SelectIndex;
@@ -795,14 +812,24 @@ namespace Kanjinkaname
         {
             if (chk_kijyun.Checked)
             {
-                if (!NumCheck(txtKijyun, false))
+                TextBox txtNG = NumCheck(txtKijyun, false);
+                if (txtNG != null)
                 {
                     chk_kijyun.Checked = false;
+                    NumError(txtNG);
                     return;
                 }
                 SokuteiRecord_Save();
             }
             Chart_ReDraw();
+        }
+
+        /// <summary>
+        /// 基準値を変えたら基準線を消す（もう一度チェックすると確認・保存して描く）
+        /// </summary>
+        private void txt_kijyun_TextChanged(object sender, EventArgs e)
+        {
+            chk_kijyun.Checked = false;
         }
 
         /// <summary>
