@@ -22,6 +22,7 @@ namespace Kanjinkaname
             // 
             // dgv_Recipe
             // 
+            this.dgv_Recipe.AllowUserToAddRows = false;
             this.dgv_Recipe.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_Recipe.Location = new System.Drawing.Point(12, 12);
             this.dgv_Recipe.Name = "dgv_Recipe";
