@@ -1304,9 +1304,9 @@ namespace Kanjinkaname
             // pnel_Menu
             // 
             this.pnel_Menu.Controls.Add(this.recordChart1);
-            this.pnel_Menu.Location = new System.Drawing.Point(8, 78);
+            this.pnel_Menu.Location = new System.Drawing.Point(148, 78);
             this.pnel_Menu.Name = "pnel_Menu";
-            this.pnel_Menu.Size = new System.Drawing.Size(861, 590);
+            this.pnel_Menu.Size = new System.Drawing.Size(722, 590);
             this.pnel_Menu.TabIndex = 105;
             this.pnel_Menu.Visible = false;
             // 
