@@ -827,6 +827,7 @@ namespace Kanjinkaname
                     {
                         dGV_FoodSet.Rows.Add();
                     }
+                    dGV_FoodSet.Enabled = false;        //平均表示の間は一覧を編集させない（戻るときにロック解除）
                 }
                 else if (dGV_MealRecord.Visible)
                 {
@@ -839,6 +840,7 @@ namespace Kanjinkaname
                     {
                         dGV_MealRecord.Rows.Add();
                     }
+                    dGV_MealRecord.Enabled = false;     //平均表示の間は一覧を編集させない（戻るときにロック解除）
                 }
 
                 // Graph_Data runs before Graph_Visual(false) and before txt_Count is reset to "0",
