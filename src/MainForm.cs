@@ -891,11 +891,6 @@ namespace Kanjinkaname
         /// </summary>
         public void Recipe_Save()
         {
-            //カンマは列の区切りなので「、」に
-            foreach (DataRow rRow in RecipeData.Rows)
-            {
-                rRow.ItemArray = Array.ConvertAll(rRow.ItemArray, o => (object)o.ToString().Replace(",", "、"));
-            }
             Save_FoodRecipe();
             string fNameAll = StartUpForm.Path.strRecipe + "Recipe";
             System.IO.File.Copy(fNameAll + "_OUT.csv", fNameAll + ".csv", true);

@@ -36,18 +36,22 @@ public class DialogTests
         Assert.Equal("06002", Only(f));
     }
 
-    // 管理者モード: a dish renamed in the grid and saved is in the encrypted Recipe.csv the next start reads.
+    // 管理者モード: a dish renamed in the grid and saved is in the encrypted Recipe.csv the next start reads,
+    // and moving to the grid's last line adds no blank dish.
     [Fact]
     public void MaintenanceSaveWritesRenamedDishToRecipeCsv()
     {
         MainForm mf = TestApp.Start();
+        int n = mf.RecipeData.Rows.Count;
         MaintenanceForm f = new MaintenanceForm();
         f.Show();
         f.dgv_Recipe.Rows[1].Cells[1].Value = "鮭の塩焼き";
+        f.dgv_Recipe.CurrentCell = f.dgv_Recipe[1, f.dgv_Recipe.Rows.Count - 1];
         mf.RecipeSum = null;
         f.btn_save.PerformClick();
         Assert.Equal(1, mf.RecipeSum[2]);
         mf.Recipe_DataTable_Set();
+        Assert.Equal(n, mf.RecipeData.Rows.Count);
         Assert.Equal("鮭の塩焼き", mf.RecipeData.Rows[1]["料理名"]);
     }
 }
