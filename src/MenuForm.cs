@@ -609,8 +609,8 @@ namespace Kanjinkaname
                 pnel_Menu.Visible = false;
 
                 // This overrides the enable a few lines up. The reference button stays usable only
-                // when SelectedState is "Make".
-                if (MainForm._InsMainForm.SelectedState == "Make")
+                // when SelectedState is "MAKE" (料理作成).
+                if (MainForm._InsMainForm.SelectedState == "MAKE")
                 {
                     btn_Refer.Enabled = true;
                 }

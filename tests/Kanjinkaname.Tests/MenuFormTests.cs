@@ -123,6 +123,12 @@ public class MenuFormTests
         MainForm mf = TestApp.Start();
         MenuForm m = MenuForm._InsMenuForm;
         ((Button)Get(mf, "btn_FoodData")).PerformClick();
+        // データ平均 and back to 栄養素表示 leave 料理参照 usable on 料理作成
+        Button sw = (Button)Get(m, "btn_Switch");
+        sw.PerformClick();
+        sw.PerformClick();
+        Assert.Equal("データ平均", sw.Text);
+        Assert.True(m.btn_Refer.Enabled);
         DataGridView g = m.dGV_FoodMake;
         g.CurrentCell = g[0, 0];
         g.BeginEdit(true);
