@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Kanjinkaname;
 using Xunit;
@@ -21,7 +20,7 @@ public class ExaminationFormTests
     public void CheckupsSavedLoadedBackAndOpenedFromTheChart()
     {
         MainForm mf = TestApp.Start();
-        ((Button)typeof(MainForm).GetField("btn_ExamRec", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mf)).PerformClick();
+        ((Button)TestApp.Get(mf, "btn_ExamRec")).PerformClick();
         ExaminationForm ex = ExaminationForm._InsExam;
         ex.txt_kijyun3.Text = "1.2";
         Enter(ex, "06", "20", "150", "2.4");

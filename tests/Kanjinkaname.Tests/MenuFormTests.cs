@@ -2,21 +2,15 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Kanjinkaname;
 using Xunit;
 
 public class MenuFormTests
 {
-    static object Get(object o, string name)
-    {
-        return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-    }
-
     static Button Day(MenuForm m, int day)
     {
-        return Array.Find((Button[])Get(m, "BTN_CAL"), b => b.Text == day.ToString());
+        return Array.Find((Button[])TestApp.Get(m, "BTN_CAL"), b => b.Text == day.ToString());
     }
 
     // カレンダーを開いて日をクリックする（DateSelectが読み込む）
@@ -37,7 +31,7 @@ public class MenuFormTests
 
     static string Text(MenuForm m, string name)
     {
-        return ((TextBox)Get(m, name)).Text;
+        return ((TextBox)TestApp.Get(m, name)).Text;
     }
 
     [Fact]
@@ -58,7 +52,7 @@ public class MenuFormTests
         m.recordFood_Make("肉じゃが", "12001");
         m.btn_menu3.PerformClick();
         m.recordSearch_Data(0, "02017");
-        ((Button)Get(m, "btn_MenuSave")).PerformClick();
+        ((Button)TestApp.Get(m, "btn_MenuSave")).PerformClick();
 
         Assert.True(File.Exists(StartUpForm.Path.strRecord + "山田_" + DateTime.Today.ToString("yyyyMM") + "05.csv"));
         Assert.Equal(Color.LightSalmon, Day(m, 5).BackColor);
@@ -80,11 +74,11 @@ public class MenuFormTests
     {
         MainForm mf = TestApp.Start();
         MenuForm m = MenuForm._InsMenuForm;
-        ((Button)Get(mf, "btn_MenuForm")).PerformClick();
+        ((Button)TestApp.Get(mf, "btn_MenuForm")).PerformClick();
         Day_Click(m, 7);
         m.Food_Make_Nut(0, "12004");
         m.Food_Make("豆腐のみそ汁", "10001");
-        ((Button)Get(m, "btn_MenuSave")).PerformClick();
+        ((Button)TestApp.Get(m, "btn_MenuSave")).PerformClick();
 
         Assert.True(File.Exists(StartUpForm.Path.strFoodSet + "山田_" + DateTime.Today.ToString("yyyyMM") + "07.csv"));
         Assert.Equal(Color.LightGreen, Day(m, 7).BackColor);
@@ -122,9 +116,9 @@ public class MenuFormTests
     {
         MainForm mf = TestApp.Start();
         MenuForm m = MenuForm._InsMenuForm;
-        ((Button)Get(mf, "btn_FoodData")).PerformClick();
+        ((Button)TestApp.Get(mf, "btn_FoodData")).PerformClick();
         // データ平均 and back to 栄養素表示 leave 料理参照 usable on 料理作成
-        Button sw = (Button)Get(m, "btn_Switch");
+        Button sw = (Button)TestApp.Get(m, "btn_Switch");
         sw.PerformClick();
         sw.PerformClick();
         Assert.Equal("データ平均", sw.Text);
@@ -140,7 +134,7 @@ public class MenuFormTests
         Amount(g, 2, "150");
         Assert.Equal("385.0", g[4, 0].Value);
         m.cmbx_Detail.SelectedItem = "01_朝食";
-        ((Button)Get(m, "btn_MenuSave")).PerformClick();
+        ((Button)TestApp.Get(m, "btn_MenuSave")).PerformClick();
 
         mf.Recipe_DataTable_Set();
         DataRow[] rows = mf.RecipeData.Select("料理名 = '鮭ごはん'");

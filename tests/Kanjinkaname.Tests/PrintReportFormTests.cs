@@ -1,6 +1,5 @@
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Kanjinkaname;
 using Xunit;
@@ -35,7 +34,7 @@ public class PrintReportFormTests
 
         // As btn_Print_Click opens the report.
         mf.CountDailyRecord();
-        PrintReportForm pf = (PrintReportForm)typeof(MainForm).GetField("pForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        PrintReportForm pf = (PrintReportForm)TestApp.Get(main, "pForm");
         pf.Show();
         DataGridView dgv = pf.dGV_Report;
         pf.Hide();
@@ -57,7 +56,7 @@ public class PrintReportFormTests
         Add(mf.MorData, "0", "食パン", 60, 158.4, 5.6, 0, 58, 50, 0.8);
 
         mf.CountDailyRecord();
-        PrintReportForm pf = (PrintReportForm)typeof(MainForm).GetField("pForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        PrintReportForm pf = (PrintReportForm)TestApp.Get(main, "pForm");
         pf.Show();
         pf.Hide();
 

@@ -1,17 +1,11 @@
 using System;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using Kanjinkaname;
 using Xunit;
 
 public class RecordChartTests
 {
-    static object Get(object o, string name)
-    {
-        return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-    }
-
     static Control Find(string name)
     {
         return RecordChart._InsRecordChart.Controls.Find(name, true)[0];
@@ -25,11 +19,11 @@ public class RecordChartTests
         foreach (int day in new[] { 3, 5 })
         {
             m.btn_ShowCal.PerformClick();
-            Array.Find((Button[])Get(m, "BTN_CAL"), b => b.Text == day.ToString()).PerformClick();
+            Array.Find((Button[])TestApp.Get(m, "BTN_CAL"), b => b.Text == day.ToString()).PerformClick();
             (day == 3 ? m.btn_menu1 : m.btn_menu3).PerformClick();
             m.recordSearch_Data(0, "01088");
             if (day == 3) { m.recordSearch_Data(0, "10134"); }
-            ((Button)Get(m, "btn_MenuSave")).PerformClick();
+            ((Button)TestApp.Get(m, "btn_MenuSave")).PerformClick();
         }
         m.btn_Switch.PerformClick();
         return m;
@@ -72,7 +66,7 @@ public class RecordChartTests
 
         // 献立作成から開くと、そのタブのファイルで印を付け直す
         m.btn_Switch.PerformClick();
-        ((Button)Get(MainForm._InsMainForm, "btn_MenuForm")).PerformClick();
+        ((Button)TestApp.Get(MainForm._InsMainForm, "btn_MenuForm")).PerformClick();
         m.btn_Switch.PerformClick();
         Assert.NotEqual(Color.Aqua, Find("btn_asa3").BackColor);
     }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Kanjinkaname;
 using Xunit;
 
@@ -41,6 +42,12 @@ public static class TestApp
         MainForm mf = StartUnregistered();
         Register("山田", "1800", "50", "30", "6", "2000", "800");
         return mf;
+    }
+
+    /// <summary>A field of the program's own, private ones included.</summary>
+    public static object Get(object o, string name)
+    {
+        return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
     }
 
     public static void Register(string name, string kcal, string prot, string aniProt, string salt, string k, string p)
