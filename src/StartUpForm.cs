@@ -141,10 +141,12 @@ namespace Kanjinkaname
         {
             try
             {
-                WebClient wc = new WebClient();
-                wc.Encoding = Encoding.GetEncoding(51932);
-                string ReadText = wc.DownloadString("http://www.updates.example/kanjinkaname/manual.txt");
-                wc.Dispose();
+                string ReadText;
+                using (WebClient wc = new WebClient())
+                {
+                    wc.Encoding = Encoding.GetEncoding(51932);
+                    ReadText = wc.DownloadString("https://www.updates.example/kanjinkaname/manual.txt");
+                }
                 string strManualFilePath = Path.strData + "MN.ini";
                 return !File.Exists(strManualFilePath) || File.ReadAllText(strManualFilePath, Encoding.GetEncoding(932)) != ReadText;
             }

@@ -154,16 +154,20 @@ namespace Kanjinkaname
             try
             {
                 // ネットからリストファイルの内容を取得
-                string myUrl = "http://www.updates.example/kanjinkaname/manual.txt";
-                WebClient wc1 = new WebClient();
-                wc1.Encoding = Encoding.GetEncoding(51932);
-                ReadText = wc1.DownloadString(myUrl);
-                wc1.Dispose();
+                string myUrl = "https://www.updates.example/kanjinkaname/manual.txt";
+                using (WebClient wc1 = new WebClient())
+                {
+                    wc1.Encoding = Encoding.GetEncoding(51932);
+                    ReadText = wc1.DownloadString(myUrl);
+                }
             }
             catch
             {
-                MessageBox.Show("インターネット回線を確認してください。", "接続エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                if (btn_OK.Text == "OK")                                        //再起動に回線は要らない
+                {
+                    MessageBox.Show("インターネット回線を確認してください。", "接続エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
 
             bool blNext = true;
@@ -183,19 +187,11 @@ namespace Kanjinkaname
                 }
                 if (ManualText != ReadText)
                 {
-                    using (StreamWriter sw = new StreamWriter(strManualFilePath, false, Encoding.GetEncoding(932)))
-                    {
-                        sw.Write(ReadText);
-                    }
                     blNext = false;
                 }
             }
             else
             {
-                using (StreamWriter sw = new StreamWriter(strManualFilePath, false, Encoding.GetEncoding(932)))
-                {
-                    sw.Write(ReadText);
-                }
                 blNext = false;
             }
 
@@ -211,20 +207,28 @@ namespace Kanjinkaname
                     progressBar1.Visible = true;
                     progressBar1.Value = 0;
 
-                    WebClient web = new WebClient();
-                    web.DownloadFile("http://www.updates.example/kanjinkaname/Kanjinkaname.exe", StartUpForm.Path.strData + "Kanjinkaname.exe");
-                    web.Dispose();
+                    using (WebClient web = new WebClient())
+                    {
+                        web.DownloadFile("https://www.updates.example/kanjinkaname/Kanjinkaname.exe", StartUpForm.Path.strData + "Kanjinkaname.exe");
+                    }
 
                     if (!blNext)
                     {
+                        //マニュアルは落とし終えてから差し替え、リストファイルはすべて済んでから保存する（失敗すれば次もやりなおせる）
                         string strManualPath = AppDomain.CurrentDomain.BaseDirectory + @"ヘルスサポートシリーズ　腎臓編 かん腎かなめ 操作マニュアル.pdf";
+                        using (WebClient web1 = new WebClient())
+                        {
+                            web1.DownloadFile("https://www.updates.example/kanjinkaname/manual.pdf", strManualPath + ".new");
+                        }
                         if (File.Exists(strManualPath))
                         {
                             File.Delete(strManualPath);
                         }
-                        WebClient web1 = new WebClient();
-                        web1.DownloadFile("http://www.updates.example/kanjinkaname/manual.pdf", AppDomain.CurrentDomain.BaseDirectory + @"ヘルスサポートシリーズ　腎臓編 かん腎かなめ 操作マニュアル.pdf");
-                        web1.Dispose();
+                        File.Move(strManualPath + ".new", strManualPath);
+                        using (StreamWriter sw = new StreamWriter(strManualFilePath, false, Encoding.GetEncoding(932)))
+                        {
+                            sw.Write(ReadText);
+                        }
                     }
 
                     progressBar1.Value = 100;
