@@ -100,6 +100,10 @@ namespace Kanjinkaname
                     }
                     catch
                     {
+                        // 途中で失敗したコピーは残さない（貼り付けで行が消えないように）
+                        copyDT = null;
+                        copyNum = 0;
+                        MessageBox.Show("コピーできませんでした。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
@@ -168,6 +172,10 @@ namespace Kanjinkaname
                     }
                     catch
                     {
+                        // 途中で失敗したコピーは残さない（貼り付けで行が消えないように）
+                        copyDT = null;
+                        copyNum = 0;
+                        MessageBox.Show("コピーできませんでした。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
@@ -188,7 +196,6 @@ namespace Kanjinkaname
 
                         // Recipes have a single table, MakeData, so no slot index applies here.
                         int copyCount = dGV_FoodMake.SelectedCells.Count;
-                        copyNum = copyCount;
 
                         // 選択されているセルの行を取得し配列に格納
                         int[] copyCellValue = new int[copyCount];
@@ -201,8 +208,8 @@ namespace Kanjinkaname
                         for (int j = 0; j < copyCount; j++)
                         {
                             // Grid row 0 of the recipe holds the dish name. If any selected cell
-                            // is on that row, the whole copy is refused and copyDT keeps its
-                            // previous contents.
+                            // is on that row, the whole copy is refused and copyDT and copyNum keep
+                            // their previous contents.
                             if (copyCellValue[j] == 0)
                             {
                                 etVal = false;
@@ -212,6 +219,7 @@ namespace Kanjinkaname
 
                         if (etVal == true)
                         {
+                            copyNum = copyCount;
                             // コピー先の行次第
                             copyDT = new DataTable();
                             copyDT.Columns.Add("");
@@ -255,6 +263,10 @@ namespace Kanjinkaname
                     }
                     catch
                     {
+                        // 途中で失敗したコピーは残さない（貼り付けで行が消えないように）
+                        copyDT = null;
+                        copyNum = 0;
+                        MessageBox.Show("コピーできませんでした。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
@@ -655,7 +667,7 @@ namespace Kanjinkaname
                 // "1", "1", "2", "HHH" join to "1_1_2", which splits into three entries with two
                 // distinct values, so the count is 2.
                 string str = dayAllStr.ToString().TrimEnd('_');
-                string[] array = str.ToString().Split('_');
+                string[] array = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
                 ArrayList DelArray = new ArrayList();
                 for (int i = 0; i < array.Length; i++)
@@ -722,7 +734,7 @@ namespace Kanjinkaname
                 if (DataState == true)
                 {
                     string str = dayAllStr.ToString().TrimEnd('_');
-                    string[] array = str.ToString().Split('_');
+                    string[] array = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
                     ArrayList DelArray = new ArrayList();
                     for (int i = 0; i < array.Length; i++)
@@ -761,7 +773,7 @@ namespace Kanjinkaname
                 if (DataState == true)
                 {
                     string str = dayAllStr.ToString().TrimEnd('_');
-                    string[] array = str.ToString().Split('_');
+                    string[] array = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
                     ArrayList DelArray = new ArrayList();
                     for (int i = 0; i < array.Length; i++)

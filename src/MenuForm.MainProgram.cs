@@ -284,11 +284,9 @@ namespace Kanjinkaname
                 int recRow_Cou = dGV_MealRecord.Rows.Count;
                 for (int f = 0; f < recRow_Cou; f++)
                 {
-                    // Null and empty cells, "Tr", "(0)" and "(Tr)" are skipped. Unlike the day
-                    // totals, "-" is not in this list, so a "-" in the grid reaches Double.Parse
-                    // and throws. The string casts mean each cell value has to be a string or
-                    // null.
-                    if ((String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "" && dGV_MealRecord.Rows[f].Cells[i + 3].Value != null && (String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "Tr" && (String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "(0)" && (String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "(Tr)")
+                    // Null and empty cells, "Tr", "(0)", "-" and "(Tr)" are skipped, as in the day
+                    // totals. The string casts mean each cell value has to be a string or null.
+                    if ((String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "" && dGV_MealRecord.Rows[f].Cells[i + 3].Value != null && (String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "Tr" && (String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "(0)" && (String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "-" && (String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "(Tr)")
                     {
                         wrecValue = wrecValue + Double.Parse(dGV_MealRecord.Rows[f].Cells[i + 3].Value.ToString());
                     }

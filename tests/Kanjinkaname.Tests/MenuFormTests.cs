@@ -145,4 +145,32 @@ public class MenuFormTests
         Assert.Equal("26.05", rows[0]["たんぱく質"]);
         Assert.Equal(2, mf.RecipeSum[1]);
     }
+
+    // 料理作成のコピーと貼り付け: a copy that takes in the dish-name row is refused and leaves the last copy
+    // as it was, so 貼り付け replaces only as many rows as that copy holds.
+    [Fact]
+    public void RecipeRefusedCopyKeepsTheLastCopyForPaste()
+    {
+        MainForm mf = TestApp.Start();
+        MenuForm m = MenuForm._InsMenuForm;
+        ((Button)TestApp.Get(mf, "btn_FoodData")).PerformClick();
+        ToolStripItemCollection menu = ((ContextMenuStrip)TestApp.Get(m, "cMS1")).Items;
+        DataGridView g = m.dGV_FoodMake;
+        g.CurrentCell = g[0, 1];
+        m.Search_Data(0, "10134");
+        m.Search_Data(0, "01088");
+        m.Search_Data(0, "12004");
+        object third = g[0, 3].Value;
+
+        g.CurrentCell = g[0, 1];
+        menu[0].PerformClick();
+        g.CurrentCell = g[0, 0];
+        g[0, 1].Selected = true;
+        Assert.True(TestApp.ClosesMessage(menu[0].PerformClick));
+        g.CurrentCell = g[0, 2];
+        menu[1].PerformClick();
+
+        Assert.Equal(((string)g[0, 1].Value).TrimStart('・'), g[0, 2].Value);
+        Assert.Equal(third, g[0, 3].Value);
+    }
 }

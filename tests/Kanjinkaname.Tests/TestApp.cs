@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using Kanjinkaname;
 using Xunit;
 
@@ -48,6 +49,25 @@ public static class TestApp
     public static object Get(object o, string name)
     {
         return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+    }
+
+    /// <summary>Runs act and closes the modal message box it shows, if any; true when it showed one.</summary>
+    public static bool ClosesMessage(Action act)
+    {
+        bool shown = false;
+        using (Timer t = new Timer { Interval = 200 })
+        {
+            t.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms)
+                {
+                    if (box.Modal) { shown = true; box.Close(); return; }
+                }
+            };
+            t.Start();
+            act();
+        }
+        return shown;
     }
 
     public static void Register(string name, string kcal, string prot, string aniProt, string salt, string k, string p)

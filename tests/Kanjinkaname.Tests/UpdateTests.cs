@@ -78,22 +78,7 @@ public class UpdateTests
     /// <summary>Presses OK on UpDateForm and closes the error message it shows, if any; true when it showed one.</summary>
     static bool PressOK(UpDateForm f)
     {
-        bool shown = false;
-        System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 };
-        t.Tick += (s, e) =>
-        {
-            foreach (Form box in Application.OpenForms)
-            {
-                if (box is UpDateForm || box.Modal == false) { continue; }
-                shown = true;
-                box.Close();
-                return;
-            }
-        };
-        t.Start();
-        ((Button)TestApp.Get(f, "btn_OK")).PerformClick();
-        t.Dispose();
-        return shown;
+        return TestApp.ClosesMessage(((Button)TestApp.Get(f, "btn_OK")).PerformClick);
     }
 
     /// <summary>
