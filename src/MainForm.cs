@@ -586,6 +586,7 @@ namespace Kanjinkaname
                             graphics.CopyFromScreen(bounds.X, (bounds.Y + 59), -1, -1, bounds.Size, CopyPixelOperation.SourceCopy);
                         }
                         image.Save(StartUpForm.DataFile.PrePicPath, System.Drawing.Imaging.ImageFormat.Jpeg); //1.000.0.5_20180607_アプリケーション再起動リスコン対応25
+                        image.Dispose();
 
                         //----221016
                         this.printForm.Show();
@@ -643,6 +644,7 @@ namespace Kanjinkaname
                     graphics2.CopyFromScreen(bounds.X + 3, bounds.Y + 3, 0, 0, bounds.Size, CopyPixelOperation.SourceCopy);
                 }
                 image.Save(StartUpForm.DataFile.PrePicPath, System.Drawing.Imaging.ImageFormat.Jpeg);  //1.000.0.5_20180607_アプリケーション再起動リスコン対応27
+                image.Dispose();
                 
                 //----20161021
                 this.printForm.Show();

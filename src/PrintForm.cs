@@ -154,6 +154,10 @@ namespace Kanjinkaname
             bool blVisible = this.Visible;
             if (blVisible == false)
             {
+                if (pictureBox1.Image != null)
+                {
+                    pictureBox1.Image.Dispose();
+                }
                 pictureBox1.Image = null;
             }
             else
@@ -162,8 +166,12 @@ namespace Kanjinkaname
                 panel_Image.Visible = true;
 
                 //画像を呼び出します
+                //ストリームを閉じても使えるように複製する（ファイルは次の印刷で上書きできる）
                 FileStream fs = new FileStream(StartUpForm.DataFile.PrePicPath, FileMode.Open, FileAccess.Read);
-                pictureBox1.Image = Image.FromStream(fs);
+                using (Image img = Image.FromStream(fs))
+                {
+                    pictureBox1.Image = new Bitmap(img);
+                }
                 fs.Close();
             }
         }
@@ -190,6 +198,8 @@ namespace Kanjinkaname
             {
                 printDocument.Print(); // 印刷
             }
+            MyPrintDialog.Dispose();
+            printDocument.Dispose();
         }
 
         /// <summary>

@@ -305,7 +305,10 @@ namespace Kanjinkaname
             finally
             {
                 //ストリームリーダを閉じ、デコードファイルを削除する
-                srReader.Close();
+                if (srReader != null)
+                {
+                    srReader.Close();
+                }
                 // The decoded copy is deleted in finally, so it does not stay on disk even when
                 // the read throws.
                 File.Delete(strFile + "_OUT.csv");
@@ -502,12 +505,13 @@ namespace Kanjinkaname
                 // The six segments join the points in clockwise order, starting with energy at the
                 // top and ending back at it. The drawing goes straight onto the control surface,
                 // so a repaint erases it.
-                g.DrawLine(new Pen(Color.Red), 455f,148f - fWise[0], 455f + fSide[0],148f - fWise[1]);
-                g.DrawLine(new Pen(Color.Red), 455f + fSide[0],148f - fWise[1], 455f + fSide[1],148f + fWise[2]);
-                g.DrawLine(new Pen(Color.Red), 455f + fSide[1],148f + fWise[2], 455f,148f + fWise[3]);
-                g.DrawLine(new Pen(Color.Red), 455f,148f + fWise[3], 455f - fSide[2],148f + fWise[4]);
-                g.DrawLine(new Pen(Color.Red), 455f - fSide[2],148f + fWise[4], 455f - fSide[3],148f - fWise[5]);
-                g.DrawLine(new Pen(Color.Red), 455f - fSide[3],148f - fWise[5], 455f,148f - fWise[0]);
+                g.DrawLine(Pens.Red, 455f,148f - fWise[0], 455f + fSide[0],148f - fWise[1]);
+                g.DrawLine(Pens.Red, 455f + fSide[0],148f - fWise[1], 455f + fSide[1],148f + fWise[2]);
+                g.DrawLine(Pens.Red, 455f + fSide[1],148f + fWise[2], 455f,148f + fWise[3]);
+                g.DrawLine(Pens.Red, 455f,148f + fWise[3], 455f - fSide[2],148f + fWise[4]);
+                g.DrawLine(Pens.Red, 455f - fSide[2],148f + fWise[4], 455f - fSide[3],148f - fWise[5]);
+                g.DrawLine(Pens.Red, 455f - fSide[3],148f - fWise[5], 455f,148f - fWise[0]);
+                g.Dispose();
             }
         }
 

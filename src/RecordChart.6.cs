@@ -45,7 +45,7 @@ namespace Kanjinkaname
                 // removed first.
                 strChk = strChk.ToString().TrimEnd('_');
 
-                string[] strSp = strChk.ToString().Split('_');
+                string[] strSp = strChk.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
                 ArrayList arChk = new ArrayList();
 

@@ -203,7 +203,7 @@ namespace Kanjinkaname
       // before, so series and reference lines must be drawn after this call.
       Graphics graphics = this.CreateGraphics();
       graphics.Clear(Color.WhiteSmoke);
-      graphics.DrawLine(new Pen(Color.Gray), mLeft, 0, mLeft, mBottom);
+      graphics.DrawLine(Pens.Gray, mLeft, 0, mLeft, mBottom);
       int num;
       string chartCount;
       chartCount = this.chartCount;
@@ -215,10 +215,10 @@ namespace Kanjinkaname
             for (num = 1; num < 6; num++)
             {
               // Grid pitch is 164 px for 5 dates. The last line falls at 50 + 164 * 5 = 870.
-              graphics.DrawLine(new Pen(Color.Gray), mLeft + (0xa4 * num), 0, mLeft + (0xa4 * num), mBottom);
+              graphics.DrawLine(Pens.Gray, mLeft + (0xa4 * num), 0, mLeft + (0xa4 * num), mBottom);
             }
 
-            graphics.DrawLine(new Pen(Color.Gray), mLeft, mBottom, 870, mBottom);
+            graphics.DrawLine(Pens.Gray, mLeft, mBottom, 870, mBottom);
             // mRight is the right end of the baseline, and KijyunLine_Make draws reference lines
             // to it. For any chartCount other than these three it keeps its previous value, 0
             // before the first match.
@@ -229,10 +229,10 @@ namespace Kanjinkaname
             for (num = 1; num < 11; num++)
             {
               // Pitch 82 px for 10 dates: 50 + 82 * 10 = 870.
-              graphics.DrawLine(new Pen(Color.Gray), mLeft + (0x52 * num), 0, mLeft + (0x52 * num), mBottom);
+              graphics.DrawLine(Pens.Gray, mLeft + (0x52 * num), 0, mLeft + (0x52 * num), mBottom);
             }
 
-            graphics.DrawLine(new Pen(Color.Gray), mLeft, mBottom, 870, mBottom);
+            graphics.DrawLine(Pens.Gray, mLeft, mBottom, 870, mBottom);
             this.mRight = 870;
             break;
 
@@ -240,15 +240,16 @@ namespace Kanjinkaname
             for (num = 1; num < 0x10; num++)
             {
               // Pitch 54 px for 15 dates: 50 + 54 * 15 = 860 (0x35c).
-              graphics.DrawLine(new Pen(Color.Gray), mLeft + (0x36 * num), 0, mLeft + (0x36 * num), mBottom);
+              graphics.DrawLine(Pens.Gray, mLeft + (0x36 * num), 0, mLeft + (0x36 * num), mBottom);
             }
 
-            graphics.DrawLine(new Pen(Color.Gray), mLeft, mBottom, 0x35c, mBottom);
+            graphics.DrawLine(Pens.Gray, mLeft, mBottom, 0x35c, mBottom);
             this.mRight = 0x35c;
             break;
         }
       }
 
+      graphics.Dispose();
       this.btn_day_ViewChange();
     }
 
@@ -266,7 +267,7 @@ namespace Kanjinkaname
     public void KijyunLine_Make(int index, string kijyun)
     {
       Graphics graphics = this.CreateGraphics();
-      Pen pen;
+      Pen pen = null;
       // Index 0–6 draws a dashed line in Kijyun_Color_01–07, the same colours Paint uses for the
       // series. Index 7 clears the surface, and any other index draws nothing.
       if (index == 0)
@@ -318,6 +319,11 @@ namespace Kanjinkaname
       {
         graphics.Clear(SystemColors.Control);
       }
+      if (pen != null)
+      {
+        pen.Dispose();
+      }
+      graphics.Dispose();
     }
 
     public void btn_day_Clear()
@@ -333,6 +339,7 @@ namespace Kanjinkaname
     public void DataLine_Make(string[,] fData, int iNum, Brush col, int selectBtn)
     {
       Graphics graphics = this.CreateGraphics();
+      Pen pen = new Pen(col);
       float[] numArray1 = new float[] { 133f, 296f, 459f, 622f, 785f };
       float[] numArray2 = new float[] { 90f, 170f, 255f, 335f, 415f, 500f, 580f, 665f, 745f, 825f };
       float[] numArray3 = new float[] {
@@ -377,7 +384,7 @@ namespace Kanjinkaname
             if (i > 0)
             {
               // Adds the 2.5 back so the segment joins dot centres, not corners.
-              graphics.DrawLine(new Pen(col), numArray1[i], numArray4[i] + float.Parse("2.5"), numArray1[i - 1], numArray4[i - 1] + float.Parse("2.5"));
+              graphics.DrawLine(pen, numArray1[i], numArray4[i] + float.Parse("2.5"), numArray1[i - 1], numArray4[i - 1] + float.Parse("2.5"));
             }
           }
           else if (ExaminationForm._InsExam.TermIndex == 1)
@@ -385,7 +392,7 @@ namespace Kanjinkaname
             graphics.FillEllipse(col, numArray2[i], numArray4[i], 5.0f, 5.0f);
             if (i > 0)
             {
-              graphics.DrawLine(new Pen(col), numArray2[i], numArray4[i] + float.Parse("2.5"), numArray2[i - 1], numArray4[i - 1] + float.Parse("2.5"));
+              graphics.DrawLine(pen, numArray2[i], numArray4[i] + float.Parse("2.5"), numArray2[i - 1], numArray4[i - 1] + float.Parse("2.5"));
             }
           }
           else if (ExaminationForm._InsExam.TermIndex == 2)
@@ -393,7 +400,7 @@ namespace Kanjinkaname
             graphics.FillEllipse(col, numArray3[i], numArray4[i], 5.0f, 5.0f);
             if (i > 0)
             {
-              graphics.DrawLine(new Pen(col), numArray3[i], numArray4[i] + float.Parse("2.5"), numArray3[i - 1], numArray4[i - 1] + float.Parse("2.5"));
+              graphics.DrawLine(pen, numArray3[i], numArray4[i] + float.Parse("2.5"), numArray3[i - 1], numArray4[i - 1] + float.Parse("2.5"));
             }
           }
           if (selectBtn == 0)
@@ -408,6 +415,8 @@ namespace Kanjinkaname
           }
         }
       }
+      pen.Dispose();
+      graphics.Dispose();
     }
 
     public void txt_value_LocationChange(int index)
@@ -545,8 +554,10 @@ namespace Kanjinkaname
               // txtChartCount "05", "10" or "15" parses to 5, 10 or 15, the number of points
               // plotted.
               this.DataLine_Make(SokuteiRecord.BloodPressureR1, int.Parse(this.txtChartCount), col, 0);
+              col.Dispose();
               SolidBrush brush3 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_02.ToString())));
               this.DataLine_Make(SokuteiRecord.BloodPressureR2, int.Parse(this.txtChartCount), brush3, 0);
+              brush3.Dispose();
               break;
             }
 
@@ -554,6 +565,7 @@ namespace Kanjinkaname
             {
               SolidBrush brush4 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_03.ToString())));
               this.DataLine_Make(SokuteiRecord.CreatinineR, int.Parse(this.txtChartCount), brush4, 1);
+              brush4.Dispose();
               break;
             }
 
@@ -561,6 +573,7 @@ namespace Kanjinkaname
             {
               SolidBrush brush5 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_04.ToString())));
               this.DataLine_Make(SokuteiRecord.NyoTanpakuR, int.Parse(this.txtChartCount), brush5, 2);
+              brush5.Dispose();
               break;
             }
 
@@ -568,6 +581,7 @@ namespace Kanjinkaname
             {
               SolidBrush brush6 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_05.ToString())));
               this.DataLine_Make(SokuteiRecord.NyosoChissoR, int.Parse(this.txtChartCount), brush6, 3);
+              brush6.Dispose();
               break;
             }
 
@@ -575,6 +589,7 @@ namespace Kanjinkaname
             {
               SolidBrush brush7 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_06.ToString())));
               this.DataLine_Make(SokuteiRecord.KaliumR, int.Parse(this.txtChartCount), brush7, 4);
+              brush7.Dispose();
               break;
             }
 
@@ -582,6 +597,7 @@ namespace Kanjinkaname
             {
               SolidBrush brush8 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_07.ToString())));
               this.DataLine_Make(SokuteiRecord.RinR, int.Parse(this.txtChartCount), brush8, 5);
+              brush8.Dispose();
               break;
             }
         }
@@ -642,8 +658,9 @@ namespace Kanjinkaname
             int sIndex = -1;
             for (int i = 0; i < 15; i++)
             {
-              // Scans entries 0–14 of row 0 and stops at the first match.
-              if (SokuteiRecord.SokuteiBi[0, i] == str)
+              // Scans entries 0–14 of the patient's row, the one the buttons show, and stops at the
+              // first match.
+              if (SokuteiRecord.SokuteiBi[StartUpForm._SelectIndex, i] == str)
               {
                 sIndex = i;
                 break;
