@@ -502,16 +502,19 @@ namespace Kanjinkaname
                 if (keyData == (Keys.Control | Keys.C))
                 {
                     DGV_Row_Copy();
+                    return true;
                 }
 
                 // 貼り付け
                 if (keyData == (Keys.Control | Keys.V))
                 {
                     DGV_Row_Paste();
+                    return true;
                 }
             }
-            // The key is not consumed. Base processing still runs after the row copy or paste, and
-            // its result is returned.
+            // The row copy and paste consume their key, so it never reaches the grid as the letter
+            // c or v (after a message box, the Ctrl key is up again and the letter would replace
+            // the current cell). Any other key goes on to base processing.
             return base.ProcessCmdKey(ref msg, keyData);
         }         
 
