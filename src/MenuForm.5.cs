@@ -542,7 +542,10 @@ namespace Kanjinkaname
             {
                 using (FileStream fs = File.OpenRead(StartUpForm.Path.strRecipe + strMakeNo + ".jpg"))
                 {
-                    pictureBox1.Image = new Bitmap(Image.FromStream(fs));
+                    using (Image img = Image.FromStream(fs))
+                    {
+                        pictureBox1.Image = new Bitmap(img);
+                    }
                 }
             }
         }
@@ -556,7 +559,10 @@ namespace Kanjinkaname
             {
                 using (FileStream fs = File.OpenRead(dlg.FileName))
                 {
-                    pictureBox1.Image = new Bitmap(Image.FromStream(fs));
+                    using (Image img = Image.FromStream(fs))
+                    {
+                        pictureBox1.Image = new Bitmap(img);
+                    }
                 }
                 if (strMakeNo != "")
                 {
