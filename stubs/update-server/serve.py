@@ -1,5 +1,5 @@
 #!/usr/bin/env python3
-# Stand-in for the update server https://www.updates.example/kanjinkaname/ (issue 11, アップデート).
+# Stand-in for the update server https://www.updates.example/kanjinkaname/ (アップデート).
 # Serves the files of one folder (manual.txt, Kanjinkaname.exe, manual.pdf) by file name, for any host:
 # the program reaches it as its proxy (http_proxy=http://127.0.0.1:PORT) and asks it for a tunnel (CONNECT),
 # inside which it answers over TLS with a certificate for www.updates.example that it makes on its first
