@@ -31,7 +31,7 @@ namespace Kanjinkaname
         ExaminationForm examForm = new ExaminationForm();                       //検査フォーム
         PrintForm printForm = new PrintForm();                                  //印刷フォーム
         PrintReportForm pForm = new PrintReportForm();                          //印刷用提出フォーム
-        OilAbsForm OifAForm = new OilAbsForm();                                 //サンプルデータ取込フォーム
+        OilAbsForm oilAbsForm = new OilAbsForm();                               //サンプルデータ取込フォーム
         AllRecipeForm arForm = new AllRecipeForm();                             //全レシピフォーム
 
         public string FList = string.Empty;                                     //FoodListCodeData取得
@@ -528,7 +528,7 @@ namespace Kanjinkaname
         {
             this.Cursor = Cursors.WaitCursor;
 
-            Boolean bol = false;
+            Boolean blPrintData = false;
             /*20160531資料　献立作成、料理作成以外は情報があるので印刷できます*/
             if (PrintNum == 0 || PrintNum == 2 || PrintNum == 3)
             {
@@ -536,13 +536,13 @@ namespace Kanjinkaname
                 {
                     if (MenuForm._InsMenuForm.pnel_Menu.Visible == true)
                     {
-                        bol = true;
+                        blPrintData = true;
                     }
                     else
                     {
                         if (MenuForm._InsMenuForm.MorData.Rows.Count > 0 || MenuForm._InsMenuForm.LunData.Rows.Count > 0 || MenuForm._InsMenuForm.DinData.Rows.Count > 0 || MenuForm._InsMenuForm.Sna01Data.Rows.Count > 0 || MenuForm._InsMenuForm.Sna02Data.Rows.Count > 0 || MenuForm._InsMenuForm.OthData.Rows.Count > 0)
                         {
-                            bol = true;
+                            blPrintData = true;
                         }
                     }
                 }
@@ -550,25 +550,25 @@ namespace Kanjinkaname
                 {
                     if (MenuForm._InsMenuForm.MakeData.Rows.Count > 0)
                     {
-                        bol = true;
+                        blPrintData = true;
                     }
                 }
                 else if (PrintNum == 3)
                 {
                     if (MenuForm._InsMenuForm.pnel_Menu.Visible == true)
                     {
-                        bol = true;
+                        blPrintData = true;
                     }
                     else
                     {
                         if (MenuForm._InsMenuForm.rMorData.Rows.Count > 0 || MenuForm._InsMenuForm.rLunData.Rows.Count > 0 || MenuForm._InsMenuForm.rDinData.Rows.Count > 0 || MenuForm._InsMenuForm.rSna01Data.Rows.Count > 0 || MenuForm._InsMenuForm.rSna02Data.Rows.Count > 0 || MenuForm._InsMenuForm.rOthData.Rows.Count > 0)
                         {
-                            bol = true;
+                            blPrintData = true;
                         }
                     }
                 }
 
-                if (bol)               //記録画面、献立作成なら料理が一つ以上あるか、料理作成なら一つでもあるか
+                if (blPrintData)               //記録画面、献立作成なら料理が一つ以上あるか、料理作成なら一つでもあるか
                 {
                     if (MenuForm._InsMenuForm.pnel_Menu.Visible == false)//10月23日追加
                     {
@@ -609,7 +609,7 @@ namespace Kanjinkaname
                         //----
                     }
                 }
-                else if (bol == false)
+                else if (blPrintData == false)
                 {
                     MessageBox.Show("印刷データがありません。", "印刷エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
@@ -639,9 +639,9 @@ namespace Kanjinkaname
                         break;
                 }
                 Bitmap image = new Bitmap((bounds.Width - 5), (bounds.Height - 5), System.Drawing.Imaging.PixelFormat.Format32bppArgb);
-                using (Graphics graphics2 = Graphics.FromImage(image))
+                using (Graphics graphics = Graphics.FromImage(image))
                 {
-                    graphics2.CopyFromScreen(bounds.X + 3, bounds.Y + 3, 0, 0, bounds.Size, CopyPixelOperation.SourceCopy);
+                    graphics.CopyFromScreen(bounds.X + 3, bounds.Y + 3, 0, 0, bounds.Size, CopyPixelOperation.SourceCopy);
                 }
                 image.Save(StartUpForm.DataFile.PrePicPath, System.Drawing.Imaging.ImageFormat.Jpeg);  //1.000.0.5_20180607_アプリケーション再起動リスコン対応27
                 image.Dispose();
@@ -744,11 +744,11 @@ namespace Kanjinkaname
                 {
                     //----20170215DataLoadとDirをーさていしてまとめて読み込む
                     DecodeXXX(fNameAll, "ENCRYPTION_KEY_PLACEHOLDER", "csv");  //ファイル名は拡張子をつけないで
-                    using (StreamReader sr2 = new StreamReader(fNameAll + "_OUT.csv", System.Text.Encoding.GetEncoding(932)))
+                    using (StreamReader sr = new StreamReader(fNameAll + "_OUT.csv", System.Text.Encoding.GetEncoding(932)))
                     {
-                        while (!(sr2.Peek() == -1))
+                        while (!(sr.Peek() == -1))
                         {
-                            string line = sr2.ReadLine();
+                            string line = sr.ReadLine();
                             string[] csvList = line.Split(',');
                             RecipeData.Rows.Add(csvList);
                             string[] recipeR = csvList[2].ToString().Split('_');
@@ -935,11 +935,11 @@ namespace Kanjinkaname
             if (System.IO.File.Exists(fNameAll + ".csv"))
             {
                     DecodeXXX(fNameAll, "ENCRYPTION_KEY_PLACEHOLDER", "csv");  //ファイル名は拡張子をつけないで
-                    using (StreamReader sr2 = new StreamReader(fNameAll + "_OUT.csv", System.Text.Encoding.GetEncoding(932)))
+                    using (StreamReader sr = new StreamReader(fNameAll + "_OUT.csv", System.Text.Encoding.GetEncoding(932)))
                     {
-                        while (!(sr2.Peek() == -1))
+                        while (!(sr.Peek() == -1))
                         {
-                            string line = sr2.ReadLine();
+                            string line = sr.ReadLine();
                             string[] csvList = line.Split(',');
                             string[] recipeR = csvList[2].ToString().Split('_');
 
@@ -1231,15 +1231,15 @@ namespace Kanjinkaname
                 des.CreateEncryptor();
             /*CryptoStreamオブジェクトの作成
              * （暗号化して、fs2に書き込む）*/
-            System.Security.Cryptography.CryptoStream cs2 =
+            System.Security.Cryptography.CryptoStream cs =
                 new System.Security.Cryptography.CryptoStream(
                 fs2, encryptor,
                 System.Security.Cryptography.CryptoStreamMode.Write);
 
             //暗号化されたデータを書き込む
-            cs2.Write(bin, 0, bin.Length);
+            cs.Write(bin, 0, bin.Length);
             //閉じる
-            cs2.Close();
+            cs.Close();
             fs2.Close();
         }
         /// <summary>
@@ -1267,8 +1267,8 @@ namespace Kanjinkaname
                 System.Security.Cryptography.CryptoStreamMode.Read);
 
             //復号したデータを書き込む
-            string fOutDir = fName.ToString() + "_Out.csv";
-            System.IO.StreamWriter sw = new System.IO.StreamWriter(fOutDir, false, System.Text.Encoding.GetEncoding(932));
+            string fOutFile = fName.ToString() + "_Out.csv";
+            System.IO.StreamWriter sw = new System.IO.StreamWriter(fOutFile, false, System.Text.Encoding.GetEncoding(932));
 
             System.IO.StreamReader sr = new System.IO.StreamReader(cs, System.Text.Encoding.GetEncoding(932));
             sw.Write(sr.ReadToEnd());
@@ -1281,8 +1281,8 @@ namespace Kanjinkaname
             fs.Close();
 
             //データテーブル取得
-            DataTable_Set(fOutDir);
-            System.IO.File.Delete(fOutDir);
+            DataTable_Set(fOutFile);
+            System.IO.File.Delete(fOutFile);
         }
 
         /// <summary>
@@ -1293,19 +1293,19 @@ namespace Kanjinkaname
         /// <param name="key"></param>
         public void EncodeXXX(string fileName, string key, string disc)
         {
-            string csv = string.Empty;
+            string ext = string.Empty;
             if (disc == "csv")
             {
-                csv = ".csv";
+                ext = ".csv";
             }
             else if (disc == "xml")
             {
-                csv = ".xml";
+                ext = ".xml";
             }
 
             //Fileストリームを開く
                 System.IO.FileStream fs = new System.IO.FileStream(
-                    fileName + csv, System.IO.FileMode.Open,
+                    fileName + ext, System.IO.FileMode.Open,
                     System.IO.FileAccess.Read);
             //データを読み込むためのBytes配列を作成する
             byte[] bin = new byte[fs.Length];
@@ -1322,7 +1322,7 @@ namespace Kanjinkaname
             des.IV = ResizeBytesArray(bs, des.IV.Length);
 
             //暗号化したデータの出力先となるfs2を作成する
-            string fName2 = fileName + csv;
+            string fName2 = fileName + ext;
 
             System.IO.FileStream fs2 = new System.IO.FileStream(
                 fName2, System.IO.FileMode.Create,
@@ -1331,15 +1331,15 @@ namespace Kanjinkaname
                     des.CreateEncryptor();
                 /*CryptoStreamオブジェクトの作成
                  * （暗号化して、fs2に書き込む）*/
-                System.Security.Cryptography.CryptoStream cs2 =
+                System.Security.Cryptography.CryptoStream cs =
                     new System.Security.Cryptography.CryptoStream(
                     fs2, encryptor,
                     System.Security.Cryptography.CryptoStreamMode.Write);
 
                 //暗号化されたデータを書き込む
-                cs2.Write(bin, 0, bin.Length);
+                cs.Write(bin, 0, bin.Length);
                 //閉じる
-                cs2.Close();
+                cs.Close();
                 fs2.Close();
             
         }
@@ -1351,14 +1351,14 @@ namespace Kanjinkaname
         /// <param name="key"></param>
         public void DecodeXXX(string fileName, string key, string disc)
         {
-            string csv = string.Empty;
+            string ext = string.Empty;
             if (disc == "csv")
             {
-                csv = ".csv";
+                ext = ".csv";
             }
             else if(disc == "xml")
             {
-                csv = ".xml";
+                ext = ".xml";
             }
 
             //DESCryptoServiceProviderオブジェクトの作成
@@ -1371,7 +1371,7 @@ namespace Kanjinkaname
 
             //暗号化されたファイルを開く
             System.IO.FileStream fs = new System.IO.FileStream(
-                fileName + csv, System.IO.FileMode.Open,
+                fileName + ext, System.IO.FileMode.Open,
                 System.IO.FileAccess.Read);
             System.Security.Cryptography.ICryptoTransform decryptor = des.CreateDecryptor();
             System.Security.Cryptography.CryptoStream cs =
@@ -1379,8 +1379,8 @@ namespace Kanjinkaname
                 System.Security.Cryptography.CryptoStreamMode.Read);
 
             //復号したデータを書き込む（sr =デコード　sw =エンコード）
-            string fOutDir = fileName.ToString() + "_OUT" + csv;
-            System.IO.StreamWriter sw = new System.IO.StreamWriter(fOutDir, false, System.Text.Encoding.GetEncoding(932));
+            string fOutFile = fileName.ToString() + "_OUT" + ext;
+            System.IO.StreamWriter sw = new System.IO.StreamWriter(fOutFile, false, System.Text.Encoding.GetEncoding(932));
 
             //復号化に記録する
             System.IO.StreamReader sr = new System.IO.StreamReader(cs, System.Text.Encoding.GetEncoding(932));

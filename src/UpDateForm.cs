@@ -155,10 +155,10 @@ namespace Kanjinkaname
             {
                 // ネットからリストファイルの内容を取得
                 string myUrl = "https://www.updates.example/kanjinkaname/manual.txt";
-                using (WebClient wc1 = new WebClient())
+                using (WebClient wc = new WebClient())
                 {
-                    wc1.Encoding = Encoding.GetEncoding(51932);
-                    ReadText = wc1.DownloadString(myUrl);
+                    wc.Encoding = Encoding.GetEncoding(51932);
+                    ReadText = wc.DownloadString(myUrl);
                 }
             }
             catch
@@ -216,9 +216,9 @@ namespace Kanjinkaname
                     {
                         //マニュアルは落とし終えてから差し替え、リストファイルはすべて済んでから保存する（失敗すれば次もやりなおせる）
                         string strManualPath = AppDomain.CurrentDomain.BaseDirectory + @"ヘルスサポートシリーズ　腎臓編 かん腎かなめ 操作マニュアル.pdf";
-                        using (WebClient web1 = new WebClient())
+                        using (WebClient web = new WebClient())
                         {
-                            web1.DownloadFile("https://www.updates.example/kanjinkaname/manual.pdf", strManualPath + ".new");
+                            web.DownloadFile("https://www.updates.example/kanjinkaname/manual.pdf", strManualPath + ".new");
                         }
                         if (File.Exists(strManualPath))
                         {
