@@ -252,7 +252,7 @@ namespace Kanjinkaname
                 MenuForm._InsMenuForm.pnel_RecipeMemo.Visible = false;                      //151209レシピで選んだ場合に表示
                 MenuForm._InsMenuForm.pnl_MealAdd.Visible = false;                          //20161223_スナックメモ
 
-                MenuForm._InsMenuForm.txt_Date.Text = txtDate_Set.ToString();
+                MenuForm._InsMenuForm.txt_Date.Text = txtDate_Set;
 
                 this.menuForm.Show();
                 i = 0;
@@ -297,7 +297,7 @@ namespace Kanjinkaname
                 MenuForm._InsMenuForm.pnel_RecipeMemo.Visible = false;                      //151209レシピで選んだ場合に表示
                 MenuForm._InsMenuForm.pnl_MealAdd.Visible = false;                          //20161223_スナックメモ
 
-                MenuForm._InsMenuForm.txt_Date.Text = txtDate_Rec.ToString();
+                MenuForm._InsMenuForm.txt_Date.Text = txtDate_Rec;
 
                 this.menuForm.Show();
                 i = 0;
@@ -751,7 +751,7 @@ namespace Kanjinkaname
                             string line = sr.ReadLine();
                             string[] csvList = line.Split(',');
                             RecipeData.Rows.Add(csvList);
-                            string[] recipeR = csvList[2].ToString().Split('_');
+                            string[] recipeR = csvList[2].Split('_');
 
                             if (recipeR[0] == "01")
                             {
@@ -879,8 +879,7 @@ namespace Kanjinkaname
                 {
                     for (int rCnt = 0; rCnt < columnCount; rCnt++)
                     {
-                        String rString = rRow[rCnt].ToString();
-                        wSW.Write(rString);
+                        wSW.Write(rRow[rCnt].ToString());
                         if (colmMax > rCnt)
                         { wSW.Write(','); }
                     }
@@ -941,7 +940,7 @@ namespace Kanjinkaname
                         {
                             string line = sr.ReadLine();
                             string[] csvList = line.Split(',');
-                            string[] recipeR = csvList[2].ToString().Split('_');
+                            string[] recipeR = csvList[2].Split('_');
 
                             if (recipeR[0] == "01")
                             {
@@ -1077,7 +1076,7 @@ namespace Kanjinkaname
                     {
                         for (int iCnt = 0; iCnt < itemList.Length; iCnt++)//1行目の要素の数分カラム数を切る
                         {
-                            dt.Columns.Add(itemList[iCnt].ToString());
+                            dt.Columns.Add(itemList[iCnt]);
                             dtTemp.Columns.Add("");
                         }
                     }
@@ -1101,10 +1100,8 @@ namespace Kanjinkaname
 
                 }
                 rStrCont = rStrCont + dr[80].ToString();
-                string[] vCont;
-                vCont = rStrCont.ToString().Split(':');
 
-                dt.Rows.Add(vCont);
+                dt.Rows.Add(rStrCont.Split(':'));
             }
         }
 
@@ -1222,10 +1219,8 @@ namespace Kanjinkaname
             des.IV = ResizeBytesArray(bs, des.IV.Length);
 
             //暗号化したデータの出力先となるfs2を作成する
-            string fName2 = StartUpForm.DataFile.NutrientDataPath;
-
             System.IO.FileStream fs2 = new System.IO.FileStream(
-                fName2, System.IO.FileMode.Create,
+                StartUpForm.DataFile.NutrientDataPath, System.IO.FileMode.Create,
                 System.IO.FileAccess.Write);
             System.Security.Cryptography.ICryptoTransform encryptor =
                 des.CreateEncryptor();
@@ -1267,7 +1262,7 @@ namespace Kanjinkaname
                 System.Security.Cryptography.CryptoStreamMode.Read);
 
             //復号したデータを書き込む
-            string fOutFile = fName.ToString() + "_Out.csv";
+            string fOutFile = fName + "_Out.csv";
             System.IO.StreamWriter sw = new System.IO.StreamWriter(fOutFile, false, System.Text.Encoding.GetEncoding(932));
 
             System.IO.StreamReader sr = new System.IO.StreamReader(cs, System.Text.Encoding.GetEncoding(932));
@@ -1322,10 +1317,8 @@ namespace Kanjinkaname
             des.IV = ResizeBytesArray(bs, des.IV.Length);
 
             //暗号化したデータの出力先となるfs2を作成する
-            string fName2 = fileName + ext;
-
             System.IO.FileStream fs2 = new System.IO.FileStream(
-                fName2, System.IO.FileMode.Create,
+                fileName + ext, System.IO.FileMode.Create,
                 System.IO.FileAccess.Write);
                 System.Security.Cryptography.ICryptoTransform encryptor =
                     des.CreateEncryptor();
@@ -1379,7 +1372,7 @@ namespace Kanjinkaname
                 System.Security.Cryptography.CryptoStreamMode.Read);
 
             //復号したデータを書き込む（sr =デコード　sw =エンコード）
-            string fOutFile = fileName.ToString() + "_OUT" + ext;
+            string fOutFile = fileName + "_OUT" + ext;
             System.IO.StreamWriter sw = new System.IO.StreamWriter(fOutFile, false, System.Text.Encoding.GetEncoding(932));
 
             //復号化に記録する
@@ -1482,7 +1475,7 @@ namespace Kanjinkaname
         {
             if (e.KeyCode == Keys.Enter)
             {
-                MessageBox.Show(txt_mente.Text.ToString());
+                MessageBox.Show(txt_mente.Text);
             }
         }
 

@@ -151,8 +151,7 @@ namespace Kanjinkaname
         private void PrintForm_VisibleChanged(object sender, EventArgs e)
         {
             //表示/非表示の状態を取得
-            bool blVisible = this.Visible;
-            if (blVisible == false)
+            if (this.Visible == false)
             {
                 if (pictureBox1.Image != null)
                 {

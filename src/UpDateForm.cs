@@ -154,11 +154,10 @@ namespace Kanjinkaname
             try
             {
                 // ネットからリストファイルの内容を取得
-                string myUrl = "https://www.updates.example/kanjinkaname/manual.txt";
                 using (WebClient wc = new WebClient())
                 {
                     wc.Encoding = Encoding.GetEncoding(51932);
-                    ReadText = wc.DownloadString(myUrl);
+                    ReadText = wc.DownloadString("https://www.updates.example/kanjinkaname/manual.txt");
                 }
             }
             catch
