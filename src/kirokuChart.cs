@@ -145,16 +145,16 @@ namespace Kanjinkaname
     {
       // The static points at the most recently loaded instance.
       _KirokuChart = this;
-      float num;
+      float dpiX;
       using (Graphics graphics = this.CreateGraphics())
       {
-        num = graphics.DpiX;
+        dpiX = graphics.DpiX;
         graphics.Dispose();
       }
 
       // Any DPI other than 96 switches labels, value boxes and date buttons to 7 pt. AutoScaleMode
       // is None, so control sizes stay in fixed pixels.
-      if (num != 96f)
+      if (dpiX != 96f)
       {
         this.label1.Font = new Font("MS UI Gothic", 7f);
         this.label2.Font = new Font("MS UI Gothic", 7f);
@@ -204,7 +204,7 @@ namespace Kanjinkaname
       Graphics graphics = this.CreateGraphics();
       graphics.Clear(Color.WhiteSmoke);
       graphics.DrawLine(Pens.Gray, mLeft, 0, mLeft, mBottom);
-      int num;
+      int i;
       string chartCount;
       chartCount = this.chartCount;
       if (chartCount != null)
@@ -212,10 +212,10 @@ namespace Kanjinkaname
         switch (chartCount)
         {
           case "05":
-            for (num = 1; num < 6; num++)
+            for (i = 1; i < 6; i++)
             {
               // Grid pitch is 164 px for 5 dates. The last line falls at 50 + 164 * 5 = 870.
-              graphics.DrawLine(Pens.Gray, mLeft + (0xa4 * num), 0, mLeft + (0xa4 * num), mBottom);
+              graphics.DrawLine(Pens.Gray, mLeft + (0xa4 * i), 0, mLeft + (0xa4 * i), mBottom);
             }
 
             graphics.DrawLine(Pens.Gray, mLeft, mBottom, 870, mBottom);
@@ -226,10 +226,10 @@ namespace Kanjinkaname
             break;
 
           case "10":
-            for (num = 1; num < 11; num++)
+            for (i = 1; i < 11; i++)
             {
               // Pitch 82 px for 10 dates: 50 + 82 * 10 = 870.
-              graphics.DrawLine(Pens.Gray, mLeft + (0x52 * num), 0, mLeft + (0x52 * num), mBottom);
+              graphics.DrawLine(Pens.Gray, mLeft + (0x52 * i), 0, mLeft + (0x52 * i), mBottom);
             }
 
             graphics.DrawLine(Pens.Gray, mLeft, mBottom, 870, mBottom);
@@ -237,10 +237,10 @@ namespace Kanjinkaname
             break;
 
           case "15":
-            for (num = 1; num < 0x10; num++)
+            for (i = 1; i < 0x10; i++)
             {
               // Pitch 54 px for 15 dates: 50 + 54 * 15 = 860 (0x35c).
-              graphics.DrawLine(Pens.Gray, mLeft + (0x36 * num), 0, mLeft + (0x36 * num), mBottom);
+              graphics.DrawLine(Pens.Gray, mLeft + (0x36 * i), 0, mLeft + (0x36 * i), mBottom);
             }
 
             graphics.DrawLine(Pens.Gray, mLeft, mBottom, 0x35c, mBottom);
@@ -329,10 +329,10 @@ namespace Kanjinkaname
     public void btn_day_Clear()
     {
       // Blanking the text also makes btn_Day_Click treat each button as having no record.
-      Button[] buttonArray1 = new Button[] { this.btn_day1, this.btn_day2, this.btn_day3, this.btn_day4, this.btn_day5, this.btn_day6, this.btn_day7, this.btn_day8, this.btn_day9, this.btn_day10, this.btn_day11, this.btn_day12, this.btn_day13, this.btn_day14, this.btn_day15 };
+      Button[] dayButtons = new Button[] { this.btn_day1, this.btn_day2, this.btn_day3, this.btn_day4, this.btn_day5, this.btn_day6, this.btn_day7, this.btn_day8, this.btn_day9, this.btn_day10, this.btn_day11, this.btn_day12, this.btn_day13, this.btn_day14, this.btn_day15 };
       for (int i = 0; i < 15; i++)
       {
-        buttonArray1[i].Text = "";
+        dayButtons[i].Text = "";
       }
     }
 
@@ -340,20 +340,20 @@ namespace Kanjinkaname
     {
       Graphics graphics = this.CreateGraphics();
       Pen pen = new Pen(col);
-      float[] numArray1 = new float[] { 133f, 296f, 459f, 622f, 785f };
-      float[] numArray2 = new float[] { 90f, 170f, 255f, 335f, 415f, 500f, 580f, 665f, 745f, 825f };
-      float[] numArray3 = new float[] {
+      float[] xPos5 = new float[] { 133f, 296f, 459f, 622f, 785f };
+      float[] xPos10 = new float[] { 90f, 170f, 255f, 335f, 415f, 500f, 580f, 665f, 745f, 825f };
+      float[] xPos15 = new float[] {
     75f, 130f, 183f, 237f, 292f, 346f, 400f, 453f, 507f, 560f,
     615f, 670f, 723f, 777f, 832f
 };
-      Button[] buttonArray1 = new Button[] { this.btn_day1, this.btn_day2, this.btn_day3, this.btn_day4, this.btn_day5, this.btn_day6, this.btn_day7, this.btn_day8, this.btn_day9, this.btn_day10, this.btn_day11, this.btn_day12, this.btn_day13, this.btn_day14, this.btn_day15 };
-      TextBox[] boxArray1 = new TextBox[] { this.txt_value1, this.txt_value2, this.txt_value3, this.txt_value4, this.txt_value5, this.txt_value6, this.txt_value7, this.txt_value8, this.txt_value9, this.txt_value10, this.txt_value11, this.txt_value12, this.txt_value13, this.txt_value14, this.txt_value15 };
+      Button[] dayButtons = new Button[] { this.btn_day1, this.btn_day2, this.btn_day3, this.btn_day4, this.btn_day5, this.btn_day6, this.btn_day7, this.btn_day8, this.btn_day9, this.btn_day10, this.btn_day11, this.btn_day12, this.btn_day13, this.btn_day14, this.btn_day15 };
+      TextBox[] valueBoxes = new TextBox[] { this.txt_value1, this.txt_value2, this.txt_value3, this.txt_value4, this.txt_value5, this.txt_value6, this.txt_value7, this.txt_value8, this.txt_value9, this.txt_value10, this.txt_value11, this.txt_value12, this.txt_value13, this.txt_value14, this.txt_value15 };
       // _SelectIndex picks the row of fData and SokuteiBi. When it is 5, nothing is drawn or
       // filled.
       if (StartUpForm._SelectIndex != 5)
       {
-        float[] numArray4 = new float[15];
-        // iNum must not exceed 15, the length of numArray4 and of the button and box arrays. It
+        float[] dotY = new float[15];
+        // iNum must not exceed 15, the length of dotY and of the button and box arrays. It
         // also must not exceed the x-position array for the current TermIndex (5, 10 or 15
         // entries), or indexing throws.
         for (int i = 0; i < iNum; i++)
@@ -362,56 +362,56 @@ namespace Kanjinkaname
           {
             // The 5x5 dot is drawn from its top-left corner, so 2.5 is subtracted to centre it on
             // the value's y.
-            numArray4[i] = (240f + this.HeightVal_Change(this.txt_val1.Text, fData[StartUpForm._SelectIndex, i])) - float.Parse("2.5");
+            dotY[i] = (240f + this.HeightVal_Change(this.txt_val1.Text, fData[StartUpForm._SelectIndex, i])) - float.Parse("2.5");
           }
           else if ((fData[StartUpForm._SelectIndex, i] == "") || (fData[StartUpForm._SelectIndex, i] == null))
           {
             // An empty or null entry is plotted on the baseline as if it were 0, so the line still
             // joins every slot.
-            numArray4[i] = 240f - float.Parse("2.5");
+            dotY[i] = 240f - float.Parse("2.5");
           }
 
           if ((SokuteiRecord.SokuteiBi[StartUpForm._SelectIndex, i] != "") && (SokuteiRecord.SokuteiBi[StartUpForm._SelectIndex, i] != null))
           {
             // Expects at least 8 characters, month at 4–5 and day at 6–7. The "MM月dd日" text is
             // parsed back in btn_Day_Click, which reads the day at 3–4 because 月 is one char.
-            buttonArray1[i].Text = SokuteiRecord.SokuteiBi[StartUpForm._SelectIndex, i].Substring(4, 2) + "月" + SokuteiRecord.SokuteiBi[StartUpForm._SelectIndex, i].Substring(6, 2) + "日";
+            dayButtons[i].Text = SokuteiRecord.SokuteiBi[StartUpForm._SelectIndex, i].Substring(4, 2) + "月" + SokuteiRecord.SokuteiBi[StartUpForm._SelectIndex, i].Substring(6, 2) + "日";
           }
 
           if (ExaminationForm._InsExam.TermIndex == 0)
           {
-            graphics.FillEllipse(col, numArray1[i], numArray4[i], 5.0f, 5.0f);
+            graphics.FillEllipse(col, xPos5[i], dotY[i], 5.0f, 5.0f);
             if (i > 0)
             {
               // Adds the 2.5 back so the segment joins dot centres, not corners.
-              graphics.DrawLine(pen, numArray1[i], numArray4[i] + float.Parse("2.5"), numArray1[i - 1], numArray4[i - 1] + float.Parse("2.5"));
+              graphics.DrawLine(pen, xPos5[i], dotY[i] + float.Parse("2.5"), xPos5[i - 1], dotY[i - 1] + float.Parse("2.5"));
             }
           }
           else if (ExaminationForm._InsExam.TermIndex == 1)
           {
-            graphics.FillEllipse(col, numArray2[i], numArray4[i], 5.0f, 5.0f);
+            graphics.FillEllipse(col, xPos10[i], dotY[i], 5.0f, 5.0f);
             if (i > 0)
             {
-              graphics.DrawLine(pen, numArray2[i], numArray4[i] + float.Parse("2.5"), numArray2[i - 1], numArray4[i - 1] + float.Parse("2.5"));
+              graphics.DrawLine(pen, xPos10[i], dotY[i] + float.Parse("2.5"), xPos10[i - 1], dotY[i - 1] + float.Parse("2.5"));
             }
           }
           else if (ExaminationForm._InsExam.TermIndex == 2)
           {
-            graphics.FillEllipse(col, numArray3[i], numArray4[i], 5.0f, 5.0f);
+            graphics.FillEllipse(col, xPos15[i], dotY[i], 5.0f, 5.0f);
             if (i > 0)
             {
-              graphics.DrawLine(pen, numArray3[i], numArray4[i] + float.Parse("2.5"), numArray3[i - 1], numArray4[i - 1] + float.Parse("2.5"));
+              graphics.DrawLine(pen, xPos15[i], dotY[i] + float.Parse("2.5"), xPos15[i - 1], dotY[i - 1] + float.Parse("2.5"));
             }
           }
           if (selectBtn == 0)
           {
             // The blood-pressure series shows both readings as "R1/R2" in one box. Paint calls
             // this twice for case 0, writing the same text both times.
-            boxArray1[i].Text = SokuteiRecord.BloodPressureR1[StartUpForm._SelectIndex, i] + "/" + SokuteiRecord.BloodPressureR2[StartUpForm._SelectIndex, i];
+            valueBoxes[i].Text = SokuteiRecord.BloodPressureR1[StartUpForm._SelectIndex, i] + "/" + SokuteiRecord.BloodPressureR2[StartUpForm._SelectIndex, i];
           }
           else
           {
-            boxArray1[i].Text = fData[StartUpForm._SelectIndex, i];
+            valueBoxes[i].Text = fData[StartUpForm._SelectIndex, i];
           }
         }
       }
@@ -421,22 +421,22 @@ namespace Kanjinkaname
 
     public void txt_value_LocationChange(int index)
     {
-      int num3;
-      TextBox[] boxArray1 = new TextBox[] { this.txt_value1, this.txt_value2, this.txt_value3, this.txt_value4, this.txt_value5, this.txt_value6, this.txt_value7, this.txt_value8, this.txt_value9, this.txt_value10, this.txt_value11, this.txt_value12, this.txt_value13, this.txt_value14, this.txt_value15 };
+      int i;
+      TextBox[] valueBoxes = new TextBox[] { this.txt_value1, this.txt_value2, this.txt_value3, this.txt_value4, this.txt_value5, this.txt_value6, this.txt_value7, this.txt_value8, this.txt_value9, this.txt_value10, this.txt_value11, this.txt_value12, this.txt_value13, this.txt_value14, this.txt_value15 };
       // Boxes 6–15 are hidden first, so index 0 shows only the first five.
-      for (num3 = 5; num3 < 15; num3++)
+      for (i = 5; i < 15; i++)
       {
-        boxArray1[num3].Visible = false;
+        valueBoxes[i].Visible = false;
       }
 
       // Index 0 only moves boxes 1–5 and leaves their Visible state as it was.
       if (index == 0)
       {
-        for (num3 = 0; num3 < 5; num3++)
+        for (i = 0; i < 5; i++)
         {
           // 42 px wide boxes at 115 + 164 * i sit about centred under each dot; box 1 spans
           // 115–157 and dot 1's centre is at 135.5.
-          boxArray1[num3].Location = new Point(0x73 + (0xa4 * num3), 0x10c);
+          valueBoxes[i].Location = new Point(0x73 + (0xa4 * i), 0x10c);
         }
 
         return;
@@ -444,11 +444,11 @@ namespace Kanjinkaname
 
       if (index == 1)
       {
-        for (num3 = 0; num3 < 10; num3++)
+        for (i = 0; i < 10; i++)
         {
           // x = 70 + 82 * i, the 10-date pitch.
-          boxArray1[num3].Location = new Point(70 + (0x52 * num3), 0x10c);
-          boxArray1[num3].Visible = true;
+          valueBoxes[i].Location = new Point(70 + (0x52 * i), 0x10c);
+          valueBoxes[i].Visible = true;
         }
 
         return;
@@ -456,28 +456,28 @@ namespace Kanjinkaname
 
       if (index == 2)
       {
-        for (num3 = 0; num3 < 15; num3++)
+        for (i = 0; i < 15; i++)
         {
           // x = 55 + 54 * i, the 15-date pitch.
-          boxArray1[num3].Location = new Point(55 + (0x36 * num3), 0x10c);
-          boxArray1[num3].Visible = true;
+          valueBoxes[i].Location = new Point(55 + (0x36 * i), 0x10c);
+          valueBoxes[i].Visible = true;
         }
       }
     }
 
     public void txt_value_Clear()
     {
-      TextBox[] boxArray1 = new TextBox[] { this.txt_value1, this.txt_value2, this.txt_value3, this.txt_value4, this.txt_value5, this.txt_value6, this.txt_value7, this.txt_value8, this.txt_value9, this.txt_value10, this.txt_value11, this.txt_value12, this.txt_value13, this.txt_value14, this.txt_value15 };
+      TextBox[] valueBoxes = new TextBox[] { this.txt_value1, this.txt_value2, this.txt_value3, this.txt_value4, this.txt_value5, this.txt_value6, this.txt_value7, this.txt_value8, this.txt_value9, this.txt_value10, this.txt_value11, this.txt_value12, this.txt_value13, this.txt_value14, this.txt_value15 };
       for (int i = 0; i < 15; i++)
       {
-        boxArray1[i].Text = "";
+        valueBoxes[i].Text = "";
       }
     }
 
     private void btn_day_ViewChange()
     {
-      int num;
-      Button[] buttonArray1 = new Button[] { this.btn_day1, this.btn_day2, this.btn_day3, this.btn_day4, this.btn_day5, this.btn_day6, this.btn_day7, this.btn_day8, this.btn_day9, this.btn_day10, this.btn_day11, this.btn_day12, this.btn_day13, this.btn_day14, this.btn_day15 };
+      int i;
+      Button[] dayButtons = new Button[] { this.btn_day1, this.btn_day2, this.btn_day3, this.btn_day4, this.btn_day5, this.btn_day6, this.btn_day7, this.btn_day8, this.btn_day9, this.btn_day10, this.btn_day11, this.btn_day12, this.btn_day13, this.btn_day14, this.btn_day15 };
       if (this.chartCount == "05")
       {
         // Five 55 px buttons about 164 px apart, under the 5-date dots.
@@ -487,9 +487,9 @@ namespace Kanjinkaname
         this.btn_day4.Location = new Point(0x259, 246);
         this.btn_day5.Location = new Point(0x2fe, 246);
         // Only hides buttons 6–15; buttons 1–5 are never hidden here.
-        for (num = 5; num < 15; num++)
+        for (i = 5; i < 15; i++)
         {
-          buttonArray1[num].Visible = false;
+          dayButtons[i].Visible = false;
         }
       }
       else if (this.chartCount == "10")
@@ -505,14 +505,14 @@ namespace Kanjinkaname
         this.btn_day8.Location = new Point(640, 246);
         this.btn_day9.Location = new Point(0x2d2, 246);
         this.btn_day10.Location = new Point(0x323, 246);
-        for (num = 5; num < 10; num++)
+        for (i = 5; i < 10; i++)
         {
-          buttonArray1[num].Visible = true;
+          dayButtons[i].Visible = true;
         }
 
-        for (num = 10; num < 15; num++)
+        for (i = 10; i < 15; i++)
         {
-          buttonArray1[num].Visible = false;
+          dayButtons[i].Visible = false;
         }
       }
       else if (this.chartCount == "15")
@@ -533,9 +533,9 @@ namespace Kanjinkaname
         this.btn_day13.Location = new Point(0x2ba, 246);
         this.btn_day14.Location = new Point(0x2f0, 246);
         this.btn_day15.Location = new Point(0x326, 246);
-        for (num = 5; num < 15; num++)
+        for (i = 5; i < 15; i++)
         {
-          buttonArray1[num].Visible = true;
+          dayButtons[i].Visible = true;
         }
       }
     }
@@ -550,54 +550,54 @@ namespace Kanjinkaname
         {
           case 0:
             {
-              SolidBrush col = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_01.ToString())));
+              SolidBrush brushR1 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_01.ToString())));
               // txtChartCount "05", "10" or "15" parses to 5, 10 or 15, the number of points
               // plotted.
-              this.DataLine_Make(SokuteiRecord.BloodPressureR1, int.Parse(this.txtChartCount), col, 0);
-              col.Dispose();
-              SolidBrush brush3 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_02.ToString())));
-              this.DataLine_Make(SokuteiRecord.BloodPressureR2, int.Parse(this.txtChartCount), brush3, 0);
-              brush3.Dispose();
+              this.DataLine_Make(SokuteiRecord.BloodPressureR1, int.Parse(this.txtChartCount), brushR1, 0);
+              brushR1.Dispose();
+              SolidBrush brushR2 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_02.ToString())));
+              this.DataLine_Make(SokuteiRecord.BloodPressureR2, int.Parse(this.txtChartCount), brushR2, 0);
+              brushR2.Dispose();
               break;
             }
 
           case 1:
             {
-              SolidBrush brush4 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_03.ToString())));
-              this.DataLine_Make(SokuteiRecord.CreatinineR, int.Parse(this.txtChartCount), brush4, 1);
-              brush4.Dispose();
+              SolidBrush creatinineBrush = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_03.ToString())));
+              this.DataLine_Make(SokuteiRecord.CreatinineR, int.Parse(this.txtChartCount), creatinineBrush, 1);
+              creatinineBrush.Dispose();
               break;
             }
 
           case 2:
             {
-              SolidBrush brush5 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_04.ToString())));
-              this.DataLine_Make(SokuteiRecord.NyoTanpakuR, int.Parse(this.txtChartCount), brush5, 2);
-              brush5.Dispose();
+              SolidBrush nyoTanpakuBrush = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_04.ToString())));
+              this.DataLine_Make(SokuteiRecord.NyoTanpakuR, int.Parse(this.txtChartCount), nyoTanpakuBrush, 2);
+              nyoTanpakuBrush.Dispose();
               break;
             }
 
           case 3:
             {
-              SolidBrush brush6 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_05.ToString())));
-              this.DataLine_Make(SokuteiRecord.NyosoChissoR, int.Parse(this.txtChartCount), brush6, 3);
-              brush6.Dispose();
+              SolidBrush nyosoChissoBrush = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_05.ToString())));
+              this.DataLine_Make(SokuteiRecord.NyosoChissoR, int.Parse(this.txtChartCount), nyosoChissoBrush, 3);
+              nyosoChissoBrush.Dispose();
               break;
             }
 
           case 4:
             {
-              SolidBrush brush7 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_06.ToString())));
-              this.DataLine_Make(SokuteiRecord.KaliumR, int.Parse(this.txtChartCount), brush7, 4);
-              brush7.Dispose();
+              SolidBrush kaliumBrush = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_06.ToString())));
+              this.DataLine_Make(SokuteiRecord.KaliumR, int.Parse(this.txtChartCount), kaliumBrush, 4);
+              kaliumBrush.Dispose();
               break;
             }
 
           case 5:
             {
-              SolidBrush brush8 = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_07.ToString())));
-              this.DataLine_Make(SokuteiRecord.RinR, int.Parse(this.txtChartCount), brush8, 5);
-              brush8.Dispose();
+              SolidBrush rinBrush = new SolidBrush(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_07.ToString())));
+              this.DataLine_Make(SokuteiRecord.RinR, int.Parse(this.txtChartCount), rinBrush, 5);
+              rinBrush.Dispose();
               break;
             }
         }
@@ -651,7 +651,7 @@ namespace Kanjinkaname
         if (ExaminationForm._InsExam.cmbx_Year.Text.Length == 4)
         {
           // Rebuilds the yyyyMMdd key from the selected year and the button's "MM月dd日" text.
-          string str = ExaminationForm._InsExam.cmbx_Year.SelectedItem + button.Text.ToString().Substring(0, 2) + button.Text.ToString().Substring(3, 2);
+          string date = ExaminationForm._InsExam.cmbx_Year.SelectedItem + button.Text.ToString().Substring(0, 2) + button.Text.ToString().Substring(3, 2);
           // The record file must exist before SokuteiBi is searched.
           if (System.IO.File.Exists(StartUpForm.Path.strXml + "SokuteiRecord 0.xml"))
           {
@@ -660,7 +660,7 @@ namespace Kanjinkaname
             {
               // Scans entries 0–14 of the patient's row, the one the buttons show, and stops at the
               // first match.
-              if (SokuteiRecord.SokuteiBi[StartUpForm._SelectIndex, i] == str)
+              if (SokuteiRecord.SokuteiBi[StartUpForm._SelectIndex, i] == date)
               {
                 sIndex = i;
                 break;
@@ -699,10 +699,10 @@ namespace Kanjinkaname
 
     public void btn_day_BackColor_Reset()
     {
-      Button[] buttonArray1 = new Button[] { this.btn_day1, this.btn_day2, this.btn_day3, this.btn_day4, this.btn_day5, this.btn_day6, this.btn_day7, this.btn_day8, this.btn_day9, this.btn_day10, this.btn_day11, this.btn_day12, this.btn_day13, this.btn_day14, this.btn_day15 };
+      Button[] dayButtons = new Button[] { this.btn_day1, this.btn_day2, this.btn_day3, this.btn_day4, this.btn_day5, this.btn_day6, this.btn_day7, this.btn_day8, this.btn_day9, this.btn_day10, this.btn_day11, this.btn_day12, this.btn_day13, this.btn_day14, this.btn_day15 };
       for (int i = 0; i < 15; i++)
       {
-        buttonArray1[i].BackColor = SystemColors.Control;
+        dayButtons[i].BackColor = SystemColors.Control;
       }
     }
 
