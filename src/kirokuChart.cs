@@ -205,11 +205,9 @@ namespace Kanjinkaname
       graphics.Clear(Color.WhiteSmoke);
       graphics.DrawLine(Pens.Gray, mLeft, 0, mLeft, mBottom);
       int i;
-      string chartCount;
-      chartCount = this.chartCount;
-      if (chartCount != null)
+      if (this.chartCount != null)
       {
-        switch (chartCount)
+        switch (this.chartCount)
         {
           case "05":
             for (i = 1; i < 6; i++)
@@ -260,8 +258,7 @@ namespace Kanjinkaname
       // sVal "300" and kijyun "150": (240 / 300) * (300 - 150) - 240 = -120, so y = 120, halfway
       // up. A value of 0 gives y = 240 and 300 gives y = 0. Both strings must parse as floats or
       // float.Parse throws.
-      float num = ((0xf0 / float.Parse(sVal)) * (float.Parse(sVal) - float.Parse(kijyun))) - 240f;
-      return num;
+      return ((0xf0 / float.Parse(sVal)) * (float.Parse(sVal) - float.Parse(kijyun))) - 240f;
     }
 
     public void KijyunLine_Make(int index, string kijyun)
@@ -277,43 +274,43 @@ namespace Kanjinkaname
         pen = new Pen(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_01.ToString())));
         pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
         // Every index scales against txt_val1, so reference lines share the data's scale.
-        graphics.DrawLine(pen, 50f, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun), (float)this.mRight, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun));
+        graphics.DrawLine(pen, mLeft, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun), this.mRight, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun));
       }
       else if (index == 1)
       {
         pen = new Pen(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_02.ToString())));
         pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-        graphics.DrawLine(pen, 50f, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun), (float)this.mRight, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun));
+        graphics.DrawLine(pen, mLeft, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun), this.mRight, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun));
       }
       else if (index == 2)
       {
         pen = new Pen(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_03.ToString())));
         pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-        graphics.DrawLine(pen, 50f, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun), (float)this.mRight, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun));
+        graphics.DrawLine(pen, mLeft, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun), this.mRight, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun));
       }
       else if (index == 3)
       {
         pen = new Pen(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_04.ToString())));
         pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-        graphics.DrawLine(pen, 50f, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun), (float)this.mRight, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun));
+        graphics.DrawLine(pen, mLeft, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun), this.mRight, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun));
       }
       else if (index == 4)
       {
         pen = new Pen(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_05.ToString())));
         pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-        graphics.DrawLine(pen, 50f, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun), (float)this.mRight, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun));
+        graphics.DrawLine(pen, mLeft, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun), this.mRight, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun));
       }
       else if (index == 5)
       {
         pen = new Pen(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_06.ToString())));
         pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-        graphics.DrawLine(pen, 50f, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun), (float)this.mRight, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun));
+        graphics.DrawLine(pen, mLeft, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun), this.mRight, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun));
       }
       else if (index == 6)
       {
         pen = new Pen(Color.FromArgb(int.Parse(Kijyun_Color.Kijyun_Color_07.ToString())));
         pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-        graphics.DrawLine(pen, 50f, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun), (float)this.mRight, 240f + this.HeightVal_Change(this.txt_val1.Text, kijyun));
+        graphics.DrawLine(pen, mLeft, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun), this.mRight, mBottom + this.HeightVal_Change(this.txt_val1.Text, kijyun));
       }
       else if (index == 7)
       {
@@ -362,13 +359,13 @@ namespace Kanjinkaname
           {
             // The 5x5 dot is drawn from its top-left corner, so 2.5 is subtracted to centre it on
             // the value's y.
-            dotY[i] = (240f + this.HeightVal_Change(this.txt_val1.Text, fData[StartUpForm._SelectIndex, i])) - float.Parse("2.5");
+            dotY[i] = (mBottom + this.HeightVal_Change(this.txt_val1.Text, fData[StartUpForm._SelectIndex, i])) - float.Parse("2.5");
           }
           else if ((fData[StartUpForm._SelectIndex, i] == "") || (fData[StartUpForm._SelectIndex, i] == null))
           {
             // An empty or null entry is plotted on the baseline as if it were 0, so the line still
             // joins every slot.
-            dotY[i] = 240f - float.Parse("2.5");
+            dotY[i] = mBottom - float.Parse("2.5");
           }
 
           if ((SokuteiRecord.SokuteiBi[StartUpForm._SelectIndex, i] != "") && (SokuteiRecord.SokuteiBi[StartUpForm._SelectIndex, i] != null))
@@ -651,7 +648,7 @@ namespace Kanjinkaname
         if (ExaminationForm._InsExam.cmbx_Year.Text.Length == 4)
         {
           // Rebuilds the yyyyMMdd key from the selected year and the button's "MM月dd日" text.
-          string date = ExaminationForm._InsExam.cmbx_Year.SelectedItem + button.Text.ToString().Substring(0, 2) + button.Text.ToString().Substring(3, 2);
+          string date = ExaminationForm._InsExam.cmbx_Year.SelectedItem + button.Text.Substring(0, 2) + button.Text.Substring(3, 2);
           // The record file must exist before SokuteiBi is searched.
           if (System.IO.File.Exists(StartUpForm.Path.strXml + "SokuteiRecord 0.xml"))
           {
@@ -672,8 +669,8 @@ namespace Kanjinkaname
               // The month and day combos are set only after the form is filled from the matched
               // index.
               ExaminationForm._InsExam.set_data_to_TextBox(sIndex);
-              ExaminationForm._InsExam.cmb_month.SelectedItem = button.Text.ToString().Substring(0, 2);
-              ExaminationForm._InsExam.cmb_day.SelectedItem = button.Text.ToString().Substring(3, 2);
+              ExaminationForm._InsExam.cmb_month.SelectedItem = button.Text.Substring(0, 2);
+              ExaminationForm._InsExam.cmb_day.SelectedItem = button.Text.Substring(3, 2);
             }
             else
             {
