@@ -213,7 +213,7 @@ namespace Kanjinkaname
             for (i = 1; i < 6; i++)
             {
               // Grid pitch is 164 px for 5 dates. The last line falls at 50 + 164 * 5 = 870.
-              graphics.DrawLine(Pens.Gray, mLeft + (0xa4 * i), 0, mLeft + (0xa4 * i), mBottom);
+              graphics.DrawLine(Pens.Gray, mLeft + (164 * i), 0, mLeft + (164 * i), mBottom);
             }
 
             graphics.DrawLine(Pens.Gray, mLeft, mBottom, 870, mBottom);
@@ -227,7 +227,7 @@ namespace Kanjinkaname
             for (i = 1; i < 11; i++)
             {
               // Pitch 82 px for 10 dates: 50 + 82 * 10 = 870.
-              graphics.DrawLine(Pens.Gray, mLeft + (0x52 * i), 0, mLeft + (0x52 * i), mBottom);
+              graphics.DrawLine(Pens.Gray, mLeft + (82 * i), 0, mLeft + (82 * i), mBottom);
             }
 
             graphics.DrawLine(Pens.Gray, mLeft, mBottom, 870, mBottom);
@@ -235,14 +235,14 @@ namespace Kanjinkaname
             break;
 
           case "15":
-            for (i = 1; i < 0x10; i++)
+            for (i = 1; i < 16; i++)
             {
-              // Pitch 54 px for 15 dates: 50 + 54 * 15 = 860 (0x35c).
-              graphics.DrawLine(Pens.Gray, mLeft + (0x36 * i), 0, mLeft + (0x36 * i), mBottom);
+              // Pitch 54 px for 15 dates: 50 + 54 * 15 = 860.
+              graphics.DrawLine(Pens.Gray, mLeft + (54 * i), 0, mLeft + (54 * i), mBottom);
             }
 
-            graphics.DrawLine(Pens.Gray, mLeft, mBottom, 0x35c, mBottom);
-            this.mRight = 0x35c;
+            graphics.DrawLine(Pens.Gray, mLeft, mBottom, 860, mBottom);
+            this.mRight = 860;
             break;
         }
       }
@@ -258,7 +258,7 @@ namespace Kanjinkaname
       // sVal "300" and kijyun "150": (240 / 300) * (300 - 150) - 240 = -120, so y = 120, halfway
       // up. A value of 0 gives y = 240 and 300 gives y = 0. Both strings must parse as floats or
       // float.Parse throws.
-      return ((0xf0 / float.Parse(sVal)) * (float.Parse(sVal) - float.Parse(kijyun))) - 240f;
+      return ((240 / float.Parse(sVal)) * (float.Parse(sVal) - float.Parse(kijyun))) - 240f;
     }
 
     public void KijyunLine_Make(int index, string kijyun)
@@ -433,7 +433,7 @@ namespace Kanjinkaname
         {
           // 42 px wide boxes at 115 + 164 * i sit about centred under each dot; box 1 spans
           // 115–157 and dot 1's centre is at 135.5.
-          valueBoxes[i].Location = new Point(0x73 + (0xa4 * i), 0x10c);
+          valueBoxes[i].Location = new Point(115 + (164 * i), 268);
         }
 
         return;
@@ -444,7 +444,7 @@ namespace Kanjinkaname
         for (i = 0; i < 10; i++)
         {
           // x = 70 + 82 * i, the 10-date pitch.
-          valueBoxes[i].Location = new Point(70 + (0x52 * i), 0x10c);
+          valueBoxes[i].Location = new Point(70 + (82 * i), 268);
           valueBoxes[i].Visible = true;
         }
 
@@ -456,7 +456,7 @@ namespace Kanjinkaname
         for (i = 0; i < 15; i++)
         {
           // x = 55 + 54 * i, the 15-date pitch.
-          valueBoxes[i].Location = new Point(55 + (0x36 * i), 0x10c);
+          valueBoxes[i].Location = new Point(55 + (54 * i), 268);
           valueBoxes[i].Visible = true;
         }
       }
@@ -479,10 +479,10 @@ namespace Kanjinkaname
       {
         // Five 55 px buttons about 164 px apart, under the 5-date dots.
         this.btn_day1.Location = new Point(110, 246);
-        this.btn_day2.Location = new Point(0x112, 246);
-        this.btn_day3.Location = new Point(0x1b6, 246);
-        this.btn_day4.Location = new Point(0x259, 246);
-        this.btn_day5.Location = new Point(0x2fe, 246);
+        this.btn_day2.Location = new Point(274, 246);
+        this.btn_day3.Location = new Point(438, 246);
+        this.btn_day4.Location = new Point(601, 246);
+        this.btn_day5.Location = new Point(766, 246);
         // Only hides buttons 6–15; buttons 1–5 are never hidden here.
         for (i = 5; i < 15; i++)
         {
@@ -492,16 +492,16 @@ namespace Kanjinkaname
       else if (this.chartCount == "10")
       {
         // Ten buttons 82 px apart, the 10-date pitch.
-        this.btn_day1.Location = new Point(0x42, 246);
-        this.btn_day2.Location = new Point(0x94, 246);
-        this.btn_day3.Location = new Point(0xe6, 246);
-        this.btn_day4.Location = new Point(0x138, 246);
-        this.btn_day5.Location = new Point(0x18a, 246);
-        this.btn_day6.Location = new Point(0x1dc, 246);
-        this.btn_day7.Location = new Point(0x22e, 246);
+        this.btn_day1.Location = new Point(66, 246);
+        this.btn_day2.Location = new Point(148, 246);
+        this.btn_day3.Location = new Point(230, 246);
+        this.btn_day4.Location = new Point(312, 246);
+        this.btn_day5.Location = new Point(394, 246);
+        this.btn_day6.Location = new Point(476, 246);
+        this.btn_day7.Location = new Point(558, 246);
         this.btn_day8.Location = new Point(640, 246);
-        this.btn_day9.Location = new Point(0x2d2, 246);
-        this.btn_day10.Location = new Point(0x323, 246);
+        this.btn_day9.Location = new Point(722, 246);
+        this.btn_day10.Location = new Point(803, 246);
         for (i = 5; i < 10; i++)
         {
           dayButtons[i].Visible = true;
@@ -516,20 +516,20 @@ namespace Kanjinkaname
       {
         // Fifteen buttons 54 px apart, starting at the left axis.
         this.btn_day1.Location = new Point(mLeft, 246);
-        this.btn_day2.Location = new Point(0x68, 246);
-        this.btn_day3.Location = new Point(0x9e, 246);
-        this.btn_day4.Location = new Point(0xd4, 246);
-        this.btn_day5.Location = new Point(0x10a, 246);
+        this.btn_day2.Location = new Point(104, 246);
+        this.btn_day3.Location = new Point(158, 246);
+        this.btn_day4.Location = new Point(212, 246);
+        this.btn_day5.Location = new Point(266, 246);
         this.btn_day6.Location = new Point(320, 246);
-        this.btn_day7.Location = new Point(0x176, 246);
-        this.btn_day8.Location = new Point(0x1ac, 246);
-        this.btn_day9.Location = new Point(0x1e2, 246);
-        this.btn_day10.Location = new Point(0x218, 246);
-        this.btn_day11.Location = new Point(0x24e, 246);
-        this.btn_day12.Location = new Point(0x284, 246);
-        this.btn_day13.Location = new Point(0x2ba, 246);
-        this.btn_day14.Location = new Point(0x2f0, 246);
-        this.btn_day15.Location = new Point(0x326, 246);
+        this.btn_day7.Location = new Point(374, 246);
+        this.btn_day8.Location = new Point(428, 246);
+        this.btn_day9.Location = new Point(482, 246);
+        this.btn_day10.Location = new Point(536, 246);
+        this.btn_day11.Location = new Point(590, 246);
+        this.btn_day12.Location = new Point(644, 246);
+        this.btn_day13.Location = new Point(698, 246);
+        this.btn_day14.Location = new Point(752, 246);
+        this.btn_day15.Location = new Point(806, 246);
         for (i = 5; i < 15; i++)
         {
           dayButtons[i].Visible = true;
@@ -758,7 +758,7 @@ namespace Kanjinkaname
       this.txt_val1.Name = "txt_val1";
       this.txt_val1.ReadOnly = true;
       this.txt_val1.Size = new System.Drawing.Size(30, 13);
-      this.txt_val1.TabIndex = 0x10;
+      this.txt_val1.TabIndex = 16;
       this.txt_val1.TabStop = false;
       this.txt_val1.Text = "300";
       this.txt_val1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -769,144 +769,144 @@ namespace Kanjinkaname
       this.txt_val2.Name = "txt_val2";
       this.txt_val2.ReadOnly = true;
       this.txt_val2.Size = new System.Drawing.Size(30, 13);
-      this.txt_val2.TabIndex = 0x11;
+      this.txt_val2.TabIndex = 17;
       this.txt_val2.TabStop = false;
       this.txt_val2.Text = "150";
       this.txt_val2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.txt_val3.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_val3.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_val3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_val3.Location = new System.Drawing.Point(4, 0xe7);
+      this.txt_val3.Location = new System.Drawing.Point(4, 231);
       this.txt_val3.Name = "txt_val3";
       this.txt_val3.ReadOnly = true;
       this.txt_val3.Size = new System.Drawing.Size(30, 13);
-      this.txt_val3.TabIndex = 0x12;
+      this.txt_val3.TabIndex = 18;
       this.txt_val3.TabStop = false;
       this.txt_val3.Text = "0";
       this.txt_val3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.txt_value1.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value1.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value1.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value1.Location = new System.Drawing.Point(0x40, 0x10a);
+      this.txt_value1.Location = new System.Drawing.Point(64, 266);
       this.txt_value1.Name = "txt_value1";
       this.txt_value1.ReadOnly = true;
-      this.txt_value1.Size = new System.Drawing.Size(0x2a, 12);
-      this.txt_value1.TabIndex = 0x13;
+      this.txt_value1.Size = new System.Drawing.Size(42, 12);
+      this.txt_value1.TabIndex = 19;
       this.txt_value1.TabStop = false;
       this.txt_value1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value2.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value2.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value2.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value2.Location = new System.Drawing.Point(0x76, 0x10a);
+      this.txt_value2.Location = new System.Drawing.Point(118, 266);
       this.txt_value2.Name = "txt_value2";
       this.txt_value2.ReadOnly = true;
-      this.txt_value2.Size = new System.Drawing.Size(0x2a, 12);
+      this.txt_value2.Size = new System.Drawing.Size(42, 12);
       this.txt_value2.TabIndex = 20;
       this.txt_value2.TabStop = false;
       this.txt_value2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value3.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value3.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value3.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value3.Location = new System.Drawing.Point(0xac, 0x10a);
+      this.txt_value3.Location = new System.Drawing.Point(172, 266);
       this.txt_value3.Name = "txt_value3";
       this.txt_value3.ReadOnly = true;
-      this.txt_value3.Size = new System.Drawing.Size(0x2a, 12);
-      this.txt_value3.TabIndex = 0x15;
+      this.txt_value3.Size = new System.Drawing.Size(42, 12);
+      this.txt_value3.TabIndex = 21;
       this.txt_value3.TabStop = false;
       this.txt_value3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value4.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value4.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value4.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value4.Location = new System.Drawing.Point(0xe2, 0x10a);
+      this.txt_value4.Location = new System.Drawing.Point(226, 266);
       this.txt_value4.Name = "txt_value4";
       this.txt_value4.ReadOnly = true;
-      this.txt_value4.Size = new System.Drawing.Size(0x2a, 12);
-      this.txt_value4.TabIndex = 0x16;
+      this.txt_value4.Size = new System.Drawing.Size(42, 12);
+      this.txt_value4.TabIndex = 22;
       this.txt_value4.TabStop = false;
       this.txt_value4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value5.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value5.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value5.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value5.Location = new System.Drawing.Point(280, 0x10a);
+      this.txt_value5.Location = new System.Drawing.Point(280, 266);
       this.txt_value5.Name = "txt_value5";
       this.txt_value5.ReadOnly = true;
-      this.txt_value5.Size = new System.Drawing.Size(0x2a, 12);
-      this.txt_value5.TabIndex = 0x17;
+      this.txt_value5.Size = new System.Drawing.Size(42, 12);
+      this.txt_value5.TabIndex = 23;
       this.txt_value5.TabStop = false;
       this.txt_value5.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value6.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value6.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value6.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value6.Location = new System.Drawing.Point(0x14e, 0x10a);
+      this.txt_value6.Location = new System.Drawing.Point(334, 266);
       this.txt_value6.Name = "txt_value6";
       this.txt_value6.ReadOnly = true;
-      this.txt_value6.Size = new System.Drawing.Size(0x2a, 12);
-      this.txt_value6.TabIndex = 0x18;
+      this.txt_value6.Size = new System.Drawing.Size(42, 12);
+      this.txt_value6.TabIndex = 24;
       this.txt_value6.TabStop = false;
       this.txt_value6.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value6.Visible = false;
       this.txt_value7.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value7.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value7.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value7.Location = new System.Drawing.Point(0x184, 0x10a);
+      this.txt_value7.Location = new System.Drawing.Point(388, 266);
       this.txt_value7.Name = "txt_value7";
       this.txt_value7.ReadOnly = true;
-      this.txt_value7.Size = new System.Drawing.Size(0x2a, 12);
-      this.txt_value7.TabIndex = 0x19;
+      this.txt_value7.Size = new System.Drawing.Size(42, 12);
+      this.txt_value7.TabIndex = 25;
       this.txt_value7.TabStop = false;
       this.txt_value7.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value7.Visible = false;
       this.txt_value8.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value8.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value8.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value8.Location = new System.Drawing.Point(0x1ba, 0x10a);
+      this.txt_value8.Location = new System.Drawing.Point(442, 266);
       this.txt_value8.Name = "txt_value8";
       this.txt_value8.ReadOnly = true;
-      this.txt_value8.Size = new System.Drawing.Size(0x2a, 12);
-      this.txt_value8.TabIndex = 0x1a;
+      this.txt_value8.Size = new System.Drawing.Size(42, 12);
+      this.txt_value8.TabIndex = 26;
       this.txt_value8.TabStop = false;
       this.txt_value8.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value8.Visible = false;
       this.txt_value9.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value9.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value9.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value9.Location = new System.Drawing.Point(0x1f0, 0x10a);
+      this.txt_value9.Location = new System.Drawing.Point(496, 266);
       this.txt_value9.Name = "txt_value9";
       this.txt_value9.ReadOnly = true;
-      this.txt_value9.Size = new System.Drawing.Size(0x2a, 12);
-      this.txt_value9.TabIndex = 0x1b;
+      this.txt_value9.Size = new System.Drawing.Size(42, 12);
+      this.txt_value9.TabIndex = 27;
       this.txt_value9.TabStop = false;
       this.txt_value9.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value9.Visible = false;
       this.txt_value10.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value10.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value10.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value10.Location = new System.Drawing.Point(550, 0x10a);
+      this.txt_value10.Location = new System.Drawing.Point(550, 266);
       this.txt_value10.Name = "txt_value10";
       this.txt_value10.ReadOnly = true;
-      this.txt_value10.Size = new System.Drawing.Size(0x2a, 12);
-      this.txt_value10.TabIndex = 0x1c;
+      this.txt_value10.Size = new System.Drawing.Size(42, 12);
+      this.txt_value10.TabIndex = 28;
       this.txt_value10.TabStop = false;
       this.txt_value10.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value10.Visible = false;
       this.txt_value11.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value11.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value11.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value11.Location = new System.Drawing.Point(0x25c, 0x10a);
+      this.txt_value11.Location = new System.Drawing.Point(604, 266);
       this.txt_value11.Name = "txt_value11";
       this.txt_value11.ReadOnly = true;
-      this.txt_value11.Size = new System.Drawing.Size(0x2a, 12);
-      this.txt_value11.TabIndex = 0x1d;
+      this.txt_value11.Size = new System.Drawing.Size(42, 12);
+      this.txt_value11.TabIndex = 29;
       this.txt_value11.TabStop = false;
       this.txt_value11.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value11.Visible = false;
       this.txt_value12.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value12.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value12.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value12.Location = new System.Drawing.Point(0x292, 0x10a);
+      this.txt_value12.Location = new System.Drawing.Point(658, 266);
       this.txt_value12.Name = "txt_value12";
       this.txt_value12.ReadOnly = true;
-      this.txt_value12.Size = new System.Drawing.Size(0x2a, 12);
+      this.txt_value12.Size = new System.Drawing.Size(42, 12);
       this.txt_value12.TabIndex = 30;
       this.txt_value12.TabStop = false;
       this.txt_value12.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -914,44 +914,44 @@ namespace Kanjinkaname
       this.txt_value13.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value13.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value13.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value13.Location = new System.Drawing.Point(0x2c8, 0x10a);
+      this.txt_value13.Location = new System.Drawing.Point(712, 266);
       this.txt_value13.Name = "txt_value13";
       this.txt_value13.ReadOnly = true;
-      this.txt_value13.Size = new System.Drawing.Size(0x2a, 12);
-      this.txt_value13.TabIndex = 0x1f;
+      this.txt_value13.Size = new System.Drawing.Size(42, 12);
+      this.txt_value13.TabIndex = 31;
       this.txt_value13.TabStop = false;
       this.txt_value13.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value13.Visible = false;
       this.txt_value14.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value14.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value14.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value14.Location = new System.Drawing.Point(0x2fe, 0x10a);
+      this.txt_value14.Location = new System.Drawing.Point(766, 266);
       this.txt_value14.Name = "txt_value14";
       this.txt_value14.ReadOnly = true;
-      this.txt_value14.Size = new System.Drawing.Size(0x2a, 12);
-      this.txt_value14.TabIndex = 0x20;
+      this.txt_value14.Size = new System.Drawing.Size(42, 12);
+      this.txt_value14.TabIndex = 32;
       this.txt_value14.TabStop = false;
       this.txt_value14.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value14.Visible = false;
       this.txt_value15.BackColor = System.Drawing.Color.WhiteSmoke;
       this.txt_value15.BorderStyle = System.Windows.Forms.BorderStyle.None;
       this.txt_value15.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.txt_value15.Location = new System.Drawing.Point(820, 0x10a);
+      this.txt_value15.Location = new System.Drawing.Point(820, 266);
       this.txt_value15.Name = "txt_value15";
       this.txt_value15.ReadOnly = true;
-      this.txt_value15.Size = new System.Drawing.Size(0x2a, 12);
-      this.txt_value15.TabIndex = 0x21;
+      this.txt_value15.Size = new System.Drawing.Size(42, 12);
+      this.txt_value15.TabIndex = 33;
       this.txt_value15.TabStop = false;
       this.txt_value15.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.txt_value15.Visible = false;
       this.label1.AutoSize = true;
       this.label1.BackColor = System.Drawing.Color.DarkSeaGreen;
       this.label1.ForeColor = System.Drawing.Color.White;
-      this.label1.Location = new System.Drawing.Point(15, 0x10a);
+      this.label1.Location = new System.Drawing.Point(15, 266);
       this.label1.Name = "label1";
       this.label1.Padding = new System.Windows.Forms.Padding(1);
-      this.label1.Size = new System.Drawing.Size(0x1f, 14);
-      this.label1.TabIndex = 0x22;
+      this.label1.Size = new System.Drawing.Size(31, 14);
+      this.label1.TabIndex = 34;
       this.label1.Text = "数値";
       this.label2.AutoSize = true;
       this.label2.BackColor = System.Drawing.Color.DarkSeaGreen;
@@ -959,46 +959,46 @@ namespace Kanjinkaname
       this.label2.Location = new System.Drawing.Point(15, 250);
       this.label2.Name = "label2";
       this.label2.Padding = new System.Windows.Forms.Padding(1);
-      this.label2.Size = new System.Drawing.Size(0x1f, 14);
-      this.label2.TabIndex = 0x23;
+      this.label2.Size = new System.Drawing.Size(31, 14);
+      this.label2.TabIndex = 35;
       this.label2.Text = "日付";
       this.btn_day1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day1.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
       this.btn_day1.Location = new System.Drawing.Point(mLeft, 230);
       this.btn_day1.Name = "btn_day1";
-      this.btn_day1.Size = new System.Drawing.Size(0x37, 20);
-      this.btn_day1.TabIndex = 0x24;
+      this.btn_day1.Size = new System.Drawing.Size(55, 20);
+      this.btn_day1.TabIndex = 36;
       this.btn_day1.UseVisualStyleBackColor = true;
       this.btn_day1.Click += new System.EventHandler(this.btn_Day_Click);
       this.btn_day2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day2.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.btn_day2.Location = new System.Drawing.Point(0x68, 230);
+      this.btn_day2.Location = new System.Drawing.Point(104, 230);
       this.btn_day2.Name = "btn_day2";
-      this.btn_day2.Size = new System.Drawing.Size(0x37, 20);
-      this.btn_day2.TabIndex = 0x25;
+      this.btn_day2.Size = new System.Drawing.Size(55, 20);
+      this.btn_day2.TabIndex = 37;
       this.btn_day2.UseVisualStyleBackColor = true;
       this.btn_day2.Click += new System.EventHandler(this.btn_Day_Click);
       this.btn_day3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day3.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.btn_day3.Location = new System.Drawing.Point(0x9e, 230);
+      this.btn_day3.Location = new System.Drawing.Point(158, 230);
       this.btn_day3.Name = "btn_day3";
-      this.btn_day3.Size = new System.Drawing.Size(0x37, 20);
-      this.btn_day3.TabIndex = 0x26;
+      this.btn_day3.Size = new System.Drawing.Size(55, 20);
+      this.btn_day3.TabIndex = 38;
       this.btn_day3.UseVisualStyleBackColor = true;
       this.btn_day3.Click += new System.EventHandler(this.btn_Day_Click);
       this.btn_day4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day4.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.btn_day4.Location = new System.Drawing.Point(0xd4, 230);
+      this.btn_day4.Location = new System.Drawing.Point(212, 230);
       this.btn_day4.Name = "btn_day4";
-      this.btn_day4.Size = new System.Drawing.Size(0x37, 20);
-      this.btn_day4.TabIndex = 0x27;
+      this.btn_day4.Size = new System.Drawing.Size(55, 20);
+      this.btn_day4.TabIndex = 39;
       this.btn_day4.UseVisualStyleBackColor = true;
       this.btn_day4.Click += new System.EventHandler(this.btn_Day_Click);
       this.btn_day5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day5.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.btn_day5.Location = new System.Drawing.Point(0x10a, 230);
+      this.btn_day5.Location = new System.Drawing.Point(266, 230);
       this.btn_day5.Name = "btn_day5";
-      this.btn_day5.Size = new System.Drawing.Size(0x37, 20);
+      this.btn_day5.Size = new System.Drawing.Size(55, 20);
       this.btn_day5.TabIndex = 40;
       this.btn_day5.UseVisualStyleBackColor = true;
       this.btn_day5.Click += new System.EventHandler(this.btn_Day_Click);
@@ -1006,79 +1006,79 @@ namespace Kanjinkaname
       this.btn_day6.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
       this.btn_day6.Location = new System.Drawing.Point(320, 230);
       this.btn_day6.Name = "btn_day6";
-      this.btn_day6.Size = new System.Drawing.Size(0x37, 20);
-      this.btn_day6.TabIndex = 0x29;
+      this.btn_day6.Size = new System.Drawing.Size(55, 20);
+      this.btn_day6.TabIndex = 41;
       this.btn_day6.UseVisualStyleBackColor = true;
       this.btn_day6.Click += new System.EventHandler(this.btn_Day_Click);
       this.btn_day7.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day7.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.btn_day7.Location = new System.Drawing.Point(0x176, 230);
+      this.btn_day7.Location = new System.Drawing.Point(374, 230);
       this.btn_day7.Name = "btn_day7";
-      this.btn_day7.Size = new System.Drawing.Size(0x37, 20);
-      this.btn_day7.TabIndex = 0x2a;
+      this.btn_day7.Size = new System.Drawing.Size(55, 20);
+      this.btn_day7.TabIndex = 42;
       this.btn_day7.UseVisualStyleBackColor = true;
       this.btn_day7.Click += new System.EventHandler(this.btn_Day_Click);
       this.btn_day8.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day8.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.btn_day8.Location = new System.Drawing.Point(0x1ac, 230);
+      this.btn_day8.Location = new System.Drawing.Point(428, 230);
       this.btn_day8.Name = "btn_day8";
-      this.btn_day8.Size = new System.Drawing.Size(0x37, 20);
-      this.btn_day8.TabIndex = 0x2b;
+      this.btn_day8.Size = new System.Drawing.Size(55, 20);
+      this.btn_day8.TabIndex = 43;
       this.btn_day8.UseVisualStyleBackColor = true;
       this.btn_day8.Click += new System.EventHandler(this.btn_Day_Click);
       this.btn_day9.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day9.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.btn_day9.Location = new System.Drawing.Point(0x1e2, 230);
+      this.btn_day9.Location = new System.Drawing.Point(482, 230);
       this.btn_day9.Name = "btn_day9";
-      this.btn_day9.Size = new System.Drawing.Size(0x37, 20);
-      this.btn_day9.TabIndex = 0x2c;
+      this.btn_day9.Size = new System.Drawing.Size(55, 20);
+      this.btn_day9.TabIndex = 44;
       this.btn_day9.UseVisualStyleBackColor = true;
       this.btn_day9.Click += new System.EventHandler(this.btn_Day_Click);
       this.btn_day10.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day10.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.btn_day10.Location = new System.Drawing.Point(0x218, 230);
+      this.btn_day10.Location = new System.Drawing.Point(536, 230);
       this.btn_day10.Name = "btn_day10";
-      this.btn_day10.Size = new System.Drawing.Size(0x37, 20);
-      this.btn_day10.TabIndex = 0x2d;
+      this.btn_day10.Size = new System.Drawing.Size(55, 20);
+      this.btn_day10.TabIndex = 45;
       this.btn_day10.UseVisualStyleBackColor = true;
       this.btn_day10.Click += new System.EventHandler(this.btn_Day_Click);
       this.btn_day11.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day11.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.btn_day11.Location = new System.Drawing.Point(0x24e, 230);
+      this.btn_day11.Location = new System.Drawing.Point(590, 230);
       this.btn_day11.Name = "btn_day11";
-      this.btn_day11.Size = new System.Drawing.Size(0x37, 20);
-      this.btn_day11.TabIndex = 0x2e;
+      this.btn_day11.Size = new System.Drawing.Size(55, 20);
+      this.btn_day11.TabIndex = 46;
       this.btn_day11.UseVisualStyleBackColor = true;
       this.btn_day11.Click += new System.EventHandler(this.btn_Day_Click);
       this.btn_day12.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day12.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.btn_day12.Location = new System.Drawing.Point(0x284, 230);
+      this.btn_day12.Location = new System.Drawing.Point(644, 230);
       this.btn_day12.Name = "btn_day12";
-      this.btn_day12.Size = new System.Drawing.Size(0x37, 20);
-      this.btn_day12.TabIndex = 0x2f;
+      this.btn_day12.Size = new System.Drawing.Size(55, 20);
+      this.btn_day12.TabIndex = 47;
       this.btn_day12.UseVisualStyleBackColor = true;
       this.btn_day12.Click += new System.EventHandler(this.btn_Day_Click);
       this.btn_day13.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day13.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.btn_day13.Location = new System.Drawing.Point(0x2ba, 230);
+      this.btn_day13.Location = new System.Drawing.Point(698, 230);
       this.btn_day13.Name = "btn_day13";
-      this.btn_day13.Size = new System.Drawing.Size(0x37, 20);
-      this.btn_day13.TabIndex = 0x30;
+      this.btn_day13.Size = new System.Drawing.Size(55, 20);
+      this.btn_day13.TabIndex = 48;
       this.btn_day13.UseVisualStyleBackColor = true;
       this.btn_day13.Click += new System.EventHandler(this.btn_Day_Click);
       this.btn_day14.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day14.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.btn_day14.Location = new System.Drawing.Point(0x2f0, 230);
+      this.btn_day14.Location = new System.Drawing.Point(752, 230);
       this.btn_day14.Name = "btn_day14";
-      this.btn_day14.Size = new System.Drawing.Size(0x37, 20);
-      this.btn_day14.TabIndex = 0x31;
+      this.btn_day14.Size = new System.Drawing.Size(55, 20);
+      this.btn_day14.TabIndex = 49;
       this.btn_day14.UseVisualStyleBackColor = true;
       this.btn_day14.Click += new System.EventHandler(this.btn_Day_Click);
       this.btn_day15.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btn_day15.Font = new System.Drawing.Font("MS UI Gothic", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-      this.btn_day15.Location = new System.Drawing.Point(0x326, 230);
+      this.btn_day15.Location = new System.Drawing.Point(806, 230);
       this.btn_day15.Name = "btn_day15";
-      this.btn_day15.Size = new System.Drawing.Size(0x37, 20);
+      this.btn_day15.Size = new System.Drawing.Size(55, 20);
       this.btn_day15.TabIndex = 50;
       this.btn_day15.UseVisualStyleBackColor = true;
       this.btn_day15.Click += new System.EventHandler(this.btn_Day_Click);
@@ -1120,7 +1120,7 @@ namespace Kanjinkaname
       this.Controls.Add(this.txt_value2);
       this.Controls.Add(this.txt_value1);
       this.Name = "kirokuChart";
-      this.Size = new System.Drawing.Size(914, 0x11a);
+      this.Size = new System.Drawing.Size(914, 282);
       this.Load += new System.EventHandler(this.kirokuChart_Load);
       this.Paint += new System.Windows.Forms.PaintEventHandler(this.kirokuChart_Paint);
       this.ResumeLayout(false);
