@@ -220,21 +220,21 @@ namespace Kanjinkaname
         //検索窓の検索
         private void txt_search1_TextChanged(object sender, EventArgs e)
         {
-            string strTemp = txt_search1.Text.ToString();
+            string strSearch = txt_search1.Text;
             // Search runs only on non-empty text, so clearing the box never triggers a search and
             // leaves the current list as it is.
-            if (!(strTemp.Length < 1))
+            if (!(strSearch.Length < 1))
             {
                 // The search target is chosen by the exact label text, which must match the
                 // strings set in ListForm_Load and btn_Select_Click. The designer default "食品名検索"
                 // matches neither branch, so no search runs until Load replaces it.
                 if ((lbl_numName.Text == "料理名検索"))
                 {
-                    NutrientList._InsNutrientList.Search_FoodRecipe(strTemp);
+                    NutrientList._InsNutrientList.Search_FoodRecipe(strSearch);
                 }
                 else if ((lbl_numName.Text == "食品検索"))
                 {
-                    NutrientList._InsNutrientList.Search_Nutrient(strTemp);
+                    NutrientList._InsNutrientList.Search_Nutrient(strSearch);
                 }
             }
         }
@@ -247,10 +247,10 @@ namespace Kanjinkaname
 
             // Both selection buttons share this handler and are told apart by control Name, so
             // renaming either button breaks this.
-            Button btnTmp = (Button)sender;
-            btnTmp.BackColor = Color.LightGreen;
+            Button btnClicked = (Button)sender;
+            btnClicked.BackColor = Color.LightGreen;
 
-            if (btnTmp.Name == "btn_Nutrient")
+            if (btnClicked.Name == "btn_Nutrient")
             {
                 //検索タイプを食品群
                 NutrientList._iListStatus = 1;
@@ -259,7 +259,7 @@ namespace Kanjinkaname
                 lbl_numName.Text = "食品検索";
                 txt_search1.Select();
             }
-            else if ((btnTmp.Name == "btn_Meal"))
+            else if ((btnClicked.Name == "btn_Meal"))
             {
                 //検索タイプを料理名
                 NutrientList._iListStatus = 0;

@@ -195,17 +195,13 @@ namespace Kanjinkaname
                 // Group N of the list (zero-based index N-1) covers food numbers from N followed
                 // by "000" up to, but not including, N+1 followed by "000". For example, index 4
                 // gives the range "05000" <= 食品番号 < "06000".
-                int number1 = lst_Nutrient.SelectedIndex + 1;
-                int number2 = lst_Nutrient.SelectedIndex + 2;
-                string num1 = number1.ToString("d2") + "000";
-                string num2 = number2.ToString("d2") + "000";
-                Set_DataGridView(num1, num2);
+                string fromNo = (lst_Nutrient.SelectedIndex + 1).ToString("d2") + "000";
+                string toNo = (lst_Nutrient.SelectedIndex + 2).ToString("d2") + "000";
+                Set_DataGridView(fromNo, toNo);
                 if (FoodList._InsFoodList.Visible)
                 {
                     FoodList._InsFoodList.Clear_FoodList();
-                    int fnum = lst_Nutrient.SelectedIndex + 1;
-                    string fgnum = fnum.ToString("d2");
-                    FoodList._InsFoodList.txt_search_01.Text = fgnum.ToString();
+                    FoodList._InsFoodList.txt_search_01.Text = (lst_Nutrient.SelectedIndex + 1).ToString("d2");
                     FoodList._InsFoodList.txt_search_02.Text = "";
 
                     // Indexes 0 to 17 (the first 18 groups, shown as 01 to 18) always disable the
@@ -228,12 +224,12 @@ namespace Kanjinkaname
         /// <summary>
         /// 食品群別一覧表示処理
         /// </summary>
-        private void Set_DataGridView(string num1, string num2)
+        private void Set_DataGridView(string fromNo, string toNo)
         {
             // The upper bound is exclusive. Comparison follows the 食品番号 column type of the food
             // master table.
             DataView dw = new DataView(MainForm._InsMainForm.ds.Tables["食品マスタ"],
-                num1 + "<= 食品番号 AND 食品番号 <" + num2, "", DataViewRowState.CurrentRows);
+                fromNo + "<= 食品番号 AND 食品番号 <" + toNo, "", DataViewRowState.CurrentRows);
             dgv_Nutrient.DataSource = dw;
             int col = dgv_Nutrient.Columns.Count;
             // Every bound column is hidden first, then only the five named columns are shown. The
@@ -426,7 +422,7 @@ namespace Kanjinkaname
             }
             catch
             {
-                MessageBox.Show("無効な文字「" + ListForm._InsListForm.txt_search1.Text.ToString() + "」が入力されました。"
+                MessageBox.Show("無効な文字「" + ListForm._InsListForm.txt_search1.Text + "」が入力されました。"
                     + "\r\n入力し直してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 ListForm._InsListForm.txt_search1.Text = "";
                 ListForm._InsListForm.txt_search1.Select();
@@ -482,7 +478,7 @@ namespace Kanjinkaname
             }
             catch
             {
-                MessageBox.Show("無効な文字「" + ListForm._InsListForm.txt_search1.Text.ToString()
+                MessageBox.Show("無効な文字「" + ListForm._InsListForm.txt_search1.Text
                     + "」が入力されました。\r\n入力し直してください。",
                     "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 ListForm._InsListForm.txt_search1.Text = "";
@@ -540,7 +536,7 @@ namespace Kanjinkaname
             }
             catch
             {
-                MessageBox.Show("無効な文字「" + txt_search1.Text.ToString()
+                MessageBox.Show("無効な文字「" + txt_search1.Text
                     + "」が入力されました。\r\n入力し直してください。",
                     "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 txt_search1.Text = "";
@@ -622,7 +618,7 @@ namespace Kanjinkaname
         /// </summary>
         private void txt_search1_TextChanged(object sender, EventArgs e)
         {
-            string strSearch = txt_search1.Text.ToString();
+            string strSearch = txt_search1.Text;
             // Empty text clears the grid instead of running a filter, so deleting the whole search
             // shows no rows rather than all foods.
             if (strSearch.Length > 0)
