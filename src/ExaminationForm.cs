@@ -618,7 +618,7 @@ namespace Kanjinkaname
                 return;
             }
             int slot = StartUpForm._SelectIndex;
-            int num = -1;
+            int entry = -1;
             for (int i = 0; i < 15; i++)
             {
                 for (int j = 0; j < SokuteiData.Length; j++)
@@ -637,11 +637,11 @@ namespace Kanjinkaname
                         int k = Array.IndexOf(KijyunName, reader.LocalName);
                         if (reader.LocalName.Equals("Sokutei"))
                         {
-                            num++;
+                            entry++;
                         }
-                        else if (j >= 0 && num >= 0 && num < 15)
+                        else if (j >= 0 && entry >= 0 && entry < 15)
                         {
-                            SokuteiData[j][slot, num] = reader.ReadString();
+                            SokuteiData[j][slot, entry] = reader.ReadString();
                         }
                         else if (k >= 0)
                         {
