@@ -231,11 +231,11 @@ namespace Kanjinkaname
             DataView dw = new DataView(MainForm._InsMainForm.ds.Tables["食品マスタ"],
                 fromNo + "<= 食品番号 AND 食品番号 <" + toNo, "", DataViewRowState.CurrentRows);
             dgv_Nutrient.DataSource = dw;
-            int col = dgv_Nutrient.Columns.Count;
+            int colCount = dgv_Nutrient.Columns.Count;
             // Every bound column is hidden first, then only the five named columns are shown. The
             // display order that follows puts the number first, the common name second and the
             // food name third.
-            for (int i = 0; i < col; i++) { dgv_Nutrient.Columns[i].Visible = false; }
+            for (int i = 0; i < colCount; i++) { dgv_Nutrient.Columns[i].Visible = false; }
             dgv_Nutrient.Columns["食品番号"].Visible = true;
             dgv_Nutrient.Columns["食品名"].Visible = true;
             dgv_Nutrient.Columns["一般名"].Visible = true;
@@ -248,7 +248,7 @@ namespace Kanjinkaname
             dgv_Nutrient.Columns["検索コード"].Width = 100;
             dgv_Nutrient.Columns["メーカー"].Width = 200;
 
-            for (int i = 0; i < col; i++)
+            for (int i = 0; i < colCount; i++)
             {
                 dgv_Nutrient.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
             }
@@ -441,8 +441,8 @@ namespace Kanjinkaname
                 DataView dw = new DataView(MainForm._InsMainForm.ds.Tables["食品マスタ"],
                 "検索コード LIKE '" + EscapeLikeValue(Search) + "%'", "", DataViewRowState.CurrentRows);
                 dgv_Nutrient.DataSource = dw;
-                int col = dgv_Nutrient.Columns.Count;
-                for (int i = 0; i < col; i++) { dgv_Nutrient.Columns[i].Visible = false; }
+                int colCount = dgv_Nutrient.Columns.Count;
+                for (int i = 0; i < colCount; i++) { dgv_Nutrient.Columns[i].Visible = false; }
                 dgv_Nutrient.Columns["食品番号"].Visible = true;
                 dgv_Nutrient.Columns["食品名"].Visible = true;
                 dgv_Nutrient.Columns["一般名"].Visible = true;
@@ -455,7 +455,7 @@ namespace Kanjinkaname
                 dgv_Nutrient.Columns["検索コード"].Width = 100;
                 dgv_Nutrient.Columns["メーカー"].Width = 200;
 
-                for (int i = 0; i < col; i++)
+                for (int i = 0; i < colCount; i++)
                 {
                     dgv_Nutrient.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
                 }
@@ -499,8 +499,8 @@ namespace Kanjinkaname
                 DataView dw = new DataView(MainForm._InsMainForm.ds.Tables["食品マスタ"],
                 "一般名 LIKE '" + strPattern + "%' OR 検索コード LIKE '" + strPattern + "%'", "", DataViewRowState.CurrentRows);
                 dgv_Nutrient.DataSource = dw;
-                int col = dgv_Nutrient.Columns.Count;
-                for (int i = 0; i < col; i++) { dgv_Nutrient.Columns[i].Visible = false; }
+                int colCount = dgv_Nutrient.Columns.Count;
+                for (int i = 0; i < colCount; i++) { dgv_Nutrient.Columns[i].Visible = false; }
                 dgv_Nutrient.Columns["食品番号"].Visible = true;
                 dgv_Nutrient.Columns["食品名"].Visible = true;
                 dgv_Nutrient.Columns["一般名"].Visible = true;
@@ -513,7 +513,7 @@ namespace Kanjinkaname
                 dgv_Nutrient.Columns["検索コード"].Width = 100;
                 dgv_Nutrient.Columns["メーカー"].Width = 200;
 
-                for (int i = 0; i < col; i++)
+                for (int i = 0; i < colCount; i++)
                 {
                     dgv_Nutrient.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
                 }
