@@ -227,7 +227,7 @@ namespace Kanjinkaname
                 if (this.dGV_FoodSet.Visible == true)//区画H/献立選択タブ
                 {
                     //④-1dgv_FoodSetの始動
-                    MenuForm.j js = new MenuForm.j();
+                    MenuForm.FoodSetRowMax rowMax = new MenuForm.FoodSetRowMax();
                     //TextFieldParserオブジェクトから、一行ずつ読み込む
                     while (tfpValue.EndOfData == false)
                     {
@@ -1511,14 +1511,13 @@ namespace Kanjinkaname
                         colInt[j] = int.Parse(dtArray[MainForm._InsMainForm.setMenuNum].Rows[j][0].ToString());
                     }
 
-                    // maxValue is reset before each element of colInt is passed to js.ap. An empty
+                    // maxValue is reset before each element of colInt is passed to rowMax.Take. An empty
                     // slot leaves colInt empty and maxValue at 0.
-                    js.maxValue = 0;
-                    Array.ForEach(colInt, js.ap
-                                  );
+                    rowMax.maxValue = 0;
+                    Array.ForEach(colInt, rowMax.Take);
                     // The grid always gets at least 20 blank rows. When maxValue is above 20 it
                     // gets maxValue + 2, so 25 gives 27 rows.
-                    if (js.maxValue <= 20)
+                    if (rowMax.maxValue <= 20)
                     {
                         for (i = 0; i < 20; i++)
                         {
@@ -1527,7 +1526,7 @@ namespace Kanjinkaname
                     }
                     else
                     {
-                        for (i = 0; i < js.maxValue + 2; i++)
+                        for (i = 0; i < rowMax.maxValue + 2; i++)
                         {
                             this.dGV_FoodSet.Rows.Add();
                         }
@@ -1547,7 +1546,7 @@ namespace Kanjinkaname
                 else if (this.dGV_MealRecord.Visible == true)//区画H/過去献立確認タブ
                 {
                     //④-2dgv_MealRecordの始動
-                    MenuForm.k ks = new MenuForm.k();
+                    MenuForm.MealRecordRowMax rowMax = new MenuForm.MealRecordRowMax();
                     //TextFieldParserオブジェクトから、一行ずつ読み込む
                     while (tfpValue.EndOfData == false)
                     {
@@ -2746,13 +2745,12 @@ namespace Kanjinkaname
                         colInt[j] = int.Parse(dtArray[MainForm._InsMainForm.recMenuNum].Rows[j][0].ToString());
                     }
 
-                    // maxValue is reset before each element of colInt is passed to ks.aq. An empty
+                    // maxValue is reset before each element of colInt is passed to rowMax.Take. An empty
                     // slot leaves it at 0.
-                    ks.maxValue = 0;
-                    Array.ForEach(colInt, ks.aq
-                                  );
+                    rowMax.maxValue = 0;
+                    Array.ForEach(colInt, rowMax.Take);
                     // At least 20 blank rows; above 20, maxValue + 2 rows, so 30 gives 32.
-                    if (ks.maxValue <= 20)
+                    if (rowMax.maxValue <= 20)
                     {
                         for (i = 0; i < 20; i++)
                         {
@@ -2761,7 +2759,7 @@ namespace Kanjinkaname
                     }
                     else
                     {
-                        for (i = 0; i < ks.maxValue + 2; i++)
+                        for (i = 0; i < rowMax.maxValue + 2; i++)
                         {
                             this.dGV_MealRecord.Rows.Add();
                         }

@@ -43,15 +43,15 @@ namespace Kanjinkaname
         /// <summary>
         /// 最大値を求める
         /// </summary>
-        class j
+        class FoodSetRowMax
         {
             public int maxValue;
-            public void ap(int n) { if (n > maxValue) maxValue = n; }
+            public void Take(int n) { if (n > maxValue) maxValue = n; }
         }
-        class k
+        class MealRecordRowMax
         {
             public int maxValue;
-            public void aq(int n) { if (n > maxValue) maxValue = n; }
+            public void Take(int n) { if (n > maxValue) maxValue = n; }
         }
 
         //タブごとの６つの区分テーブル　true：食事記録　false：献立作成
