@@ -440,22 +440,22 @@ namespace Kanjinkaname
                                         {
                                             // Slot 47 has been rounded to two places, so "0",
                                             // "0.0" and "0.00" are the only forms its zero can
-                                            // take. The fallback is skipped only when ash (slot
-                                            // 11) reads "0.0". An ash zero written as "0" still
+                                            // take. The fallback is skipped only when sodium (slot
+                                            // 11) reads "0.0". A sodium zero written as "0" still
                                             // runs the fallback and gives 0.
                                             if (strValues[11] != "0.0")
                                             {
-                                                double Param_灰分 = double.Parse(strValues[11].ToString());
-                                                // This fallback is based on the rounded ash value:
-                                                // ash × 2.54 / 1000. Ash carries one decimal, so 2.0
-                                                // is the smallest ash that gives 0.01 (0.00508). Ash
-                                                // of 1.9 or less still gives 0.00, and ash 3.5 gives
+                                                double Param_ナトリウム = double.Parse(strValues[11].ToString());
+                                                // This fallback is based on the rounded sodium value:
+                                                // sodium × 2.54 / 1000. Sodium carries one decimal, so 2.0
+                                                // is the smallest sodium that gives 0.01 (0.00508). Sodium
+                                                // of 1.9 or less still gives 0.00, and sodium 3.5 gives
                                                 // 0.00889, stored as 0.01.
-                                                double Result_4g_metre = (Param_灰分 * 2.54) / 1000;
+                                                double Result_食塩相当量 = (Param_ナトリウム * 2.54) / 1000;
                                                 // The double reaches decimal through its text form.
-                                                // For ash with one decimal place that text stays in
+                                                // For sodium with one decimal place that text stays in
                                                 // plain notation, which decimal.Parse accepts.
-                                                strValues[47] = Math.Round(decimal.Parse(Result_4g_metre.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
+                                                strValues[47] = Math.Round(decimal.Parse(Result_食塩相当量.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
                                             }
                                         }
 
@@ -653,15 +653,15 @@ namespace Kanjinkaname
                                         //④-3終わり-----
                                         if ((strValues[47] == "0.0" || strValues[47] == "0" || strValues[47] == "0.00"))
                                         {
-                                            // Skipped only when ash reads "0.0". An ash zero
+                                            // Skipped only when sodium reads "0.0". A sodium zero
                                             // written as "0" still runs the fallback and gives 0.
                                             if (strValues[11] != "0.0")
                                             {
-                                                double Param_灰分 = double.Parse(strValues[11].ToString());
-                                                // Ash × 2.54 / 1000: ash 5.0 gives 0.0127, stored as
+                                                double Param_ナトリウム = double.Parse(strValues[11].ToString());
+                                                // Sodium × 2.54 / 1000: sodium 5.0 gives 0.0127, stored as
                                                 // 0.01.
-                                                double Result_4g_metre = (Param_灰分 * 2.54) / 1000;
-                                                strValues[47] = Math.Round(decimal.Parse(Result_4g_metre.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
+                                                double Result_食塩相当量 = (Param_ナトリウム * 2.54) / 1000;
+                                                strValues[47] = Math.Round(decimal.Parse(Result_食塩相当量.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
                                             }
                                         }
 
@@ -857,14 +857,14 @@ namespace Kanjinkaname
                                         //④-3終わり-----
                                         if ((strValues[47] == "0.0" || strValues[47] == "0" || strValues[47] == "0.00"))
                                         {
-                                            // Reached only when slot 47 rounded to zero. An ash
+                                            // Reached only when slot 47 rounded to zero. A sodium
                                             // text of "0.0" leaves slot 47 at zero.
                                             if (strValues[11] != "0.0")
                                             {
-                                                double Param_灰分 = double.Parse(strValues[11].ToString());
-                                                // Ash 10.0 gives 0.0254, which rounds to 0.03.
-                                                double Result_4g_metre = (Param_灰分 * 2.54) / 1000;
-                                                strValues[47] = Math.Round(decimal.Parse(Result_4g_metre.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
+                                                double Param_ナトリウム = double.Parse(strValues[11].ToString());
+                                                // Sodium 10.0 gives 0.0254, which rounds to 0.03.
+                                                double Result_食塩相当量 = (Param_ナトリウム * 2.54) / 1000;
+                                                strValues[47] = Math.Round(decimal.Parse(Result_食塩相当量.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
                                             }
                                         }
 
@@ -1057,14 +1057,14 @@ namespace Kanjinkaname
                                         //④-3終わり-----
                                         if ((strValues[47] == "0.0" || strValues[47] == "0" || strValues[47] == "0.00"))
                                         {
-                                            // An ash zero written as "0" passes this test but the
+                                            // A sodium zero written as "0" passes this test but the
                                             // formula then gives 0.
                                             if (strValues[11] != "0.0")
                                             {
-                                                double Param_灰分 = double.Parse(strValues[11].ToString());
-                                                // Ash 8.0 gives 0.02032, stored as 0.02.
-                                                double Result_4g_metre = (Param_灰分 * 2.54) / 1000;
-                                                strValues[47] = Math.Round(decimal.Parse(Result_4g_metre.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
+                                                double Param_ナトリウム = double.Parse(strValues[11].ToString());
+                                                // Sodium 8.0 gives 0.02032, stored as 0.02.
+                                                double Result_食塩相当量 = (Param_ナトリウム * 2.54) / 1000;
+                                                strValues[47] = Math.Round(decimal.Parse(Result_食塩相当量.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
                                             }
                                         }
 
@@ -1257,14 +1257,14 @@ namespace Kanjinkaname
                                         //④-3終わり-----
                                         if ((strValues[47] == "0.0" || strValues[47] == "0" || strValues[47] == "0.00"))
                                         {
-                                            // An ash text other than "0.0" runs the fallback, and
+                                            // A sodium text other than "0.0" runs the fallback, and
                                             // a zero written "0" yields 0.
                                             if (strValues[11] != "0.0")
                                             {
-                                                double Param_灰分 = double.Parse(strValues[11].ToString());
-                                                // Ash 6.0 gives 0.01524, stored as 0.02.
-                                                double Result_4g_metre = (Param_灰分 * 2.54) / 1000;
-                                                strValues[47] = Math.Round(decimal.Parse(Result_4g_metre.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
+                                                double Param_ナトリウム = double.Parse(strValues[11].ToString());
+                                                // Sodium 6.0 gives 0.01524, stored as 0.02.
+                                                double Result_食塩相当量 = (Param_ナトリウム * 2.54) / 1000;
+                                                strValues[47] = Math.Round(decimal.Parse(Result_食塩相当量.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
                                             }
                                         }
 
@@ -1455,14 +1455,14 @@ namespace Kanjinkaname
                                         //④-3終わり-----
                                         if ((strValues[47] == "0.0" || strValues[47] == "0" || strValues[47] == "0.00"))
                                         {
-                                            // Ash "0.0" keeps slot 47 at zero. Ash "0" runs the
+                                            // Sodium "0.0" keeps slot 47 at zero. Sodium "0" runs the
                                             // formula and still gives zero.
                                             if (strValues[11] != "0.0")
                                             {
-                                                double Param_灰分 = double.Parse(strValues[11].ToString());
-                                                // Ash 12.0 gives 0.03048, stored as 0.03.
-                                                double Result_4g_metre = (Param_灰分 * 2.54) / 1000;
-                                                strValues[47] = Math.Round(decimal.Parse(Result_4g_metre.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
+                                                double Param_ナトリウム = double.Parse(strValues[11].ToString());
+                                                // Sodium 12.0 gives 0.03048, stored as 0.03.
+                                                double Result_食塩相当量 = (Param_ナトリウム * 2.54) / 1000;
+                                                strValues[47] = Math.Round(decimal.Parse(Result_食塩相当量.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
                                             }
                                         }
 
@@ -1716,14 +1716,14 @@ namespace Kanjinkaname
                                         //④-3終わり-----
                                         if ((strValues[47] == "0.0" || strValues[47] == "0" || strValues[47] == "0.00"))
                                         {
-                                            // Ash "0.0" skips the fallback. An ash zero written
+                                            // Sodium "0.0" skips the fallback. A sodium zero written
                                             // "0" runs it and gives 0.
                                             if (strValues[11] != "0.0")
                                             {
-                                                double Param_灰分 = double.Parse(strValues[11].ToString());
-                                                // Ash 4.0 gives 0.01016, stored as 0.01.
-                                                double Result_4g_metre = (Param_灰分 * 2.54) / 1000;
-                                                strValues[47] = Math.Round(decimal.Parse(Result_4g_metre.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
+                                                double Param_ナトリウム = double.Parse(strValues[11].ToString());
+                                                // Sodium 4.0 gives 0.01016, stored as 0.01.
+                                                double Result_食塩相当量 = (Param_ナトリウム * 2.54) / 1000;
+                                                strValues[47] = Math.Round(decimal.Parse(Result_食塩相当量.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
                                             }
                                         }
 
@@ -1911,14 +1911,14 @@ namespace Kanjinkaname
                                         //④-3終わり-----
                                         if ((strValues[47] == "0.0" || strValues[47] == "0" || strValues[47] == "0.00"))
                                         {
-                                            // Slot 47 was zero. Ash "0.0" leaves it zero, and ash
+                                            // Slot 47 was zero. Sodium "0.0" leaves it zero, and sodium
                                             // "0" gives zero through the formula.
                                             if (strValues[11] != "0.0")
                                             {
-                                                double Param_灰分 = double.Parse(strValues[11].ToString());
-                                                // Ash 15.0 gives 0.0381, stored as 0.04.
-                                                double Result_4g_metre = (Param_灰分 * 2.54) / 1000;
-                                                strValues[47] = Math.Round(decimal.Parse(Result_4g_metre.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
+                                                double Param_ナトリウム = double.Parse(strValues[11].ToString());
+                                                // Sodium 15.0 gives 0.0381, stored as 0.04.
+                                                double Result_食塩相当量 = (Param_ナトリウム * 2.54) / 1000;
+                                                strValues[47] = Math.Round(decimal.Parse(Result_食塩相当量.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
                                             }
                                         }
 
@@ -2107,14 +2107,14 @@ namespace Kanjinkaname
                                         //④-3終わり-----
                                         if ((strValues[47] == "0.0" || strValues[47] == "0" || strValues[47] == "0.00"))
                                         {
-                                            // Ash reading "0.0" keeps slot 47 at zero; ash "0"
+                                            // Sodium reading "0.0" keeps slot 47 at zero; sodium "0"
                                             // computes zero.
                                             if (strValues[11] != "0.0")
                                             {
-                                                double Param_灰分 = double.Parse(strValues[11].ToString());
-                                                // Ash 20.0 gives 0.0508, stored as 0.05.
-                                                double Result_4g_metre = (Param_灰分 * 2.54) / 1000;
-                                                strValues[47] = Math.Round(decimal.Parse(Result_4g_metre.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
+                                                double Param_ナトリウム = double.Parse(strValues[11].ToString());
+                                                // Sodium 20.0 gives 0.0508, stored as 0.05.
+                                                double Result_食塩相当量 = (Param_ナトリウム * 2.54) / 1000;
+                                                strValues[47] = Math.Round(decimal.Parse(Result_食塩相当量.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
                                             }
                                         }
 
@@ -2302,14 +2302,14 @@ namespace Kanjinkaname
                                         //④-3終わり-----
                                         if ((strValues[47] == "0.0" || strValues[47] == "0" || strValues[47] == "0.00"))
                                         {
-                                            // Ash "0.0" skips the formula. An ash zero written "0"
+                                            // Sodium "0.0" skips the formula. A sodium zero written "0"
                                             // yields zero anyway.
                                             if (strValues[11] != "0.0")
                                             {
-                                                double Param_灰分 = double.Parse(strValues[11].ToString());
-                                                // Ash 3.0 gives 0.00762, stored as 0.01.
-                                                double Result_4g_metre = (Param_灰分 * 2.54) / 1000;
-                                                strValues[47] = Math.Round(decimal.Parse(Result_4g_metre.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
+                                                double Param_ナトリウム = double.Parse(strValues[11].ToString());
+                                                // Sodium 3.0 gives 0.00762, stored as 0.01.
+                                                double Result_食塩相当量 = (Param_ナトリウム * 2.54) / 1000;
+                                                strValues[47] = Math.Round(decimal.Parse(Result_食塩相当量.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
                                             }
                                         }
 
@@ -2496,14 +2496,14 @@ namespace Kanjinkaname
                                         //④-3終わり-----
                                         if ((strValues[47] == "0.0" || strValues[47] == "0" || strValues[47] == "0.00"))
                                         {
-                                            // Ash "0.0" leaves slot 47 at zero; ash "0" goes
+                                            // Sodium "0.0" leaves slot 47 at zero; sodium "0" goes
                                             // through the formula and gives zero.
                                             if (strValues[11] != "0.0")
                                             {
-                                                double Param_灰分 = double.Parse(strValues[11].ToString());
-                                                // Ash 25.0 gives 0.0635, stored as 0.06.
-                                                double Result_4g_metre = (Param_灰分 * 2.54) / 1000;
-                                                strValues[47] = Math.Round(decimal.Parse(Result_4g_metre.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
+                                                double Param_ナトリウム = double.Parse(strValues[11].ToString());
+                                                // Sodium 25.0 gives 0.0635, stored as 0.06.
+                                                double Result_食塩相当量 = (Param_ナトリウム * 2.54) / 1000;
+                                                strValues[47] = Math.Round(decimal.Parse(Result_食塩相当量.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
                                             }
                                         }
 
@@ -2690,14 +2690,14 @@ namespace Kanjinkaname
                                         //④-3終わり-----
                                         if ((strValues[47] == "0.0" || strValues[47] == "0" || strValues[47] == "0.00"))
                                         {
-                                            // Skipped for ash "0.0". Ash written "0" runs the
+                                            // Skipped for sodium "0.0". Sodium written "0" runs the
                                             // formula and gives zero.
                                             if (strValues[11] != "0.0")
                                             {
-                                                double Param_灰分 = double.Parse(strValues[11].ToString());
-                                                // Ash 1.0 gives 0.00254, which still rounds to 0.00.
-                                                double Result_4g_metre = (Param_灰分 * 2.54) / 1000;
-                                                strValues[47] = Math.Round(decimal.Parse(Result_4g_metre.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
+                                                double Param_ナトリウム = double.Parse(strValues[11].ToString());
+                                                // Sodium 1.0 gives 0.00254, which still rounds to 0.00.
+                                                double Result_食塩相当量 = (Param_ナトリウム * 2.54) / 1000;
+                                                strValues[47] = Math.Round(decimal.Parse(Result_食塩相当量.ToString()), 2, MidpointRounding.AwayFromZero).ToString();//100gあたりの可食部
                                             }
                                         }
 

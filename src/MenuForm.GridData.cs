@@ -119,8 +119,8 @@ namespace Kanjinkaname
                 //食塩相当量（ナトリウムから）
                 if ((strValues[47] == "0.0" || strValues[47] == "0" || strValues[47] == "0.00") && strValues[11] != "0.0")
                 {
-                    double Result_4g_metre = (double.Parse(strValues[11]) * 2.54) / 1000;
-                    strValues[47] = Math.Round(decimal.Parse(Result_4g_metre.ToString()), 2, MidpointRounding.AwayFromZero).ToString();
+                    double Result_食塩相当量 = (double.Parse(strValues[11]) * 2.54) / 1000;
+                    strValues[47] = Math.Round(decimal.Parse(Result_食塩相当量.ToString()), 2, MidpointRounding.AwayFromZero).ToString();
                 }
 
                 string[] rec = new string[52];
