@@ -203,8 +203,6 @@ namespace Kanjinkaname
                 strPath = StartUpForm.Path.strFoodSet + UserInfo.strUserName + "_" + strYearMonthDay;
             }
 
-            String strUserName = UserInfo.strUserName;
-            String strDate = strYearMonthDay;
             //-----
             if (System.IO.File.Exists(strPath + ".csv"))
             {
@@ -213,7 +211,6 @@ namespace Kanjinkaname
                 //-----
 
                 //④データ追加
-                ArrayList alValue = new ArrayList();
 
                 //Microsoft.VisualBasic.FileIO.TextFieldParserオブジェクト作成
                 Microsoft.VisualBasic.FileIO.TextFieldParser tfpValue =
@@ -263,10 +260,10 @@ namespace Kanjinkaname
                                 decimal decGram = decimal.Parse(strValue[2].ToString());
 
                                 // decGram was parsed above with decimal.Parse, so a blank or
-                                // non-numeric weight throws before any lookup. bool_check stays
+                                // non-numeric weight throws before any lookup. foodFound stays
                                 // false when no row of MainForm dt has this food number in column
                                 // 0. Such a dish is dropped and never reaches MorData.
-                                bool bool_check = false;
+                                bool foodFound = false;
                                 foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
                                 {
                                     // The match is an exact, case-sensitive string comparison, so
@@ -276,7 +273,7 @@ namespace Kanjinkaname
                                     // match.
                                     if ((String)item[MainForm._InsMainForm.dt.Columns[0]] == strValue[51].ToString())
                                     {
-                                        bool_check = true;
+                                        foodFound = true;
                                         // Stops at the first match, because this scan only answers
                                         // whether the food number exists.
                                         break;
@@ -289,7 +286,7 @@ namespace Kanjinkaname
                                 // column 0 matches. If a food number appears twice in dt, the text
                                 // holds 96 or more values. Only the first 48 are read below, and
                                 // those come from the first matching row.
-                                if (bool_check)
+                                if (foodFound)
                                 {
                                     //④-3四捨五入したい列を計算してデータを格納する。
                                     foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
@@ -460,9 +457,9 @@ namespace Kanjinkaname
                                         }
 
                                         //分割確認
-                                        string strMex;
+                                        string strRow;
                                         ////食品番号
-                                        strMex = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
+                                        strRow = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
                                                  + decGram.ToString("f2") + ":";
                                         ////数値計算データ
                                         for (i = 0; i < 48; i++)
@@ -470,12 +467,12 @@ namespace Kanjinkaname
                                             // The record is field 0, field 1, the weight in "f2"
                                             // form (150 → 150.00), the 48 values, and the food
                                             // number: 52 cells in all.
-                                            strMex = strMex + strValues[i].ToString() + ":";
+                                            strRow = strRow + strValues[i].ToString() + ":";
                                         }
                                         ////食品番号
-                                        strMex = strMex + strValue[51].ToString();
+                                        strRow = strRow + strValue[51].ToString();
                                         ////-----
-                                        String[] rec = strMex.Split(':');
+                                        String[] rec = strRow.Split(':');
                                         // None of the joined texts may contain ':'. An extra
                                         // separator gives more than 52 cells, and Rows.Add rejects
                                         // an array longer than the table's column count. The table
@@ -514,12 +511,12 @@ namespace Kanjinkaname
 
                                 // A lunch dish whose field 51 is not found in column 0 of MainForm
                                 // dt is dropped and never reaches LunData.
-                                bool bool_check = false;
+                                bool foodFound = false;
                                 foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
                                 {
                                     if ((String)item[MainForm._InsMainForm.dt.Columns[0]] == strValue[51].ToString())
                                     {
-                                        bool_check = true;
+                                        foodFound = true;
                                         break;
                                     }
                                 }
@@ -529,7 +526,7 @@ namespace Kanjinkaname
                                 // With a duplicated food number this collects every match, but
                                 // only the first 48 values, those of the first matching row, are
                                 // used.
-                                if (bool_check)
+                                if (foodFound)
                                 {
                                     //④-3四捨五入したい列を計算してデータを格納する。
                                     foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
@@ -666,21 +663,21 @@ namespace Kanjinkaname
                                         }
 
                                         //分割確認
-                                        string strMex;
+                                        string strRow;
                                         ////食品番号
-                                        strMex = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
+                                        strRow = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
                                                  + decGram.ToString("f2") + ":";
                                         ////数値計算データ
                                         for (i = 0; i < 48; i++)
                                         {
                                             // Code, name, weight, 48 values and food number give
                                             // 52 cells, matching LunData's 52 columns.
-                                            strMex = strMex + strValues[i].ToString() + ":";
+                                            strRow = strRow + strValues[i].ToString() + ":";
                                         }
                                         ////食品番号
-                                        strMex = strMex + strValue[51].ToString();
+                                        strRow = strRow + strValue[51].ToString();
                                         ////-----
-                                        String[] rec = strMex.Split(':');
+                                        String[] rec = strRow.Split(':');
                                         // A ':' inside any joined text would add cells, and
                                         // Rows.Add throws on an array longer than the column
                                         // count.
@@ -719,12 +716,12 @@ namespace Kanjinkaname
 
                                 // An exact string match on column 0 of MainForm dt. Without a
                                 // match the dinner dish is dropped.
-                                bool bool_check = false;
+                                bool foodFound = false;
                                 foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
                                 {
                                     if ((String)item[MainForm._InsMainForm.dt.Columns[0]] == strValue[51].ToString())
                                     {
-                                        bool_check = true;
+                                        foodFound = true;
                                         break;
                                     }
                                 }
@@ -733,7 +730,7 @@ namespace Kanjinkaname
                                 string strNumbers = string.Empty;
                                 // Every matching row is appended. With a duplicated food number,
                                 // only the first row's 48 values are read below.
-                                if (bool_check)
+                                if (foodFound)
                                 {
                                     //④-3四捨五入したい列を計算してデータを格納する。
                                     foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
@@ -869,21 +866,21 @@ namespace Kanjinkaname
                                         }
 
                                         //分割確認
-                                        string strMex;
+                                        string strRow;
                                         ////食品番号
-                                        strMex = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
+                                        strRow = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
                                                  + decGram.ToString("f2") + ":";
                                         ////数値計算データ
                                         for (i = 0; i < 48; i++)
                                         {
                                             // Each value is followed by ':', and the food number
                                             // closes the record at cell 51.
-                                            strMex = strMex + strValues[i].ToString() + ":";
+                                            strRow = strRow + strValues[i].ToString() + ":";
                                         }
                                         ////食品番号
-                                        strMex = strMex + strValue[51].ToString();
+                                        strRow = strRow + strValue[51].ToString();
                                         ////-----
-                                        String[] rec = strMex.Split(':');
+                                        String[] rec = strRow.Split(':');
                                         // Cells 2 to 50 land in double columns, and the table
                                         // converts the text. No joined text may contain ':'.
                                         DinData.Rows.Add(rec);
@@ -920,12 +917,12 @@ namespace Kanjinkaname
 
                                 // Only column 0 of MainForm dt is compared. Without a match the
                                 // snack line is dropped.
-                                bool bool_check = false;
+                                bool foodFound = false;
                                 foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
                                 {
                                     if ((String)item[MainForm._InsMainForm.dt.Columns[0]] == strValue[51].ToString())
                                     {
-                                        bool_check = true;
+                                        foodFound = true;
                                         break;
                                     }
                                 }
@@ -935,7 +932,7 @@ namespace Kanjinkaname
                                 // Collects columns 33 to 80 of every matching row. If the food
                                 // number is duplicated, the first matching row supplies the
                                 // values.
-                                if (bool_check)
+                                if (foodFound)
                                 {
                                     //④-3四捨五入したい列を計算してデータを格納する。
                                     foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
@@ -1069,21 +1066,21 @@ namespace Kanjinkaname
                                         }
 
                                         //分割確認
-                                        string strMex;
+                                        string strRow;
                                         ////食品番号
-                                        strMex = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
+                                        strRow = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
                                                  + decGram.ToString("f2") + ":";
                                         ////数値計算データ
                                         for (i = 0; i < 48; i++)
                                         {
                                             // The record has 52 cells: two text fields, the
                                             // weight, 48 values, and the food number.
-                                            strMex = strMex + strValues[i].ToString() + ":";
+                                            strRow = strRow + strValues[i].ToString() + ":";
                                         }
                                         ////食品番号
-                                        strMex = strMex + strValue[51].ToString();
+                                        strRow = strRow + strValue[51].ToString();
                                         ////-----
-                                        String[] rec = strMex.Split(':');
+                                        String[] rec = strRow.Split(':');
                                         // Rows.Add throws if a ':' in any joined text pushed the
                                         // record past 52 cells.
                                         Sna01Data.Rows.Add(rec);
@@ -1120,12 +1117,12 @@ namespace Kanjinkaname
 
                                 // If the food number is not present in column 0 of MainForm dt,
                                 // the second-snack dish is dropped.
-                                bool bool_check = false;
+                                bool foodFound = false;
                                 foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
                                 {
                                     if ((String)item[MainForm._InsMainForm.dt.Columns[0]] == strValue[51].ToString())
                                     {
-                                        bool_check = true;
+                                        foodFound = true;
                                         break;
                                     }
                                 }
@@ -1134,7 +1131,7 @@ namespace Kanjinkaname
                                 string strNumbers = string.Empty;
                                 // If the same food number sits in several rows, all are appended,
                                 // but only the first row's values are used.
-                                if (bool_check)
+                                if (foodFound)
                                 {
                                     //④-3四捨五入したい列を計算してデータを格納する。
                                     foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
@@ -1269,9 +1266,9 @@ namespace Kanjinkaname
                                         }
 
                                         //分割確認
-                                        string strMex;
+                                        string strRow;
                                         ////食品番号
-                                        strMex = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
+                                        strRow = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
                                                  + decGram.ToString("f2") + ":";
                                         ////数値計算データ
                                         for (i = 0; i < 48; i++)
@@ -1279,12 +1276,12 @@ namespace Kanjinkaname
                                             // The values are joined with ':', so none of them, nor
                                             // field 0, field 1 or the food number, may contain
                                             // ':'.
-                                            strMex = strMex + strValues[i].ToString() + ":";
+                                            strRow = strRow + strValues[i].ToString() + ":";
                                         }
                                         ////食品番号
-                                        strMex = strMex + strValue[51].ToString();
+                                        strRow = strRow + strValue[51].ToString();
                                         ////-----
-                                        String[] rec = strMex.Split(':');
+                                        String[] rec = strRow.Split(':');
                                         // The 52 cells fill Sna02Data's columns in order. Cells 2
                                         // to 50 are converted to double.
                                         Sna02Data.Rows.Add(rec);
@@ -1319,12 +1316,12 @@ namespace Kanjinkaname
 
                                 // The food number must match column 0 of MainForm dt exactly, or
                                 // the line is dropped.
-                                bool bool_check = false;
+                                bool foodFound = false;
                                 foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
                                 {
                                     if ((String)item[MainForm._InsMainForm.dt.Columns[0]] == strValue[51].ToString())
                                     {
-                                        bool_check = true;
+                                        foodFound = true;
                                         break;
                                     }
                                 }
@@ -1333,7 +1330,7 @@ namespace Kanjinkaname
                                 string strNumbers = string.Empty;
                                 // Duplicated food numbers append extra values, but the first
                                 // matching row wins.
-                                if (bool_check)
+                                if (foodFound)
                                 {
                                     //④-3四捨五入したい列を計算してデータを格納する。
                                     foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
@@ -1467,21 +1464,21 @@ namespace Kanjinkaname
                                         }
 
                                         //分割確認
-                                        string strMex;
+                                        string strRow;
                                         ////食品番号
-                                        strMex = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
+                                        strRow = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
                                                  + decGram.ToString("f2") + ":";
                                         ////数値計算データ
                                         for (i = 0; i < 48; i++)
                                         {
                                             // Fifty-two cells: field 0, field 1, weight in "f2",
                                             // 48 values, food number.
-                                            strMex = strMex + strValues[i].ToString() + ":";
+                                            strRow = strRow + strValues[i].ToString() + ":";
                                         }
                                         ////食品番号
-                                        strMex = strMex + strValue[51].ToString();
+                                        strRow = strRow + strValue[51].ToString();
                                         ////-----
-                                        String[] rec = strMex.Split(':');
+                                        String[] rec = strRow.Split(':');
                                         // A ':' in any text would give more than 52 cells, and
                                         // Rows.Add throws on that.
                                         OthData.Rows.Add(rec);
@@ -1500,21 +1497,21 @@ namespace Kanjinkaname
                     // Index 0 to 5 follows this array: breakfast, lunch, dinner, first snack,
                     // second snack, other. A setMenuNum outside 0 to 5 throws.
                     DataTable[] dtArray = { MorData, LunData, DinData, Sna01Data, Sna02Data, OthData };
-                    int valRecord;
-                    valRecord = dtArray[MainForm._InsMainForm.setMenuNum].Rows.Count;
-                    int[] colInt = new int[valRecord];
-                    for (int j = 0; j < valRecord; j++)
+                    int slotRowCount;
+                    slotRowCount = dtArray[MainForm._InsMainForm.setMenuNum].Rows.Count;
+                    int[] rowNumbers = new int[slotRowCount];
+                    for (int j = 0; j < slotRowCount; j++)
                     {
                         // Field 0 of every row in the chosen slot, heading lines included, must be
                         // an integer string, or int.Parse throws. Only the slot at setMenuNum is
                         // read here; the other five are filled but not checked.
-                        colInt[j] = int.Parse(dtArray[MainForm._InsMainForm.setMenuNum].Rows[j][0].ToString());
+                        rowNumbers[j] = int.Parse(dtArray[MainForm._InsMainForm.setMenuNum].Rows[j][0].ToString());
                     }
 
-                    // maxValue is reset before each element of colInt is passed to rowMax.Take. An empty
-                    // slot leaves colInt empty and maxValue at 0.
+                    // maxValue is reset before each element of rowNumbers is passed to rowMax.Take. An empty
+                    // slot leaves rowNumbers empty and maxValue at 0.
                     rowMax.maxValue = 0;
-                    Array.ForEach(colInt, rowMax.Take);
+                    Array.ForEach(rowNumbers, rowMax.Take);
                     // The grid always gets at least 20 blank rows. When maxValue is above 20 it
                     // gets maxValue + 2, so 25 gives 27 rows.
                     if (rowMax.maxValue <= 20)
@@ -1580,12 +1577,12 @@ namespace Kanjinkaname
 
                                 // A dish whose food number is missing from column 0 of MainForm dt
                                 // is dropped and never reaches rMorData.
-                                bool bool_check = false;
+                                bool foodFound = false;
                                 foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
                                 {
                                     if ((String)item[MainForm._InsMainForm.dt.Columns[0]] == strValue[51].ToString())
                                     {
-                                        bool_check = true;
+                                        foodFound = true;
                                         break;
                                     }
                                 }
@@ -1594,7 +1591,7 @@ namespace Kanjinkaname
                                 string strNumbers = string.Empty;
                                 // If the food number repeats in dt, values from every match are
                                 // appended, but only the first 48 are used.
-                                if (bool_check)
+                                if (foodFound)
                                 {
                                     //④-3四捨五入したい列を計算してデータを格納する。
                                     foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
@@ -1728,21 +1725,21 @@ namespace Kanjinkaname
                                         }
 
                                         //分割確認
-                                        string strMex;
+                                        string strRow;
                                         ////食品番号
-                                        strMex = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
+                                        strRow = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
                                                  + decGram.ToString("f2") + ":";
                                         ////数値計算データ
                                         for (i = 0; i < 48; i++)
                                         {
                                             // 52 cells in order: field 0, field 1, weight, 48
                                             // values, food number.
-                                            strMex = strMex + strValues[i].ToString() + ":";
+                                            strRow = strRow + strValues[i].ToString() + ":";
                                         }
                                         ////食品番号
-                                        strMex = strMex + strValue[51].ToString();
+                                        strRow = strRow + strValue[51].ToString();
                                         ////-----
-                                        String[] rec = strMex.Split(':');
+                                        String[] rec = strRow.Split(':');
                                         // No joined text may contain ':', or rMorData.Rows.Add
                                         // receives too many cells and throws.
                                         rMorData.Rows.Add(rec);
@@ -1777,12 +1774,12 @@ namespace Kanjinkaname
 
                                 // Without an exact match in column 0 of MainForm dt, the lunch
                                 // dish is dropped.
-                                bool bool_check = false;
+                                bool foodFound = false;
                                 foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
                                 {
                                     if ((String)item[MainForm._InsMainForm.dt.Columns[0]] == strValue[51].ToString())
                                     {
-                                        bool_check = true;
+                                        foodFound = true;
                                         break;
                                     }
                                 }
@@ -1791,7 +1788,7 @@ namespace Kanjinkaname
                                 string strNumbers = string.Empty;
                                 // Duplicated food numbers append extra values, but the first
                                 // match's 48 are used.
-                                if (bool_check)
+                                if (foodFound)
                                 {
                                     //④-3四捨五入したい列を計算してデータを格納する。
                                     foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
@@ -1923,21 +1920,21 @@ namespace Kanjinkaname
                                         }
 
                                         //分割確認
-                                        string strMex;
+                                        string strRow;
                                         ////食品番号
-                                        strMex = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
+                                        strRow = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
                                                  + decGram.ToString("f2") + ":";
                                         ////数値計算データ
                                         for (i = 0; i < 48; i++)
                                         {
                                             // Joined with ':', and the food number closes the
                                             // record as cell 51.
-                                            strMex = strMex + strValues[i].ToString() + ":";
+                                            strRow = strRow + strValues[i].ToString() + ":";
                                         }
                                         ////食品番号
-                                        strMex = strMex + strValue[51].ToString();
+                                        strRow = strRow + strValue[51].ToString();
                                         ////-----
-                                        String[] rec = strMex.Split(':');
+                                        String[] rec = strRow.Split(':');
                                         // A ':' in any joined text would give rLunData.Rows.Add
                                         // more than 52 cells, and it throws.
                                         rLunData.Rows.Add(rec);
@@ -1974,12 +1971,12 @@ namespace Kanjinkaname
 
                                 // The food number must appear in column 0 of MainForm dt, or the
                                 // dish is dropped.
-                                bool bool_check = false;
+                                bool foodFound = false;
                                 foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
                                 {
                                     if ((String)item[MainForm._InsMainForm.dt.Columns[0]] == strValue[51].ToString())
                                     {
-                                        bool_check = true;
+                                        foodFound = true;
                                         break;
                                     }
                                 }
@@ -1988,7 +1985,7 @@ namespace Kanjinkaname
                                 string strNumbers = string.Empty;
                                 // All matching rows are appended. With duplicates, the first
                                 // matching row supplies the values.
-                                if (bool_check)
+                                if (foodFound)
                                 {
                                     //④-3四捨五入したい列を計算してデータを格納する。
                                     foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
@@ -2119,21 +2116,21 @@ namespace Kanjinkaname
                                         }
 
                                         //分割確認
-                                        string strMex;
+                                        string strRow;
                                         ////食品番号
-                                        strMex = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
+                                        strRow = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
                                                  + decGram.ToString("f2") + ":";
                                         ////数値計算データ
                                         for (i = 0; i < 48; i++)
                                         {
                                             // Each value is followed by ':', giving 52 cells once
                                             // the food number is added.
-                                            strMex = strMex + strValues[i].ToString() + ":";
+                                            strRow = strRow + strValues[i].ToString() + ":";
                                         }
                                         ////食品番号
-                                        strMex = strMex + strValue[51].ToString();
+                                        strRow = strRow + strValue[51].ToString();
                                         ////-----
-                                        String[] rec = strMex.Split(':');
+                                        String[] rec = strRow.Split(':');
                                         // A ':' in any text shifts the cells, and Rows.Add throws
                                         // on more than 52.
                                         rDinData.Rows.Add(rec);
@@ -2168,12 +2165,12 @@ namespace Kanjinkaname
 
                                 // Food numbers missing from column 0 of MainForm dt drop the snack
                                 // line.
-                                bool bool_check = false;
+                                bool foodFound = false;
                                 foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
                                 {
                                     if ((String)item[MainForm._InsMainForm.dt.Columns[0]] == strValue[51].ToString())
                                     {
-                                        bool_check = true;
+                                        foodFound = true;
                                         break;
                                     }
                                 }
@@ -2182,7 +2179,7 @@ namespace Kanjinkaname
                                 string strNumbers = string.Empty;
                                 // Only the first matching row's 48 values are used, even when
                                 // several rows match.
-                                if (bool_check)
+                                if (foodFound)
                                 {
                                     //④-3四捨五入したい列を計算してデータを格納する。
                                     foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
@@ -2314,21 +2311,21 @@ namespace Kanjinkaname
                                         }
 
                                         //分割確認
-                                        string strMex;
+                                        string strRow;
                                         ////食品番号
-                                        strMex = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
+                                        strRow = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
                                                  + decGram.ToString("f2") + ":";
                                         ////数値計算データ
                                         for (i = 0; i < 48; i++)
                                         {
                                             // Builds the 52 cells for rSna01Data: two fields,
                                             // weight, 48 values, food number.
-                                            strMex = strMex + strValues[i].ToString() + ":";
+                                            strRow = strRow + strValues[i].ToString() + ":";
                                         }
                                         ////食品番号
-                                        strMex = strMex + strValue[51].ToString();
+                                        strRow = strRow + strValue[51].ToString();
                                         ////-----
-                                        String[] rec = strMex.Split(':');
+                                        String[] rec = strRow.Split(':');
                                         // Throws if any joined text contains ':' and the record
                                         // grows past 52 cells.
                                         rSna01Data.Rows.Add(rec);
@@ -2363,12 +2360,12 @@ namespace Kanjinkaname
 
                                 // No exact match in column 0 of MainForm dt means the line is
                                 // dropped.
-                                bool bool_check = false;
+                                bool foodFound = false;
                                 foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
                                 {
                                     if ((String)item[MainForm._InsMainForm.dt.Columns[0]] == strValue[51].ToString())
                                     {
-                                        bool_check = true;
+                                        foodFound = true;
                                         break;
                                     }
                                 }
@@ -2377,7 +2374,7 @@ namespace Kanjinkaname
                                 string strNumbers = string.Empty;
                                 // Duplicated food numbers append more values, but the first 48 are
                                 // used.
-                                if (bool_check)
+                                if (foodFound)
                                 {
                                     //④-3四捨五入したい列を計算してデータを格納する。
                                     foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
@@ -2508,21 +2505,21 @@ namespace Kanjinkaname
                                         }
 
                                         //分割確認
-                                        string strMex;
+                                        string strRow;
                                         ////食品番号
-                                        strMex = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
+                                        strRow = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
                                                  + decGram.ToString("f2") + ":";
                                         ////数値計算データ
                                         for (i = 0; i < 48; i++)
                                         {
                                             // The food number follows the 48 values, making cell
                                             // 51.
-                                            strMex = strMex + strValues[i].ToString() + ":";
+                                            strRow = strRow + strValues[i].ToString() + ":";
                                         }
                                         ////食品番号
-                                        strMex = strMex + strValue[51].ToString();
+                                        strRow = strRow + strValue[51].ToString();
                                         ////-----
-                                        String[] rec = strMex.Split(':');
+                                        String[] rec = strRow.Split(':');
                                         // rSna02Data.Rows.Add throws if a ':' in any text produced
                                         // more than 52 cells.
                                         rSna02Data.Rows.Add(rec);
@@ -2557,12 +2554,12 @@ namespace Kanjinkaname
 
                                 // A food number absent from column 0 of MainForm dt drops the
                                 // line.
-                                bool bool_check = false;
+                                bool foodFound = false;
                                 foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
                                 {
                                     if ((String)item[MainForm._InsMainForm.dt.Columns[0]] == strValue[51].ToString())
                                     {
-                                        bool_check = true;
+                                        foodFound = true;
                                         break;
                                     }
                                 }
@@ -2571,7 +2568,7 @@ namespace Kanjinkaname
                                 string strNumbers = string.Empty;
                                 // When the food number repeats, only the first matching row's
                                 // values count.
-                                if (bool_check)
+                                if (foodFound)
                                 {
                                     //④-3四捨五入したい列を計算してデータを格納する。
                                     foreach (DataRow item in MainForm._InsMainForm.dt.Rows)
@@ -2702,21 +2699,21 @@ namespace Kanjinkaname
                                         }
 
                                         //分割確認
-                                        string strMex;
+                                        string strRow;
                                         ////食品番号
-                                        strMex = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
+                                        strRow = strValue[0].ToString() + ":" + strValue[1].ToString() + ":"
                                                  + decGram.ToString("f2") + ":";
                                         ////数値計算データ
                                         for (i = 0; i < 48; i++)
                                         {
                                             // The record ends with the food number, for 52 cells
                                             // in all.
-                                            strMex = strMex + strValues[i].ToString() + ":";
+                                            strRow = strRow + strValues[i].ToString() + ":";
                                         }
                                         ////食品番号
-                                        strMex = strMex + strValue[51].ToString();
+                                        strRow = strRow + strValue[51].ToString();
                                         ////-----
-                                        String[] rec = strMex.Split(':');
+                                        String[] rec = strRow.Split(':');
                                         // No joined text may contain ':', or rOthData.Rows.Add
                                         // gets too many cells and throws.
                                         rOthData.Rows.Add(rec);
@@ -2735,20 +2732,20 @@ namespace Kanjinkaname
 
                     // Same order as the menu-tab array. recMenuNum must lie between 0 and 5.
                     DataTable[] dtArray = { rMorData, rLunData, rDinData, rSna01Data, rSna02Data, rOthData };
-                    int valRecord;
-                    valRecord = dtArray[MainForm._InsMainForm.recMenuNum].Rows.Count;
-                    int[] colInt = new int[valRecord];
-                    for (int j = 0; j < valRecord; j++)
+                    int slotRowCount;
+                    slotRowCount = dtArray[MainForm._InsMainForm.recMenuNum].Rows.Count;
+                    int[] rowNumbers = new int[slotRowCount];
+                    for (int j = 0; j < slotRowCount; j++)
                     {
                         // Field 0 of every row in the chosen record slot, headings included, must
                         // parse as an integer.
-                        colInt[j] = int.Parse(dtArray[MainForm._InsMainForm.recMenuNum].Rows[j][0].ToString());
+                        rowNumbers[j] = int.Parse(dtArray[MainForm._InsMainForm.recMenuNum].Rows[j][0].ToString());
                     }
 
-                    // maxValue is reset before each element of colInt is passed to rowMax.Take. An empty
+                    // maxValue is reset before each element of rowNumbers is passed to rowMax.Take. An empty
                     // slot leaves it at 0.
                     rowMax.maxValue = 0;
-                    Array.ForEach(colInt, rowMax.Take);
+                    Array.ForEach(rowNumbers, rowMax.Take);
                     // At least 20 blank rows; above 20, maxValue + 2 rows, so 30 gives 32.
                     if (rowMax.maxValue <= 20)
                     {
