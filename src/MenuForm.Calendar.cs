@@ -74,10 +74,10 @@ namespace Kanjinkaname
         private void btn_Cal_ChangeClick(object sender, EventArgs e)
         {
             //クリックされたボタンのnameを取得する
-            Button tmp = (Button)sender;
+            Button btn = (Button)sender;
 
             //押されたボタンが前の月に変更ボタンだったら
-            if (tmp.Name == btn_Cal_back.Name)
+            if (btn.Name == btn_Cal_back.Name)
             {
                 //今日の日-１ヶ月し、カレンダーに日付をセットする
                 ToDay = ToDay.AddMonths(-1);
@@ -87,7 +87,7 @@ namespace Kanjinkaname
             }
 
             //押されたボタンが次の月に変更ボタンだったら
-            else if (tmp.Name == btn_Cal_next.Name)
+            else if (btn.Name == btn_Cal_next.Name)
             {
                 //今日の日+１ヶ月し、カレンダーに日付をセットする
                 ToDay = ToDay.AddMonths(1);

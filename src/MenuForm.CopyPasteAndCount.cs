@@ -92,8 +92,8 @@ namespace Kanjinkaname
                                     // One comma inside a value shifts every later field. Fields 2
                                     // to 50 land in double columns and must be text that converts
                                     // to a number.
-                                    string[] sum = cpstr.ToString().Split(',');
-                                    copyDT.Rows.Add(sum);
+                                    string[] cells = cpstr.ToString().Split(',');
+                                    copyDT.Rows.Add(cells);
                                 }
                             }
                         }
@@ -164,8 +164,8 @@ namespace Kanjinkaname
                                         cpstr += data[TypeNum].Rows[i][cN].ToString() + ',';
                                     }
                                     cpstr += data[TypeNum].Rows[i][51].ToString();
-                                    string[] sum = cpstr.ToString().Split(',');
-                                    copyDT.Rows.Add(sum);
+                                    string[] cells = cpstr.ToString().Split(',');
+                                    copyDT.Rows.Add(cells);
                                 }
                             }
                         }
@@ -204,7 +204,7 @@ namespace Kanjinkaname
                             copyCellValue[i] = dGV_FoodMake.SelectedCells[i].RowIndex; // データ行カウント
                         }
 
-                        bool etVal = true; // エラー回避判定用
+                        bool canCopy = true; // エラー回避判定用
                         for (int j = 0; j < copyCount; j++)
                         {
                             // Grid row 0 of the recipe holds the dish name. If any selected cell
@@ -212,12 +212,12 @@ namespace Kanjinkaname
                             // their previous contents.
                             if (copyCellValue[j] == 0)
                             {
-                                etVal = false;
+                                canCopy = false;
                                 break;
                             }
                         }
 
-                        if (etVal == true)
+                        if (canCopy == true)
                         {
                             copyNum = copyCount;
                             // コピー先の行次第
@@ -248,13 +248,13 @@ namespace Kanjinkaname
                                             cpstr += MakeData.Rows[i][cN].ToString() + ',';
                                         }
                                         cpstr += MakeData.Rows[i][51].ToString();
-                                        string[] sum = cpstr.ToString().Split(',');
-                                        copyDT.Rows.Add(sum);
+                                        string[] cells = cpstr.ToString().Split(',');
+                                        copyDT.Rows.Add(cells);
                                     }
                                 }
                             }
                         }
-                        else if (etVal == false)
+                        else if (canCopy == false)
                         {
                             // 料理名が含まれている行はコピーしない
                             MessageBox.Show("料理名が含まれている行はコピーできません。", "選択エラー",
@@ -342,8 +342,8 @@ namespace Kanjinkaname
                                         pst += copyDT.Rows[j][cN].ToString() + ',';
                                     }
                                     pst += copyDT.Rows[j][51].ToString();
-                                    string[] sum = pst.ToString().Split(',');
-                                    data[TypeNum].Rows.Add(sum);
+                                    string[] cells = pst.ToString().Split(',');
+                                    data[TypeNum].Rows.Add(cells);
                                 }
                                 recordSet_FoodMake_Data(TypeNum);
                             }
@@ -399,8 +399,8 @@ namespace Kanjinkaname
                                         pst += copyDT.Rows[j][cN].ToString() + ',';
                                     }
                                     pst += copyDT.Rows[j][51].ToString();
-                                    string[] sum = pst.ToString().Split(',');
-                                    data[TypeNum].Rows.Add(sum);
+                                    string[] cells = pst.ToString().Split(',');
+                                    data[TypeNum].Rows.Add(cells);
                                 }
                                 Set_FoodMake_Data(TypeNum);
                             }
@@ -461,8 +461,8 @@ namespace Kanjinkaname
                                             pst += copyDT.Rows[j][cN].ToString() + ',';
                                         }
                                         pst += copyDT.Rows[j][51].ToString();
-                                        string[] sum = pst.ToString().Split(',');
-                                        MakeData.Rows.Add(sum);
+                                        string[] cells = pst.ToString().Split(',');
+                                        MakeData.Rows.Add(cells);
                                     }
                                     Set_DGV();
                                 }
@@ -670,19 +670,19 @@ namespace Kanjinkaname
                 // "1", "1", "2", "HHH" join to "1_1_2", which splits into three entries with two
                 // distinct values, so the count is 2.
                 string str = dayAllStr.ToString().TrimEnd('_');
-                string[] array = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] days = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
-                ArrayList DelArray = new ArrayList();
-                for (int i = 0; i < array.Length; i++)
+                ArrayList distinctDays = new ArrayList();
+                for (int i = 0; i < days.Length; i++)
                 {
-                    // Only the first occurrence of each label is kept, so DelArray.Count is the
+                    // Only the first occurrence of each label is kept, so distinctDays.Count is the
                     // number of distinct days.
-                    if (!DelArray.Contains(array[i]))
+                    if (!distinctDays.Contains(days[i]))
                     {
-                        DelArray.Add(array[i]);
+                        distinctDays.Add(days[i]);
                     }
                 }
-                txt_Count.Text = DelArray.Count.ToString();
+                txt_Count.Text = distinctDays.Count.ToString();
             }
             else
             {
@@ -737,17 +737,17 @@ namespace Kanjinkaname
                 if (DataState == true)
                 {
                     string str = dayAllStr.ToString().TrimEnd('_');
-                    string[] array = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] days = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
-                    ArrayList DelArray = new ArrayList();
-                    for (int i = 0; i < array.Length; i++)
+                    ArrayList distinctDays = new ArrayList();
+                    for (int i = 0; i < days.Length; i++)
                     {
-                        if (!DelArray.Contains(array[i]))
+                        if (!distinctDays.Contains(days[i]))
                         {
-                            DelArray.Add(array[i]);
+                            distinctDays.Add(days[i]);
                         }
                     }
-                    strCount = DelArray.Count.ToString(); //外部で使う用
+                    strCount = distinctDays.Count.ToString(); //外部で使う用
                     txt_Count.Text = strCount.ToString();
                 }
                 else
@@ -776,17 +776,17 @@ namespace Kanjinkaname
                 if (DataState == true)
                 {
                     string str = dayAllStr.ToString().TrimEnd('_');
-                    string[] array = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] days = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
-                    ArrayList DelArray = new ArrayList();
-                    for (int i = 0; i < array.Length; i++)
+                    ArrayList distinctDays = new ArrayList();
+                    for (int i = 0; i < days.Length; i++)
                     {
-                        if (!DelArray.Contains(array[i]))
+                        if (!distinctDays.Contains(days[i]))
                         {
-                            DelArray.Add(array[i]);
+                            distinctDays.Add(days[i]);
                         }
                     }
-                    strCount = DelArray.Count.ToString(); //外部で使う用
+                    strCount = distinctDays.Count.ToString(); //外部で使う用
                 }
                 else
                 {

@@ -276,7 +276,7 @@ namespace Kanjinkaname
             DataTable rMorData = T[0], rLunData = T[1], rDinData = T[2], rSna01Data = T[3], rSna02Data = T[4], rOthData = T[5];
             //復桁数調整用
             String recTotText = "::::::::::::::";
-            Object[] rTotResult = recTotText.ToString().Split(':');
+            Object[] gridTot = recTotText.ToString().Split(':');
 
             for (int i = 0; i < 15; i++)
             {
@@ -292,13 +292,13 @@ namespace Kanjinkaname
                     }
 
                 }
-                rTotResult[i] = wrecValue.ToString();
+                gridTot[i] = wrecValue.ToString();
             }
 
-            TextBox[] txt_DTot = new TextBox[] { txt_Tot_01, txt_Tot_02, txt_Tot_03, txt_Tot_04, txt_Tot_05, txt_Tot_06, txt_Tot_07, txt_Tot_08, txt_Tot_09, txt_Tot_10, txt_Tot_11, txt_Tot_12, txt_Tot_13, txt_Tot_14, txt_Tot_15 };
+            TextBox[] txt_Tot = new TextBox[] { txt_Tot_01, txt_Tot_02, txt_Tot_03, txt_Tot_04, txt_Tot_05, txt_Tot_06, txt_Tot_07, txt_Tot_08, txt_Tot_09, txt_Tot_10, txt_Tot_11, txt_Tot_12, txt_Tot_13, txt_Tot_14, txt_Tot_15 };
             for (int i = 0; i < 15; i++)
             {
-                txt_DTot[i].Text = "";
+                txt_Tot[i].Text = "";
             }
 
             int recV_Num = recViewN;
@@ -309,92 +309,92 @@ namespace Kanjinkaname
                 // the day-total boxes for the same group.
                 if (recV_Num==0)
                 {
-                    txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString( "f2");
-                    txt_DTot[1].Text =Double.Parse(rTotResult[1].ToString()).ToString( "f1");
-                    txt_DTot[2].Text = Double.Parse( rTotResult[2].ToString()).ToString( "f2");
-                    txt_DTot[3].Text =Double.Parse(rTotResult[3].ToString()).ToString( "f2");
-                    txt_DTot[4].Text =Double.Parse(rTotResult[4].ToString()).ToString( "f2");
-                    txt_DTot[5].Text =Double.Parse(rTotResult[5].ToString()).ToString( "f2");
-                    txt_DTot[6].Text =Double.Parse(rTotResult[6].ToString()).ToString( "f1");
-                    txt_DTot[7].Text =Double.Parse(rTotResult[7].ToString()).ToString( "f1");
-                    txt_DTot[8].Text =Double.Parse(rTotResult[8].ToString()).ToString( "f2");
-                    txt_DTot[9].Text = ""  ;
-                    txt_DTot[10].Text = ""  ;
-                    txt_DTot[11].Text = ""  ;
-                    txt_DTot[12].Text = ""  ;
-                    txt_DTot[13].Text = ""  ;
-                    txt_DTot[14].Text = ""  ;
+                    txt_Tot[0].Text = Double.Parse(gridTot[0].ToString()).ToString( "f2");
+                    txt_Tot[1].Text =Double.Parse(gridTot[1].ToString()).ToString( "f1");
+                    txt_Tot[2].Text = Double.Parse( gridTot[2].ToString()).ToString( "f2");
+                    txt_Tot[3].Text =Double.Parse(gridTot[3].ToString()).ToString( "f2");
+                    txt_Tot[4].Text =Double.Parse(gridTot[4].ToString()).ToString( "f2");
+                    txt_Tot[5].Text =Double.Parse(gridTot[5].ToString()).ToString( "f2");
+                    txt_Tot[6].Text =Double.Parse(gridTot[6].ToString()).ToString( "f1");
+                    txt_Tot[7].Text =Double.Parse(gridTot[7].ToString()).ToString( "f1");
+                    txt_Tot[8].Text =Double.Parse(gridTot[8].ToString()).ToString( "f2");
+                    txt_Tot[9].Text = ""  ;
+                    txt_Tot[10].Text = ""  ;
+                    txt_Tot[11].Text = ""  ;
+                    txt_Tot[12].Text = ""  ;
+                    txt_Tot[13].Text = ""  ;
+                    txt_Tot[14].Text = ""  ;
 
                 }     if (recV_Num == 1) {
-                    txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString( "f2");
-                    txt_DTot[1].Text =Double.Parse(rTotResult[1].ToString()).ToString( "f1");
-                    txt_DTot[2].Text =Double.Parse(rTotResult[2].ToString()).ToString( "f1");
-                    txt_DTot[3].Text =Double.Parse(rTotResult[3].ToString()).ToString( "f2");
-                    txt_DTot[4].Text = Double.Parse( rTotResult[4].ToString()).ToString( "f2");
-                    txt_DTot[5].Text =Double.Parse(rTotResult[5].ToString()).ToString( "f2");
-                    txt_DTot[6].Text =Double.Parse(rTotResult[6].ToString()).ToString( "f2");
-                    txt_DTot[7].Text =Double.Parse(rTotResult[7].ToString()).ToString( "f2");
-                    txt_DTot[8].Text = Double.Parse( rTotResult[8].ToString()).ToString( "f2");
-                    txt_DTot[9].Text =Double.Parse(rTotResult[9].ToString()).ToString( "f2");
-                    txt_DTot[10].Text =Double.Parse(rTotResult[10].ToString()).ToString( "f2");
-                    txt_DTot[11].Text = Double.Parse( rTotResult[11].ToString()).ToString( "f2");
-                    txt_DTot[12].Text = Double.Parse( rTotResult[12].ToString()).ToString( "f1");
-                    txt_DTot[13].Text =Double.Parse(rTotResult[13].ToString()).ToString( "f1");
-                    txt_DTot[14].Text =Double.Parse(rTotResult[14].ToString()).ToString( "f1");                 }
+                    txt_Tot[0].Text = Double.Parse(gridTot[0].ToString()).ToString( "f2");
+                    txt_Tot[1].Text =Double.Parse(gridTot[1].ToString()).ToString( "f1");
+                    txt_Tot[2].Text =Double.Parse(gridTot[2].ToString()).ToString( "f1");
+                    txt_Tot[3].Text =Double.Parse(gridTot[3].ToString()).ToString( "f2");
+                    txt_Tot[4].Text = Double.Parse( gridTot[4].ToString()).ToString( "f2");
+                    txt_Tot[5].Text =Double.Parse(gridTot[5].ToString()).ToString( "f2");
+                    txt_Tot[6].Text =Double.Parse(gridTot[6].ToString()).ToString( "f2");
+                    txt_Tot[7].Text =Double.Parse(gridTot[7].ToString()).ToString( "f2");
+                    txt_Tot[8].Text = Double.Parse( gridTot[8].ToString()).ToString( "f2");
+                    txt_Tot[9].Text =Double.Parse(gridTot[9].ToString()).ToString( "f2");
+                    txt_Tot[10].Text =Double.Parse(gridTot[10].ToString()).ToString( "f2");
+                    txt_Tot[11].Text = Double.Parse( gridTot[11].ToString()).ToString( "f2");
+                    txt_Tot[12].Text = Double.Parse( gridTot[12].ToString()).ToString( "f1");
+                    txt_Tot[13].Text =Double.Parse(gridTot[13].ToString()).ToString( "f1");
+                    txt_Tot[14].Text =Double.Parse(gridTot[14].ToString()).ToString( "f1");                 }
                     if (recV_Num == 2) {
-                    txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString("f2");
-                    txt_DTot[1].Text = Double.Parse(rTotResult[1].ToString()).ToString("f1");
-                    txt_DTot[2].Text = Double.Parse(rTotResult[2].ToString()).ToString("f1");
-                    txt_DTot[3].Text = Double.Parse(rTotResult[3].ToString()).ToString("f2");
-                    txt_DTot[4].Text =  Double.Parse(rTotResult[4].ToString()).ToString("f2");
-                    txt_DTot[5].Text =  Double.Parse(rTotResult[5].ToString()).ToString("f3");
-                    txt_DTot[6].Text =  Double.Parse(rTotResult[6].ToString()).ToString("f3");
-                    txt_DTot[7].Text =  Double.Parse(rTotResult[7].ToString()).ToString("f1");
-                    txt_DTot[8].Text = Double.Parse(rTotResult[8].ToString()).ToString("f1");
-                    txt_DTot[9].Text = Double.Parse(rTotResult[9].ToString()).ToString("f1");
-                    txt_DTot[10].Text = Double.Parse(rTotResult[10].ToString()).ToString("f1");
-                    txt_DTot[11].Text = Double.Parse(rTotResult[11].ToString()).ToString("f1");
-                    txt_DTot[12].Text =Double.Parse( rTotResult[12].ToString()).ToString("f1");
-                    txt_DTot[13].Text = Double.Parse(rTotResult[13].ToString()).ToString("f2");
-                    txt_DTot[14].Text =Double.Parse(rTotResult[14].ToString()).ToString("f2");
+                    txt_Tot[0].Text = Double.Parse(gridTot[0].ToString()).ToString("f2");
+                    txt_Tot[1].Text = Double.Parse(gridTot[1].ToString()).ToString("f1");
+                    txt_Tot[2].Text = Double.Parse(gridTot[2].ToString()).ToString("f1");
+                    txt_Tot[3].Text = Double.Parse(gridTot[3].ToString()).ToString("f2");
+                    txt_Tot[4].Text =  Double.Parse(gridTot[4].ToString()).ToString("f2");
+                    txt_Tot[5].Text =  Double.Parse(gridTot[5].ToString()).ToString("f3");
+                    txt_Tot[6].Text =  Double.Parse(gridTot[6].ToString()).ToString("f3");
+                    txt_Tot[7].Text =  Double.Parse(gridTot[7].ToString()).ToString("f1");
+                    txt_Tot[8].Text = Double.Parse(gridTot[8].ToString()).ToString("f1");
+                    txt_Tot[9].Text = Double.Parse(gridTot[9].ToString()).ToString("f1");
+                    txt_Tot[10].Text = Double.Parse(gridTot[10].ToString()).ToString("f1");
+                    txt_Tot[11].Text = Double.Parse(gridTot[11].ToString()).ToString("f1");
+                    txt_Tot[12].Text =Double.Parse( gridTot[12].ToString()).ToString("f1");
+                    txt_Tot[13].Text = Double.Parse(gridTot[13].ToString()).ToString("f2");
+                    txt_Tot[14].Text =Double.Parse(gridTot[14].ToString()).ToString("f2");
 
                 }     if (recV_Num == 3) {
-                    txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString("f2");
-                    txt_DTot[1].Text =Double.Parse( rTotResult[1].ToString()).ToString("f2");
-                    txt_DTot[2].Text =Double.Parse( rTotResult[2].ToString()).ToString("f2");
-                    txt_DTot[3].Text = Double.Parse(rTotResult[3].ToString()).ToString("f2");
-                    txt_DTot[4].Text =Double.Parse(rTotResult[4].ToString()).ToString("f1");
-                    txt_DTot[5].Text =Double.Parse( rTotResult[5].ToString()).ToString("f3");
-                    txt_DTot[6].Text =Double.Parse(rTotResult[6].ToString()).ToString("f3");
-                    txt_DTot[7].Text =Double.Parse(rTotResult[7].ToString()).ToString("f2");
-                    txt_DTot[8].Text = Double.Parse(rTotResult[8].ToString()).ToString("f3");
-                    txt_DTot[9].Text =Double.Parse( rTotResult[9].ToString()).ToString("f2");
-                    txt_DTot[10].Text =Double.Parse( rTotResult[10].ToString()).ToString("f1");
-                    txt_DTot[11].Text = Double.Parse(rTotResult[11].ToString()).ToString("f3");
-                    txt_DTot[12].Text = Double.Parse(rTotResult[12].ToString()).ToString("f1");
-                    txt_DTot[13].Text =Double.Parse(rTotResult[13].ToString()).ToString("f3");
-                    txt_DTot[14].Text = Double.Parse(rTotResult[14].ToString()).ToString("f3");
+                    txt_Tot[0].Text = Double.Parse(gridTot[0].ToString()).ToString("f2");
+                    txt_Tot[1].Text =Double.Parse( gridTot[1].ToString()).ToString("f2");
+                    txt_Tot[2].Text =Double.Parse( gridTot[2].ToString()).ToString("f2");
+                    txt_Tot[3].Text = Double.Parse(gridTot[3].ToString()).ToString("f2");
+                    txt_Tot[4].Text =Double.Parse(gridTot[4].ToString()).ToString("f1");
+                    txt_Tot[5].Text =Double.Parse( gridTot[5].ToString()).ToString("f3");
+                    txt_Tot[6].Text =Double.Parse(gridTot[6].ToString()).ToString("f3");
+                    txt_Tot[7].Text =Double.Parse(gridTot[7].ToString()).ToString("f2");
+                    txt_Tot[8].Text = Double.Parse(gridTot[8].ToString()).ToString("f3");
+                    txt_Tot[9].Text =Double.Parse( gridTot[9].ToString()).ToString("f2");
+                    txt_Tot[10].Text =Double.Parse( gridTot[10].ToString()).ToString("f1");
+                    txt_Tot[11].Text = Double.Parse(gridTot[11].ToString()).ToString("f3");
+                    txt_Tot[12].Text = Double.Parse(gridTot[12].ToString()).ToString("f1");
+                    txt_Tot[13].Text =Double.Parse(gridTot[13].ToString()).ToString("f3");
+                    txt_Tot[14].Text = Double.Parse(gridTot[14].ToString()).ToString("f3");
 
                 }     if (recV_Num == 4) {
-                    txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString("f2");
-                    txt_DTot[1].Text = Double.Parse(rTotResult[1].ToString()).ToString("f3");
-                    txt_DTot[2].Text =Double.Parse(rTotResult[2].ToString()).ToString("f1");
-                    txt_DTot[3].Text =Double.Parse( rTotResult[3].ToString()).ToString("f2");
-                    txt_DTot[4].Text =Double.Parse( rTotResult[4].ToString()).ToString("f2");
-                    txt_DTot[5].Text =Double.Parse( rTotResult[5].ToString()).ToString("f2");
-                    txt_DTot[6].Text =Double.Parse(rTotResult[6].ToString()).ToString("f2");
-                    txt_DTot[7].Text = ""  ;
-                    txt_DTot[8].Text = ""  ;
-                    txt_DTot[9].Text = ""  ;
-                    txt_DTot[10].Text = ""  ;
-                    txt_DTot[11].Text = ""  ;
-                    txt_DTot[12].Text = ""  ;
-                    txt_DTot[13].Text = ""  ;
-                    txt_DTot[14].Text = ""  ;
+                    txt_Tot[0].Text = Double.Parse(gridTot[0].ToString()).ToString("f2");
+                    txt_Tot[1].Text = Double.Parse(gridTot[1].ToString()).ToString("f3");
+                    txt_Tot[2].Text =Double.Parse(gridTot[2].ToString()).ToString("f1");
+                    txt_Tot[3].Text =Double.Parse( gridTot[3].ToString()).ToString("f2");
+                    txt_Tot[4].Text =Double.Parse( gridTot[4].ToString()).ToString("f2");
+                    txt_Tot[5].Text =Double.Parse( gridTot[5].ToString()).ToString("f2");
+                    txt_Tot[6].Text =Double.Parse(gridTot[6].ToString()).ToString("f2");
+                    txt_Tot[7].Text = ""  ;
+                    txt_Tot[8].Text = ""  ;
+                    txt_Tot[9].Text = ""  ;
+                    txt_Tot[10].Text = ""  ;
+                    txt_Tot[11].Text = ""  ;
+                    txt_Tot[12].Text = ""  ;
+                    txt_Tot[13].Text = ""  ;
+                    txt_Tot[14].Text = ""  ;
                 }
             }     else  {
                 for (int i = 0; i < 14; i++) {
-                    txt_DTot[i].Text = "";
+                    txt_Tot[i].Text = "";
 
                 }
 

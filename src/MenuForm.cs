@@ -499,15 +499,15 @@ namespace Kanjinkaname
             //ラベルのテキスト桁数により文字位置調整
             Label[] LBL_SETunit = new Label[15]
             { lbl_unit1, lbl_unit2, lbl_unit3, lbl_unit4, lbl_unit5, lbl_unit6, lbl_unit7, lbl_unit8, lbl_unit9, lbl_unit10, lbl_unit11, lbl_unit12, lbl_unit13, lbl_unit14, lbl_unit15 };
-            var aaa = 0;
+            var textLength = 0;
             for (int i = 0; i < 15; i++)
             {
-                aaa = LBL_SETunit[i].Text.Length;
-                if (aaa == 1)
+                textLength = LBL_SETunit[i].Text.Length;
+                if (textLength == 1)
                 {
                     LBL_SETunit[i].Left = 18;
                 }
-                else if (aaa == 2)
+                else if (textLength == 2)
                 {
                     LBL_SETunit[i].Left = 14;
                 }
