@@ -78,8 +78,8 @@ namespace Kanjinkaname
                                     string name = data[TypeNum].Rows[i][1].ToString();
                                     // Every leading "・" is removed from the copied name, so a
                                     // pasted name never starts with it.
-                                    if (name.ToString().StartsWith("・"))
-                                        cpstr += name.ToString().TrimStart('・') + ',';
+                                    if (name.StartsWith("・"))
+                                        cpstr += name.TrimStart('・') + ',';
                                     else
                                         cpstr += name + ',';
                                     for (int cN = 2; cN < 51; cN++)
@@ -92,7 +92,7 @@ namespace Kanjinkaname
                                     // One comma inside a value shifts every later field. Fields 2
                                     // to 50 land in double columns and must be text that converts
                                     // to a number.
-                                    string[] cells = cpstr.ToString().Split(',');
+                                    string[] cells = cpstr.Split(',');
                                     copyDT.Rows.Add(cells);
                                 }
                             }
@@ -155,8 +155,8 @@ namespace Kanjinkaname
                                 {
                                     string cpstr = (copyCount - j).ToString() + ',';
                                     string name = data[TypeNum].Rows[i][1].ToString();
-                                    if (name.ToString().StartsWith("・"))
-                                        cpstr += name.ToString().TrimStart('・') + ',';
+                                    if (name.StartsWith("・"))
+                                        cpstr += name.TrimStart('・') + ',';
                                     else
                                         cpstr += name + ',';
                                     for (int cN = 2; cN < 51; cN++)
@@ -164,7 +164,7 @@ namespace Kanjinkaname
                                         cpstr += data[TypeNum].Rows[i][cN].ToString() + ',';
                                     }
                                     cpstr += data[TypeNum].Rows[i][51].ToString();
-                                    string[] cells = cpstr.ToString().Split(',');
+                                    string[] cells = cpstr.Split(',');
                                     copyDT.Rows.Add(cells);
                                 }
                             }
@@ -239,8 +239,8 @@ namespace Kanjinkaname
                                     {
                                         string cpstr = (copyCount - j).ToString() + ',';
                                         string name = MakeData.Rows[i][1].ToString();
-                                        if (name.ToString().StartsWith("・"))
-                                            cpstr += name.ToString().TrimStart('・') + ',';
+                                        if (name.StartsWith("・"))
+                                            cpstr += name.TrimStart('・') + ',';
                                         else
                                             cpstr += name + ',';
                                         for (int cN = 2; cN < 51; cN++)
@@ -248,7 +248,7 @@ namespace Kanjinkaname
                                             cpstr += MakeData.Rows[i][cN].ToString() + ',';
                                         }
                                         cpstr += MakeData.Rows[i][51].ToString();
-                                        string[] cells = cpstr.ToString().Split(',');
+                                        string[] cells = cpstr.Split(',');
                                         copyDT.Rows.Add(cells);
                                     }
                                 }
@@ -342,7 +342,7 @@ namespace Kanjinkaname
                                         pst += copyDT.Rows[j][cN].ToString() + ',';
                                     }
                                     pst += copyDT.Rows[j][51].ToString();
-                                    string[] cells = pst.ToString().Split(',');
+                                    string[] cells = pst.Split(',');
                                     data[TypeNum].Rows.Add(cells);
                                 }
                                 recordSet_FoodMake_Data(TypeNum);
@@ -399,7 +399,7 @@ namespace Kanjinkaname
                                         pst += copyDT.Rows[j][cN].ToString() + ',';
                                     }
                                     pst += copyDT.Rows[j][51].ToString();
-                                    string[] cells = pst.ToString().Split(',');
+                                    string[] cells = pst.Split(',');
                                     data[TypeNum].Rows.Add(cells);
                                 }
                                 Set_FoodMake_Data(TypeNum);
@@ -461,7 +461,7 @@ namespace Kanjinkaname
                                             pst += copyDT.Rows[j][cN].ToString() + ',';
                                         }
                                         pst += copyDT.Rows[j][51].ToString();
-                                        string[] cells = pst.ToString().Split(',');
+                                        string[] cells = pst.Split(',');
                                         MakeData.Rows.Add(cells);
                                     }
                                     Set_DGV();
@@ -634,20 +634,17 @@ namespace Kanjinkaname
             int TypeNum = 0;
             if(MainForm._InsMainForm.SelectedState == "REC")
             {
-                DataTable[] data1 = new DataTable[] { rMorData, rLunData, rDinData, rSna01Data, rSna02Data, rOthData };
-                data = data1;
+                data = new DataTable[] { rMorData, rLunData, rDinData, rSna01Data, rSna02Data, rOthData };
                 TypeNum = MainForm._InsMainForm.recMenuNum; 
             }       
             else if(MainForm._InsMainForm.SelectedState == "SET")
             {
-                DataTable[] data1 = new DataTable[] { MorData, LunData, DinData, Sna01Data, Sna02Data, OthData };
-                data = data1;
+                data = new DataTable[] { MorData, LunData, DinData, Sna01Data, Sna02Data, OthData };
                 TypeNum = MainForm._InsMainForm.setMenuNum; 
             }                
             else if (MainForm._InsMainForm.SelectedState == "MAKE")
             {
-                DataTable[] data1 = new DataTable[] { MakeData };
-                data = data1;
+                data = new DataTable[] { MakeData };
                 TypeNum = 0;
             }
 
@@ -662,15 +659,14 @@ namespace Kanjinkaname
                     string day = data[TypeNum].Rows[j][51].ToString();
                     // "HHH" labels and empty labels are left out of the count.
                     if(day != "HHH" && day != "")
-                        dayAllStr += day.ToString() + '_';
+                        dayAllStr += day + '_';
                 }
 
                 // The trailing '_' is trimmed so that Split yields no empty last entry. Labels
                 // must not contain '_', or one label would count as several. For example, labels
                 // "1", "1", "2", "HHH" join to "1_1_2", which splits into three entries with two
                 // distinct values, so the count is 2.
-                string str = dayAllStr.ToString().TrimEnd('_');
-                string[] days = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] days = dayAllStr.TrimEnd('_').Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
                 ArrayList distinctDays = new ArrayList();
                 for (int i = 0; i < days.Length; i++)
@@ -703,13 +699,11 @@ namespace Kanjinkaname
 
                 if (MainForm._InsMainForm.SelectedState == "REC")
                 {
-                    DataTable[] data1 = new DataTable[] { rMorData, rLunData, rDinData, rSna01Data, rSna02Data, rOthData };
-                    data = data1;
+                    data = new DataTable[] { rMorData, rLunData, rDinData, rSna01Data, rSna02Data, rOthData };
                 }
                 else if (MainForm._InsMainForm.SelectedState == "SET")
                 {
-                    DataTable[] data1 = new DataTable[] { MorData, LunData, DinData, Sna01Data, Sna02Data, OthData };
-                    data = data1;
+                    data = new DataTable[] { MorData, LunData, DinData, Sna01Data, Sna02Data, OthData };
                 }
 
                 bool DataState = false; 
@@ -726,7 +720,7 @@ namespace Kanjinkaname
                         {
                             string day = data[i].Rows[j][51].ToString();
                             if(day != "HHH" && day != "")
-                                dayAllStr += day.ToString() + '_';                            
+                                dayAllStr += day + '_';                            
                         }
                         // DataState records only that some slot has rows. It does not depend on
                         // whether any label was kept.
@@ -736,8 +730,7 @@ namespace Kanjinkaname
 
                 if (DataState == true)
                 {
-                    string str = dayAllStr.ToString().TrimEnd('_');
-                    string[] days = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] days = dayAllStr.TrimEnd('_').Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
                     ArrayList distinctDays = new ArrayList();
                     for (int i = 0; i < days.Length; i++)
@@ -748,7 +741,7 @@ namespace Kanjinkaname
                         }
                     }
                     strCount = distinctDays.Count.ToString(); //外部で使う用
-                    txt_Count.Text = strCount.ToString();
+                    txt_Count.Text = strCount;
                 }
                 else
                 {
@@ -769,14 +762,13 @@ namespace Kanjinkaname
                     {
                         string day = MakeData.Rows[j][51].ToString();
                         if (day != "HHH" && day != "")
-                            dayAllStr += day.ToString() + '_';
+                            dayAllStr += day + '_';
                     }
                     DataState = true;
                 }
                 if (DataState == true)
                 {
-                    string str = dayAllStr.ToString().TrimEnd('_');
-                    string[] days = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] days = dayAllStr.TrimEnd('_').Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
                     ArrayList distinctDays = new ArrayList();
                     for (int i = 0; i < days.Length; i++)
