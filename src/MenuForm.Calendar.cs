@@ -134,10 +134,10 @@ namespace Kanjinkaname
                         if (strArry.Length == 2 && strArry[0] + '_' + strArry[1].Substring(0, 6) == UserInfo.strUserName + '_' + strYearMonth)
                         {
                             //変数初期化
-                            string strDate = strArry[1].Substring(6, 2).ToString();
+                            string strDate = strArry[1].Substring(6, 2);
                             // Strip the leading zero so the day matches the button text, for
                             // example "07" becomes "7".
-                            if (strDate.StartsWith("0")) { strDate = strDate.ToString().Substring(1, 1); }        //１文字目に０が入っていたら、「0」を除いて日にちセット
+                            if (strDate.StartsWith("0")) { strDate = strDate.Substring(1, 1); }        //１文字目に０が入っていたら、「0」を除いて日にちセット
 
                             //色付け処理（ｎ日のボタンを色づけ）
                             for (int i = 0; i < 37; i++)
@@ -172,8 +172,8 @@ namespace Kanjinkaname
                         if (strArry.Length == 2 && strArry[0] + '_' + strArry[1].Substring(0, 6) == UserInfo.strUserName + '_' + strYearMonth)
                         {
                             //変数初期化
-                            string strDate = strArry[1].Substring(6, 2).ToString();
-                            if (strDate.StartsWith("0")) { strDate = strDate.ToString().Substring(1, 1); }        //１文字目に０が入っていたら、「0」を除いて日にちセット
+                            string strDate = strArry[1].Substring(6, 2);
+                            if (strDate.StartsWith("0")) { strDate = strDate.Substring(1, 1); }        //１文字目に０が入っていたら、「0」を除いて日にちセット
 
                             //色付け処理（ｎ日のボタンを色づけ）
                             for (int i = 0; i < 37; i++)
@@ -191,7 +191,7 @@ namespace Kanjinkaname
             if (lbl_Cal_Year.Text == dt.ToString("yyyy") + "年" + dt.ToString("MM") + "月")
             {
                 string strDay = dt.ToString("dd");
-                if (strDay.StartsWith("0")) { strDay = strDay.ToString().Substring(1, 1); }
+                if (strDay.StartsWith("0")) { strDay = strDay.Substring(1, 1); }
 
                 for (int i = 0; i < 37; i++)
                 {
@@ -218,7 +218,7 @@ namespace Kanjinkaname
             string strYear = ToDay.ToString("yyyy");
             string strMonth = ToDay.ToString("MM");
             if (strMonth.Length == 1) { strMonth = "0" + strMonth; }
-            string strDay = btn.Text.ToString();
+            string strDay = btn.Text;
             if (strDay.Length == 1) { strDay = "0" + strDay; }
 
             // Day numbers are padded so the value passed is always yyyyMMdd, for example day "5"
@@ -237,11 +237,11 @@ namespace Kanjinkaname
             {
                 // The date goes to whichever main-form field matches the grid that is showing,
                 // which is the same visibility test FileSearch uses to pick a folder.
-                MainForm._InsMainForm.txtDate_Rec = txt_Date.Text.ToString();
+                MainForm._InsMainForm.txtDate_Rec = txt_Date.Text;
             }
             else if (dGV_FoodSet.Visible == true)
             {
-                MainForm._InsMainForm.txtDate_Set = txt_Date.Text.ToString();
+                MainForm._InsMainForm.txtDate_Set = txt_Date.Text;
             }
         }
 
@@ -258,13 +258,13 @@ namespace Kanjinkaname
                 if (btn.BackColor == Color.LightSalmon)
                 {
                     //食事記録データが存在する場合の処理
-                    if (MessageBox.Show(lbl_Cal_Year.Text.ToString() + btn.Text.ToString() + "日 の食事記録を削除します。\r\nよろしいですか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (MessageBox.Show(lbl_Cal_Year.Text + btn.Text + "日 の食事記録を削除します。\r\nよろしいですか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         //変数初期化
-                        string strBtnText = btn.Text.ToString();
+                        string strBtnText = btn.Text;
                         // Pad the day to two digits so the path matches the yyyyMMdd part of the
                         // saved file names.
-                        if (strBtnText.Length == 1 ) { strBtnText = "0" + strBtnText.ToString(); }
+                        if (strBtnText.Length == 1 ) { strBtnText = "0" + strBtnText; }
                         // ToDay holds the month on display, not the actual date, so the path
                         // refers to the year and month the user has navigated to.
                         string strPath = StartUpForm.Path.strRecord + UserInfo.strUserName + '_' + ToDay.ToString("yyyyMM") + strBtnText + ".csv";
@@ -285,11 +285,11 @@ namespace Kanjinkaname
                 else if (btn.BackColor == Color.LightGreen)
                 {
                     //献立データが存在する場合の処理
-                    if (MessageBox.Show(lbl_Cal_Year.Text.ToString() + btn.Text.ToString() + "日 の献立データを削除します。\r\nよろしいですか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (MessageBox.Show(lbl_Cal_Year.Text + btn.Text + "日 の献立データを削除します。\r\nよろしいですか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         //変数初期化
-                        string strBtnText = btn.Text.ToString();
-                        if (strBtnText.Length == 1) { strBtnText = "0" + strBtnText.ToString(); }
+                        string strBtnText = btn.Text;
+                        if (strBtnText.Length == 1) { strBtnText = "0" + strBtnText; }
                         string strPath = StartUpForm.Path.strFoodSet + UserInfo.strUserName + '_' + ToDay.ToString("yyyyMM") + strBtnText + ".csv";
 
                         //データ存在チェック

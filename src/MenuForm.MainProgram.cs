@@ -71,8 +71,7 @@ namespace Kanjinkaname
 
             // Splitting 48 colons yields 49 empty strings, one slot for each nutrient column 0 to
             // 48. The length must stay 49 because the loops below index up to 48.
-            String recDataText = ":::::::::::::::::::::::::::::::::::::::::::::::::";
-            rTotResult = recDataText.ToString().Split(':');
+            rTotResult = ":::::::::::::::::::::::::::::::::::::::::::::::::".Split(':');
 
 
             // The order here must match sData in Rec_Ani_Mount_Add, where recMenuNum picks one
@@ -275,8 +274,7 @@ namespace Kanjinkaname
         {
             DataTable rMorData = T[0], rLunData = T[1], rDinData = T[2], rSna01Data = T[3], rSna02Data = T[4], rOthData = T[5];
             //復桁数調整用
-            String recTotText = "::::::::::::::";
-            Object[] gridTot = recTotText.ToString().Split(':');
+            Object[] gridTot = "::::::::::::::".Split(':');
 
             for (int i = 0; i < 15; i++)
             {
