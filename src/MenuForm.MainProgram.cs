@@ -74,7 +74,7 @@ namespace Kanjinkaname
             rTotResult = ":::::::::::::::::::::::::::::::::::::::::::::::::".Split(':');
 
 
-            // The order here must match sData in Rec_Ani_Mount_Add, where recMenuNum picks one
+            // The order here must match T in Rec_Ani_Mount_Add, where recMenuNum picks one
             // meal by the same index.
             Object[][] ReMResult = new Object[][] { rMorResult, rLunResult, rDinResult, rSn1Result, rSn2Result, rOthResult };
             for (int i = 0; i < 49; i++)
@@ -412,8 +412,7 @@ namespace Kanjinkaname
             // other, or the array access throws.
             int f = recMenuNum;
 
-            DataTable[] sData = T;
-            if (sData[f].Rows.Count > 0)
+            if (T[f].Rows.Count > 0)
             {
                 Object[][] ReMResult =
                     new Object[][] {
@@ -434,12 +433,9 @@ namespace Kanjinkaname
                 }
                 else
                 {
-                    Double wRate = (d_Ani / t_Ani);
                     // Example: 8 g animal out of 20 g total gives 0.4, shown as "40". The "f0"
                     // format rounds to a whole percent.
-                    Double wWork = 100 * wRate;
-
-                    txt_ProtAni_Disc.Text = wWork.ToString( "f0");
+                    txt_ProtAni_Disc.Text = (100 * (d_Ani / t_Ani)).ToString( "f0");
                 }
 
 
@@ -463,10 +459,7 @@ namespace Kanjinkaname
                 }
                 else
                 {
-                    Double wRate = (d_Ani / t_Ani);
-                    Double wWork = 100 * wRate;
-
-                    txt_ProtAni_All.Text = wWork.ToString( "f0");
+                    txt_ProtAni_All.Text = (100 * (d_Ani / t_Ani)).ToString( "f0");
                 }
 
             }     else  {
