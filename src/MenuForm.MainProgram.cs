@@ -10,11 +10,11 @@ namespace Kanjinkaname
     {
         /// <summary>
         /// Sums all 49 nutrient columns across the six meal tables, rounds each total, shows the
-        /// group picked by recViewN in the day-total boxes and feeds the radar chart. It then calls
+        /// group picked by viewN in the day-total boxes and feeds the radar chart. It then calls
         /// recordDGV_Exam, so the grid totals and the protein share are always refreshed
         /// afterwards.
         /// </summary>
-        private void recordAdd_Details(DataTable[] T, DataGridView dGV_MealRecord, int recViewN, int recMenuNum)
+        private void recordAdd_Details(DataTable[] T, DataGridView dgv, int viewN, int menuNum)
         {
             DataTable rMorData = T[0], rLunData = T[1], rDinData = T[2], rSna01Data = T[3], rSna02Data = T[4], rOthData = T[5];
             //朝食
@@ -74,7 +74,7 @@ namespace Kanjinkaname
             rTotResult = ":::::::::::::::::::::::::::::::::::::::::::::::::".Split(':');
 
 
-            // The order here must match T in Rec_Ani_Mount_Add, where recMenuNum picks one
+            // The order here must match T in Rec_Ani_Mount_Add, where menuNum picks one
             // meal by the same index.
             Object[][] ReMResult = new Object[][] { rMorResult, rLunResult, rDinResult, rSn1Result, rSn2Result, rOthResult };
             for (int i = 0; i < 49; i++)
@@ -156,12 +156,12 @@ namespace Kanjinkaname
                 rTotResult[47] = Math.Round(decimal.Parse(rTotResult[47].ToString()), 2, MidpointRounding.AwayFromZero).ToString();
                 rTotResult[48] = Math.Round(decimal.Parse(rTotResult[48].ToString()), 2, MidpointRounding.AwayFromZero).ToString();
 
-                // Each recViewN value maps the 15 boxes to one nutrient group. Group 0 takes its
+                // Each viewN value maps the 15 boxes to one nutrient group. Group 0 takes its
                 // items from scattered columns (0, 1, 4–7, 13, 16, 48), and groups 1 to 4 take
                 // columns 0–14, 15–28, 29–42 and 43–48 after column 0. The format digits match the
                 // rounding above. Values outside 0 to 4 leave the boxes blank, since they were
                 // cleared first.
-                if (recViewN == 0)
+                if (viewN == 0)
                 {
                     txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString("f2");
                     txt_DTot[1].Text = Double.Parse(rTotResult[1].ToString()).ToString("f1");
@@ -179,7 +179,7 @@ namespace Kanjinkaname
                     txt_DTot[13].Text = "";
                     txt_DTot[14].Text = "";
 
-                }     if (recViewN == 1) {
+                }     if (viewN == 1) {
                     txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString( "f2");
                     txt_DTot[1].Text =Double.Parse(rTotResult[1].ToString()).ToString( "f1");
                     txt_DTot[2].Text =Double.Parse(rTotResult[2].ToString()).ToString( "f1");
@@ -194,7 +194,7 @@ namespace Kanjinkaname
                     txt_DTot[11].Text = Double.Parse( rTotResult[11].ToString()).ToString( "f2");
                     txt_DTot[12].Text = Double.Parse( rTotResult[12].ToString()).ToString( "f1");
                     txt_DTot[13].Text =Double.Parse(rTotResult[13].ToString()).ToString( "f1");
-                    txt_DTot[14].Text =Double.Parse(rTotResult[14].ToString()).ToString( "f1");                 }     if (recViewN == 2) {
+                    txt_DTot[14].Text =Double.Parse(rTotResult[14].ToString()).ToString( "f1");                 }     if (viewN == 2) {
                     txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString("f2");
                     txt_DTot[1].Text = Double.Parse(rTotResult[15].ToString()).ToString("f1");
                     txt_DTot[2].Text = Double.Parse(rTotResult[16].ToString()).ToString("f1");
@@ -211,7 +211,7 @@ namespace Kanjinkaname
                     txt_DTot[13].Text = Double.Parse(rTotResult[27].ToString()).ToString("f2");
                     txt_DTot[14].Text = Double.Parse(rTotResult[28].ToString()).ToString("f2");
 
-                }     if (recViewN == 3) {
+                }     if (viewN == 3) {
                     txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString("f2");
                     txt_DTot[1].Text = Double.Parse(rTotResult[29].ToString()).ToString("f2");
                     txt_DTot[2].Text = Double.Parse(rTotResult[30].ToString()).ToString("f2");
@@ -228,7 +228,7 @@ namespace Kanjinkaname
                     txt_DTot[13].Text = Double.Parse(rTotResult[41].ToString()).ToString("f3");
                     txt_DTot[14].Text = Double.Parse(rTotResult[42].ToString()).ToString("f3");
 
-                }     if (recViewN == 4) {
+                }     if (viewN == 4) {
                     txt_DTot[0].Text = Double.Parse(rTotResult[0].ToString()).ToString("f2");
                     txt_DTot[1].Text = Double.Parse(rTotResult[43].ToString()).ToString("f3");
                     txt_DTot[2].Text = Double.Parse(rTotResult[44].ToString()).ToString("f1");
@@ -262,7 +262,7 @@ namespace Kanjinkaname
                 radar._Insradar.ChartData_Make("0", "0", "0", "0", "0", "0");
 
             }
-            recordDGV_Exam(T, dGV_MealRecord, recViewN, recMenuNum);
+            recordDGV_Exam(T, dgv, viewN, menuNum);
 
         }
         /// <summary>
@@ -270,7 +270,7 @@ namespace Kanjinkaname
         /// to the txt_Tot boxes in the current view's format. The grid's nutrient cells start at
         /// column 3, so box i reads cell i + 3.
         /// </summary>
-        private void recordDGV_Exam(DataTable[] T, DataGridView dGV_MealRecord, int recViewN, int recMenuNum)
+        private void recordDGV_Exam(DataTable[] T, DataGridView dgv, int viewN, int menuNum)
         {
             DataTable rMorData = T[0], rLunData = T[1], rDinData = T[2], rSna01Data = T[3], rSna02Data = T[4], rOthData = T[5];
             //復桁数調整用
@@ -279,14 +279,14 @@ namespace Kanjinkaname
             for (int i = 0; i < 15; i++)
             {
                 Double wrecValue = 0;
-                int recRow_Cou = dGV_MealRecord.Rows.Count;
+                int recRow_Cou = dgv.Rows.Count;
                 for (int f = 0; f < recRow_Cou; f++)
                 {
                     // Null and empty cells, "Tr", "(0)", "-" and "(Tr)" are skipped, as in the day
                     // totals. The string casts mean each cell value has to be a string or null.
-                    if ((String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "" && dGV_MealRecord.Rows[f].Cells[i + 3].Value != null && (String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "Tr" && (String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "(0)" && (String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "-" && (String)dGV_MealRecord.Rows[f].Cells[i + 3].Value != "(Tr)")
+                    if ((String)dgv.Rows[f].Cells[i + 3].Value != "" && dgv.Rows[f].Cells[i + 3].Value != null && (String)dgv.Rows[f].Cells[i + 3].Value != "Tr" && (String)dgv.Rows[f].Cells[i + 3].Value != "(0)" && (String)dgv.Rows[f].Cells[i + 3].Value != "-" && (String)dgv.Rows[f].Cells[i + 3].Value != "(Tr)")
                     {
-                        wrecValue = wrecValue + Double.Parse(dGV_MealRecord.Rows[f].Cells[i + 3].Value.ToString());
+                        wrecValue = wrecValue + Double.Parse(dgv.Rows[f].Cells[i + 3].Value.ToString());
                     }
 
                 }
@@ -299,7 +299,7 @@ namespace Kanjinkaname
                 txt_Tot[i].Text = "";
             }
 
-            int recV_Num = recViewN;
+            int recV_Num = viewN;
             if (rMorData.Rows.Count > 0 || rLunData.Rows.Count > 0 || rDinData.Rows.Count > 0 || rSna01Data.Rows.Count > 0 || rSna02Data.Rows.Count > 0 || rOthData.Rows.Count > 0  )
             {
                 // Because the grid already shows the columns of the selected group, every view
@@ -397,20 +397,20 @@ namespace Kanjinkaname
                 }
 
             }
-            Rec_Ani_Mount_Add(T, recMenuNum);
+            Rec_Ani_Mount_Add(T, menuNum);
 
         }
         /// <summary>
         /// Shows the animal share of protein as a whole percent, first for the meal picked by
-        /// recMenuNum and then for the whole day. Columns 4 and 5 hold total and animal protein.
+        /// menuNum and then for the whole day. Columns 4 and 5 hold total and animal protein.
         /// Afterwards it runs the grid row check and the daily record count.
         /// </summary>
-        private void Rec_Ani_Mount_Add(DataTable[] T, int recMenuNum)
+        private void Rec_Ani_Mount_Add(DataTable[] T, int menuNum)
         {
             DataTable rMorData = T[0], rLunData = T[1], rDinData = T[2], rSna01Data = T[3], rSna02Data = T[4], rOthData = T[5];
-            // recMenuNum must be 0 to 5, indexing breakfast, lunch, dinner, snack 1, snack 2 and
+            // menuNum must be 0 to 5, indexing breakfast, lunch, dinner, snack 1, snack 2 and
             // other, or the array access throws.
-            int f = recMenuNum;
+            int f = menuNum;
 
             if (T[f].Rows.Count > 0)
             {
