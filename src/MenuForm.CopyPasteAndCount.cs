@@ -78,8 +78,8 @@ namespace Kanjinkaname
                                     string name = data[TypeNum].Rows[i][1].ToString();
                                     // Every leading "・" is removed from the copied name, so a
                                     // pasted name never starts with it.
-                                    if (name.ToString().StartsWith("・"))
-                                        cpstr += name.ToString().TrimStart('・') + ',';
+                                    if (name.StartsWith("・"))
+                                        cpstr += name.TrimStart('・') + ',';
                                     else
                                         cpstr += name + ',';
                                     for (int cN = 2; cN < 51; cN++)
@@ -92,8 +92,8 @@ namespace Kanjinkaname
                                     // One comma inside a value shifts every later field. Fields 2
                                     // to 50 land in double columns and must be text that converts
                                     // to a number.
-                                    string[] sum = cpstr.ToString().Split(',');
-                                    copyDT.Rows.Add(sum);
+                                    string[] cells = cpstr.Split(',');
+                                    copyDT.Rows.Add(cells);
                                 }
                             }
                         }
@@ -155,8 +155,8 @@ namespace Kanjinkaname
                                 {
                                     string cpstr = (copyCount - j).ToString() + ',';
                                     string name = data[TypeNum].Rows[i][1].ToString();
-                                    if (name.ToString().StartsWith("・"))
-                                        cpstr += name.ToString().TrimStart('・') + ',';
+                                    if (name.StartsWith("・"))
+                                        cpstr += name.TrimStart('・') + ',';
                                     else
                                         cpstr += name + ',';
                                     for (int cN = 2; cN < 51; cN++)
@@ -164,8 +164,8 @@ namespace Kanjinkaname
                                         cpstr += data[TypeNum].Rows[i][cN].ToString() + ',';
                                     }
                                     cpstr += data[TypeNum].Rows[i][51].ToString();
-                                    string[] sum = cpstr.ToString().Split(',');
-                                    copyDT.Rows.Add(sum);
+                                    string[] cells = cpstr.Split(',');
+                                    copyDT.Rows.Add(cells);
                                 }
                             }
                         }
@@ -204,7 +204,7 @@ namespace Kanjinkaname
                             copyCellValue[i] = dGV_FoodMake.SelectedCells[i].RowIndex; // データ行カウント
                         }
 
-                        bool etVal = true; // エラー回避判定用
+                        bool canCopy = true; // エラー回避判定用
                         for (int j = 0; j < copyCount; j++)
                         {
                             // Grid row 0 of the recipe holds the dish name. If any selected cell
@@ -212,12 +212,12 @@ namespace Kanjinkaname
                             // their previous contents.
                             if (copyCellValue[j] == 0)
                             {
-                                etVal = false;
+                                canCopy = false;
                                 break;
                             }
                         }
 
-                        if (etVal == true)
+                        if (canCopy == true)
                         {
                             copyNum = copyCount;
                             // コピー先の行次第
@@ -239,8 +239,8 @@ namespace Kanjinkaname
                                     {
                                         string cpstr = (copyCount - j).ToString() + ',';
                                         string name = MakeData.Rows[i][1].ToString();
-                                        if (name.ToString().StartsWith("・"))
-                                            cpstr += name.ToString().TrimStart('・') + ',';
+                                        if (name.StartsWith("・"))
+                                            cpstr += name.TrimStart('・') + ',';
                                         else
                                             cpstr += name + ',';
                                         for (int cN = 2; cN < 51; cN++)
@@ -248,13 +248,13 @@ namespace Kanjinkaname
                                             cpstr += MakeData.Rows[i][cN].ToString() + ',';
                                         }
                                         cpstr += MakeData.Rows[i][51].ToString();
-                                        string[] sum = cpstr.ToString().Split(',');
-                                        copyDT.Rows.Add(sum);
+                                        string[] cells = cpstr.Split(',');
+                                        copyDT.Rows.Add(cells);
                                     }
                                 }
                             }
                         }
-                        else if (etVal == false)
+                        else if (canCopy == false)
                         {
                             // 料理名が含まれている行はコピーしない
                             MessageBox.Show("料理名が含まれている行はコピーできません。", "選択エラー",
@@ -342,8 +342,8 @@ namespace Kanjinkaname
                                         pst += copyDT.Rows[j][cN].ToString() + ',';
                                     }
                                     pst += copyDT.Rows[j][51].ToString();
-                                    string[] sum = pst.ToString().Split(',');
-                                    data[TypeNum].Rows.Add(sum);
+                                    string[] cells = pst.Split(',');
+                                    data[TypeNum].Rows.Add(cells);
                                 }
                                 recordSet_FoodMake_Data(TypeNum);
                             }
@@ -399,8 +399,8 @@ namespace Kanjinkaname
                                         pst += copyDT.Rows[j][cN].ToString() + ',';
                                     }
                                     pst += copyDT.Rows[j][51].ToString();
-                                    string[] sum = pst.ToString().Split(',');
-                                    data[TypeNum].Rows.Add(sum);
+                                    string[] cells = pst.Split(',');
+                                    data[TypeNum].Rows.Add(cells);
                                 }
                                 Set_FoodMake_Data(TypeNum);
                             }
@@ -461,8 +461,8 @@ namespace Kanjinkaname
                                             pst += copyDT.Rows[j][cN].ToString() + ',';
                                         }
                                         pst += copyDT.Rows[j][51].ToString();
-                                        string[] sum = pst.ToString().Split(',');
-                                        MakeData.Rows.Add(sum);
+                                        string[] cells = pst.Split(',');
+                                        MakeData.Rows.Add(cells);
                                     }
                                     Set_DGV();
                                 }
@@ -634,20 +634,17 @@ namespace Kanjinkaname
             int TypeNum = 0;
             if(MainForm._InsMainForm.SelectedState == "REC")
             {
-                DataTable[] data1 = new DataTable[] { rMorData, rLunData, rDinData, rSna01Data, rSna02Data, rOthData };
-                data = data1;
+                data = new DataTable[] { rMorData, rLunData, rDinData, rSna01Data, rSna02Data, rOthData };
                 TypeNum = MainForm._InsMainForm.recMenuNum; 
             }       
             else if(MainForm._InsMainForm.SelectedState == "SET")
             {
-                DataTable[] data1 = new DataTable[] { MorData, LunData, DinData, Sna01Data, Sna02Data, OthData };
-                data = data1;
+                data = new DataTable[] { MorData, LunData, DinData, Sna01Data, Sna02Data, OthData };
                 TypeNum = MainForm._InsMainForm.setMenuNum; 
             }                
             else if (MainForm._InsMainForm.SelectedState == "MAKE")
             {
-                DataTable[] data1 = new DataTable[] { MakeData };
-                data = data1;
+                data = new DataTable[] { MakeData };
                 TypeNum = 0;
             }
 
@@ -662,27 +659,26 @@ namespace Kanjinkaname
                     string day = data[TypeNum].Rows[j][51].ToString();
                     // "HHH" labels and empty labels are left out of the count.
                     if(day != "HHH" && day != "")
-                        dayAllStr += day.ToString() + '_';
+                        dayAllStr += day + '_';
                 }
 
                 // The trailing '_' is trimmed so that Split yields no empty last entry. Labels
                 // must not contain '_', or one label would count as several. For example, labels
                 // "1", "1", "2", "HHH" join to "1_1_2", which splits into three entries with two
                 // distinct values, so the count is 2.
-                string str = dayAllStr.ToString().TrimEnd('_');
-                string[] array = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] days = dayAllStr.TrimEnd('_').Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
-                ArrayList DelArray = new ArrayList();
-                for (int i = 0; i < array.Length; i++)
+                ArrayList distinctDays = new ArrayList();
+                for (int i = 0; i < days.Length; i++)
                 {
-                    // Only the first occurrence of each label is kept, so DelArray.Count is the
+                    // Only the first occurrence of each label is kept, so distinctDays.Count is the
                     // number of distinct days.
-                    if (!DelArray.Contains(array[i]))
+                    if (!distinctDays.Contains(days[i]))
                     {
-                        DelArray.Add(array[i]);
+                        distinctDays.Add(days[i]);
                     }
                 }
-                txt_Count.Text = DelArray.Count.ToString();
+                txt_Count.Text = distinctDays.Count.ToString();
             }
             else
             {
@@ -703,13 +699,11 @@ namespace Kanjinkaname
 
                 if (MainForm._InsMainForm.SelectedState == "REC")
                 {
-                    DataTable[] data1 = new DataTable[] { rMorData, rLunData, rDinData, rSna01Data, rSna02Data, rOthData };
-                    data = data1;
+                    data = new DataTable[] { rMorData, rLunData, rDinData, rSna01Data, rSna02Data, rOthData };
                 }
                 else if (MainForm._InsMainForm.SelectedState == "SET")
                 {
-                    DataTable[] data1 = new DataTable[] { MorData, LunData, DinData, Sna01Data, Sna02Data, OthData };
-                    data = data1;
+                    data = new DataTable[] { MorData, LunData, DinData, Sna01Data, Sna02Data, OthData };
                 }
 
                 bool DataState = false; 
@@ -726,7 +720,7 @@ namespace Kanjinkaname
                         {
                             string day = data[i].Rows[j][51].ToString();
                             if(day != "HHH" && day != "")
-                                dayAllStr += day.ToString() + '_';                            
+                                dayAllStr += day + '_';                            
                         }
                         // DataState records only that some slot has rows. It does not depend on
                         // whether any label was kept.
@@ -736,19 +730,18 @@ namespace Kanjinkaname
 
                 if (DataState == true)
                 {
-                    string str = dayAllStr.ToString().TrimEnd('_');
-                    string[] array = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] days = dayAllStr.TrimEnd('_').Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
-                    ArrayList DelArray = new ArrayList();
-                    for (int i = 0; i < array.Length; i++)
+                    ArrayList distinctDays = new ArrayList();
+                    for (int i = 0; i < days.Length; i++)
                     {
-                        if (!DelArray.Contains(array[i]))
+                        if (!distinctDays.Contains(days[i]))
                         {
-                            DelArray.Add(array[i]);
+                            distinctDays.Add(days[i]);
                         }
                     }
-                    strCount = DelArray.Count.ToString(); //外部で使う用
-                    txt_Count.Text = strCount.ToString();
+                    strCount = distinctDays.Count.ToString(); //外部で使う用
+                    txt_Count.Text = strCount;
                 }
                 else
                 {
@@ -769,24 +762,23 @@ namespace Kanjinkaname
                     {
                         string day = MakeData.Rows[j][51].ToString();
                         if (day != "HHH" && day != "")
-                            dayAllStr += day.ToString() + '_';
+                            dayAllStr += day + '_';
                     }
                     DataState = true;
                 }
                 if (DataState == true)
                 {
-                    string str = dayAllStr.ToString().TrimEnd('_');
-                    string[] array = str.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] days = dayAllStr.TrimEnd('_').Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
-                    ArrayList DelArray = new ArrayList();
-                    for (int i = 0; i < array.Length; i++)
+                    ArrayList distinctDays = new ArrayList();
+                    for (int i = 0; i < days.Length; i++)
                     {
-                        if (!DelArray.Contains(array[i]))
+                        if (!distinctDays.Contains(days[i]))
                         {
-                            DelArray.Add(array[i]);
+                            distinctDays.Add(days[i]);
                         }
                     }
-                    strCount = DelArray.Count.ToString(); //外部で使う用
+                    strCount = distinctDays.Count.ToString(); //外部で使う用
                 }
                 else
                 {
