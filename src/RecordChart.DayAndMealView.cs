@@ -8,10 +8,10 @@ namespace Kanjinkaname
     public partial class RecordChart
     {
         /// <summary>
-        /// おやつ１10～1、夕食31～1、昼食31～1、朝食31～11 のボタンを兄弟(Part2/Part4)と同じ形で設定する。
+        /// おやつ１10～1、夕食31～1、昼食31～1、朝食31～11 のボタンを兄弟(InitializeOtherAndSnackButtons/InitializeChartControls)と同じ形で設定する。
         /// 配列の添字+1 が日付。
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeMainMealButtons()
         {
             int[] iY = { 48, 63, 77, 92, 107, 121, 136, 151, 165, 180, 195, 209, 224, 239, 253, 268, 283, 297, 312, 327, 341, 356, 371, 385, 400, 415, 429, 444, 459, 473, 488 };
             string[] strMeal = { "oyatsuA", "yuu", "hiru", "asa" };

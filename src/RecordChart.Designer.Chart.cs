@@ -11,7 +11,7 @@ namespace Kanjinkaname
         /// <summary>
         /// Grid buttons all share btn_kiroku_Click; both date pickers share dTP_Average_Select.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeChartControls()
         {
             this.btn_asa10.Font = new System.Drawing.Font("MS UI Gothic", 5.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btn_asa10.Location = new System.Drawing.Point(31, 180);

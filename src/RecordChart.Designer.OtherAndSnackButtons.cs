@@ -9,8 +9,8 @@ namespace Kanjinkaname {
         /// 設計者サポートに必要なメソッドです。このメソッドの内容を
         /// コード エディタで変更しないでください。
         /// </summary>
-        private void InitializeComponentPart2() {
-            System.ComponentModel.ComponentResourceManager research = new System.ComponentModel.ComponentResourceManager(typeof(RecordChart));
+        private void InitializeOtherAndSnackButtons() {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RecordChart));
             this.btn_day6.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.btn_day6.UseVisualStyleBackColor = false;
             this.btn_day6.Click += new System.EventHandler(this.btn_day_Click);
@@ -18,7 +18,7 @@ namespace Kanjinkaname {
             this.btn_day5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btn_day5.Font = new System.Drawing.Font("MS UI Gothic", 5.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btn_day5.ForeColor = System.Drawing.Color.Black;
-            this.btn_day5.Image = ((System.Drawing.Image)(research.GetObject("btn_day5.Image")));
+            this.btn_day5.Image = ((System.Drawing.Image)(resources.GetObject("btn_day5.Image")));
             this.btn_day5.Location = new System.Drawing.Point(3, 107);
             this.btn_day5.Name = "btn_day5";
             this.btn_day5.Size = new System.Drawing.Size(27, 16);
@@ -30,7 +30,7 @@ namespace Kanjinkaname {
             this.btn_day4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btn_day4.Font = new System.Drawing.Font("MS UI Gothic", 5.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btn_day4.ForeColor = System.Drawing.Color.Black;
-            this.btn_day4.Image = ((System.Drawing.Image)(research.GetObject("btn_day4.Image")));
+            this.btn_day4.Image = ((System.Drawing.Image)(resources.GetObject("btn_day4.Image")));
             this.btn_day4.Location = new System.Drawing.Point(3, 92);
             this.btn_day4.Name = "btn_day4";
             this.btn_day4.Size = new System.Drawing.Size(27, 16);
@@ -42,7 +42,7 @@ namespace Kanjinkaname {
             this.btn_day3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btn_day3.Font = new System.Drawing.Font("MS UI Gothic", 5.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btn_day3.ForeColor = System.Drawing.Color.Black;
-            this.btn_day3.Image = ((System.Drawing.Image)(research.GetObject("btn_day3.Image")));
+            this.btn_day3.Image = ((System.Drawing.Image)(resources.GetObject("btn_day3.Image")));
             this.btn_day3.Location = new System.Drawing.Point(3, 77);
             this.btn_day3.Name = "btn_day3";
             this.btn_day3.Size = new System.Drawing.Size(27, 16);
@@ -54,7 +54,7 @@ namespace Kanjinkaname {
             this.btn_day2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btn_day2.Font = new System.Drawing.Font("MS UI Gothic", 5.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btn_day2.ForeColor = System.Drawing.Color.Black;
-            this.btn_day2.Image = ((System.Drawing.Image)(research.GetObject("btn_day2.Image")));
+            this.btn_day2.Image = ((System.Drawing.Image)(resources.GetObject("btn_day2.Image")));
             this.btn_day2.Location = new System.Drawing.Point(3, 62);
             this.btn_day2.Name = "btn_day2";
             this.btn_day2.Size = new System.Drawing.Size(27, 16);
@@ -67,7 +67,7 @@ namespace Kanjinkaname {
             this.btn_day1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btn_day1.Font = new System.Drawing.Font("MS UI Gothic", 5.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btn_day1.ForeColor = System.Drawing.Color.Black;
-            this.btn_day1.Image = ((System.Drawing.Image)(research.GetObject("btn_day1.Image")));
+            this.btn_day1.Image = ((System.Drawing.Image)(resources.GetObject("btn_day1.Image")));
             this.btn_day1.Location = new System.Drawing.Point(3, 47);
             this.btn_day1.Name = "btn_day1";
             this.btn_day1.Size = new System.Drawing.Size(27, 16);

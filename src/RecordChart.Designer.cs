@@ -7,7 +7,7 @@ namespace Kanjinkaname
     public partial class RecordChart : UserControl
     {
         /// <summary>
-        /// Layout is suspended first; setup continues in InitializeComponentPart2 through Part4.
+        /// Layout is suspended first; setup continues in InitializeOtherAndSnackButtons, InitializeMainMealButtons and InitializeChartControls.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1013,9 +1013,9 @@ namespace Kanjinkaname
             this.btn_day6.Name = "btn_day6";
             this.btn_day6.Size = new System.Drawing.Size(27, 16);
             this.btn_day6.TabIndex = 897;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            InitializeOtherAndSnackButtons();
+            InitializeMainMealButtons();
+            InitializeChartControls();
         }
     }
 }
