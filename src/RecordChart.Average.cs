@@ -33,11 +33,11 @@ namespace Kanjinkaname
 	            {
                     // Column 51 holds a per-row entry key. Empty keys and "HHH" are skipped, and
                     // repeated keys are counted once.
-                    string strTmp = this.GraphAll.Rows[i][51].ToString();
+                    string strKey = this.GraphAll.Rows[i][51].ToString();
                     
-                    if (strTmp != "HHH" && strTmp != "")
+                    if (strKey != "HHH" && strKey != "")
                     {
-                        strChk += strTmp.ToString() + "_";
+                        strChk += strKey.ToString() + "_";
                     }
 	            }
 
@@ -148,16 +148,16 @@ namespace Kanjinkaname
                                     strData[0] == "その他トータル")
                                 {
                                     // A missing column-51 value is filled in only when column 15
-                                    // is nonzero. It is weight * 2.54 / 1000, rounded to 2 places.
-                                    // For example, a weight of 1500 gives 3.81.
+                                    // is nonzero. It is sodium * 2.54 / 1000, rounded to 2 places.
+                                    // For example, sodium 1500 gives 3.81.
                                     if (strData[15] != "0.0")
 	                                {
                                         if (strData[51] == "0" || strData[51] == "0.0" || strData[51] == "0.00")
                                         {
-                                            double dWeight = double.Parse(strData[15].ToString());
-                                            double dSodium = dWeight * 2.54 / 1000;
+                                            double dSodium = double.Parse(strData[15].ToString());
+                                            double dSalt = dSodium * 2.54 / 1000;
 
-                                            strData[51] = decimal.Round(decimal.Parse(dSodium.ToString()), 2, MidpointRounding.AwayFromZero).ToString();
+                                            strData[51] = decimal.Round(decimal.Parse(dSalt.ToString()), 2, MidpointRounding.AwayFromZero).ToString();
                                         }
 	                                }
 

@@ -590,11 +590,11 @@ namespace Kanjinkaname
                     }
 
                     //タンパク質の割合算出と領域記入
-                    double dTanpItem = double.Parse(dNutrient[1].ToString());
-                    double dTanpAni = double.Parse(dNutrient[2].ToString());
+                    double dTanpAni = double.Parse(dNutrient[1].ToString());
+                    double dTanpPlant = double.Parse(dNutrient[2].ToString());
                     // This is the first value's share of the two protein values combined. When
                     // both are 0 the division gives NaN, and the text shows "0".
-                    double dTanpPer = dTanpItem / (dTanpItem + dTanpAni);
+                    double dTanpPer = dTanpAni / (dTanpAni + dTanpPlant);
                     
                     if(double.IsNaN(dTanpPer))
                     {
