@@ -37,15 +37,15 @@ namespace Kanjinkaname
                     
                     if (strKey != "HHH" && strKey != "")
                     {
-                        strChk += strKey.ToString() + "_";
+                        strChk += strKey + "_";
                     }
 	            }
 
                 // The keys are joined with '_' and split again, so a single trailing separator is
                 // removed first.
-                strChk = strChk.ToString().TrimEnd('_');
+                strChk = strChk.TrimEnd('_');
 
-                string[] strSp = strChk.ToString().Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] strSp = strChk.Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
 
                 ArrayList arChk = new ArrayList();
 
@@ -98,8 +98,7 @@ namespace Kanjinkaname
 
                 chart_Clear();
 
-                TimeSpan tsDate = dtLast - dtFirst;
-                int intDays = tsDate.Days;
+                int intDays = (dtLast - dtFirst).Days;
                 int intCount = 0;
 
                 double[] dDiv = new double[6];
@@ -154,7 +153,7 @@ namespace Kanjinkaname
 	                                {
                                         if (strData[51] == "0" || strData[51] == "0.0" || strData[51] == "0.00")
                                         {
-                                            double dSodium = double.Parse(strData[15].ToString());
+                                            double dSodium = double.Parse(strData[15]);
                                             double dSalt = dSodium * 2.54 / 1000;
 
                                             strData[51] = decimal.Round(decimal.Parse(dSalt.ToString()), 2, MidpointRounding.AwayFromZero).ToString();
@@ -163,12 +162,12 @@ namespace Kanjinkaname
 
                                     // Only the six meal-total rows are summed. Every other row in
                                     // the file is ignored.
-                                    dDiv[0] += double.Parse(strData[4].ToString());
-                                    dDiv[1] += double.Parse(strData[8].ToString());
-                                    dDiv[2] += double.Parse(strData[9].ToString());
-                                    dDiv[3] += double.Parse(strData[51].ToString());
-                                    dDiv[4] += double.Parse(strData[16].ToString());
-                                    dDiv[5] += double.Parse(strData[19].ToString());
+                                    dDiv[0] += double.Parse(strData[4]);
+                                    dDiv[1] += double.Parse(strData[8]);
+                                    dDiv[2] += double.Parse(strData[9]);
+                                    dDiv[3] += double.Parse(strData[51]);
+                                    dDiv[4] += double.Parse(strData[16]);
+                                    dDiv[5] += double.Parse(strData[19]);
                                 }
                             }
                         }

@@ -205,8 +205,7 @@ namespace Kanjinkaname
                     //ファイル名を'_'で区切り、2分割した場合と前半の文字列に相違が無い場合にチェック開始
                     if (strName.Length == 2 && strName[0] + '_' + strName[1].Substring(0,6) == UserInfo.strUserName + '_' + strYearMonth)
                     {
-                        string[] strMealStat = new string[5];
-                        strMealStat = Record_Check(strFile);
+                        string[] strMealStat = Record_Check(strFile);
 
                         //チェック合格の場合
 
@@ -280,11 +279,10 @@ namespace Kanjinkaname
         private string[] Record_Check(string strFileName)
         {
             //ファイル名の末尾の.csvを除いたファイル名にしてデコードし、記述内容を確認する
-            string strBuf = strFileName.ToString();
             // Strips the trailing characters of ".csv" so the decode call gets the bare path.
             // TrimEnd removes every repeated trailing match, so each character is trimmed as a
             // run, not once.
-            string strFile = strBuf.ToString().TrimEnd('v').ToString().TrimEnd('s').ToString().TrimEnd('c').ToString().TrimEnd('.').ToString();
+            string strFile = strFileName.TrimEnd('v').TrimEnd('s').TrimEnd('c').TrimEnd('.');
 
             // The decode step must run before the read below, because the reader opens strFile +
             // "_OUT.csv", the file that this call is expected to produce.
@@ -600,8 +598,7 @@ namespace Kanjinkaname
                     {
                         MenuForm._InsMenuForm.txt_ProtAni_Disc.Text="0";
                     }else{
-                        double dTanpPerConv = dTanpPer * 100;
-                        MenuForm._InsMenuForm.txt_ProtAni_Disc.Text = dTanpPerConv.ToString("f0");
+                        MenuForm._InsMenuForm.txt_ProtAni_Disc.Text = (dTanpPer * 100).ToString("f0");
                     }
                 }
             }else{
@@ -655,55 +652,55 @@ namespace Kanjinkaname
                 Button btnD = (Button)sender;
                 // The button name, not its Tag, carries the meal and the day. Removing "btn_"
                 // leaves, for example, "asa12" or "oyatsuA5".
-                string strBtnName = btnD.Name.ToString().Substring(4);
+                string strBtnName = btnD.Name.Substring(4);
                 //タグ名ではないので注意　ボタン名の末尾が日付
                 string strDat = string.Empty;
                 int iFoodNum = 0;
 
-                if(strBtnName.ToString().Substring(0, 3) == "asa") 
+                if(strBtnName.Substring(0, 3) == "asa") 
                 {
                     // The offsets 7, 8, 11 and 9 are the lengths of "btn_asa", "btn_hiru",
                     // "btn_oyatsuA"/"btn_oyatsuB" and "btn_other". What remains is the day, padded
                     // to two digits to match the file name date.
-                    strDat = btnD.Name.ToString().Substring(7);
+                    strDat = btnD.Name.Substring(7);
                     if(strDat.Length == 1)
                     {
-                        strDat = "0" + strDat.ToString();
+                        strDat = "0" + strDat;
                     }
                     iFoodNum = 0;
-                }else if(strBtnName.ToString().Substring(0, 3) == "hir") {
-                    strDat = btnD.Name.ToString().Substring(8);
+                }else if(strBtnName.Substring(0, 3) == "hir") {
+                    strDat = btnD.Name.Substring(8);
                     if(strDat.Length == 1)
                     {
-                        strDat = "0" + strDat.ToString();
+                        strDat = "0" + strDat;
                     }
                     iFoodNum = 1;
-                }else if(strBtnName.ToString().Substring(0, 3) == "yuu") {
-                    strDat = btnD.Name.ToString().Substring(7);
+                }else if(strBtnName.Substring(0, 3) == "yuu") {
+                    strDat = btnD.Name.Substring(7);
                     if(strDat.Length == 1)
                     {
-                        strDat = "0" + strDat.ToString();
+                        strDat = "0" + strDat;
                     }
                     iFoodNum = 2;
-                }else if(strBtnName.ToString().Substring(0, 3) == "oya") {
-                    strDat = btnD.Name.ToString().Substring(11);
+                }else if(strBtnName.Substring(0, 3) == "oya") {
+                    strDat = btnD.Name.Substring(11);
                     if(strDat.Length == 1)
                     {
-                        strDat = "0" + strDat.ToString();
+                        strDat = "0" + strDat;
                     }
                     // Character 6 of "oyatsuA…" tells snack 1 from snack 2. Any other letter
                     // leaves iFoodNum at 0.
-                    if(strBtnName.ToString().Substring(6, 1) == "A")
+                    if(strBtnName.Substring(6, 1) == "A")
                     {
                         iFoodNum = 3;
-                    }else if(strBtnName.ToString().Substring(6, 1) == "B"){
+                    }else if(strBtnName.Substring(6, 1) == "B"){
                         iFoodNum = 4;
                     }
-                }else if(strBtnName.ToString().Substring(0, 3) == "oth") {
-                    strDat = btnD.Name.ToString().Substring(9);
+                }else if(strBtnName.Substring(0, 3) == "oth") {
+                    strDat = btnD.Name.Substring(9);
                     if(strDat.Length == 1)
                     {
-                        strDat = "0" + strDat.ToString();
+                        strDat = "0" + strDat;
                     } 
                     iFoodNum = 5;
                 }
@@ -735,7 +732,7 @@ namespace Kanjinkaname
                 MenuForm._InsMenuForm.GNum = iFoodNum;
 
                 //表示文にデータをセットする
-                Set_Graph_Data(cmbx_Year.Text.ToString(), cmb_month.SelectedItem.ToString(), strDat.ToString(), iFoodNum);
+                Set_Graph_Data(cmbx_Year.Text, cmb_month.SelectedItem.ToString(), strDat, iFoodNum);
 
                 //トータル値を下に表示。
                 // 0:朝食/1:昼食/2:夕食/3:おやつ１/4:おやつ２/5:その他
@@ -755,7 +752,7 @@ namespace Kanjinkaname
                     strStat = "その他トータル：";
                 }
 
-                lbl_Stat.Text = strStat + cmbx_Year.Text.ToString() + "年" + cmb_month.SelectedItem.ToString() + "月" + strDat.ToString()+"日";
+                lbl_Stat.Text = strStat + cmbx_Year.Text + "年" + cmb_month.SelectedItem.ToString() + "月" + strDat+"日";
             }
         }
     }
