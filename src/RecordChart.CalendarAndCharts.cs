@@ -426,7 +426,7 @@ namespace Kanjinkaname
                     fWise[0] =  113;
                 }
 
-                //タンパク質
+                //動物性タンパク質
                 fSide[0] = float.Parse((0.8 * (dNutrient[1] / double.Parse(UserInfo.tanpaku2[StartUpForm._SelectIndex]) * 100)).ToString());
                 //X座標・Y座標計算
                 fSide[0] = float.Parse((fSide[0] * dSin60).ToString());
@@ -440,7 +440,7 @@ namespace Kanjinkaname
                     fWise[1] =  58;
                 }
                 
-                //動物性タンパク質
+                //植物性タンパク質
                 fSide[1] = float.Parse((0.8 * (dNutrient[2] / (double.Parse(UserInfo.tanpaku1[StartUpForm._SelectIndex]) - double.Parse(UserInfo.tanpaku2[StartUpForm._SelectIndex])) * 100)).ToString());
                 //X座標・Y座標計算
                 fSide[1] = float.Parse((fSide[1] * dSin60).ToString());
@@ -462,7 +462,7 @@ namespace Kanjinkaname
                     }
                 }
 
-                //脂質
+                //食塩
                 fWise[3] = float.Parse((0.75 * (dNutrient[3] / double.Parse(UserInfo.Instruction3[StartUpForm._SelectIndex]) * 100)).ToString());
 
                 if((148f + fWise[3]) > 261)
@@ -470,7 +470,7 @@ namespace Kanjinkaname
                     fWise[3] =  113;
                 }
 
-                //炭水化物
+                //カリウム
                 fSide[2] = float.Parse((0.8 * (dNutrient[4] / double.Parse(UserInfo.Instruction4[StartUpForm._SelectIndex]) * 100)).ToString());
                 //X座標・Y座標計算
                 fSide[2] = float.Parse((fSide[2] * dSin60).ToString());
@@ -481,7 +481,7 @@ namespace Kanjinkaname
                     fWise[4] =  57;
                 }
 
-                //ミネラル
+                //リン
                 fSide[3] = float.Parse((0.8 * (dNutrient[5] / double.Parse(UserInfo.Instruction5[StartUpForm._SelectIndex]) * 100)).ToString());
                 //X座標・Y座標計算
                 fSide[3] = float.Parse((fSide[3] * dSin60).ToString());
